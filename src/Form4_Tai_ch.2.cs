@@ -1,0 +1,1873 @@
+using System;
+using System.Windows.Forms;
+
+namespace dranevel
+{
+	public partial class Form4_Tai_ch : Form
+	{
+		private void Form4_Tai_ch_Load(object sender, EventArgs e)
+		{
+			// Both floors are checked first, because the connection tests below read the wall,
+			// opening and post lists of both floors.
+			Kabe_2F_Check();
+			Kabe_1F_Check();
+			// Messages are built up in textBox1, so it is cleared before the first check appends
+			// to it.
+			string text = "";
+			string text2 = "";
+			textBox1.Text = "";
+			// The floor-area check is written separately for one and two storeys, so both cases
+			// report a missing first-floor area. The test compares strings, so only the exact text
+			// "0" counts as missing.
+			if (F1.Ippan[6] == "0" && Flag.Kaisuu == 1)
+			{
+				err_T = 0.0;
+				TextBox textBox = textBox1;
+				textBox.Text += "1階壁量算定用床面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[6] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox2 = textBox1;
+				textBox2.Text += "1階壁量算定用床面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[5] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox3 = textBox1;
+				textBox3.Text += "2階壁量算定用床面積の入力忘れ。\r\n";
+			}
+			// Loft storage may not exceed half the floor area of its storey. For example, a floor
+			// area of 50 allows up to 25. double.Parse throws on non-numeric text and uses the
+			// current culture.
+			if (double.Parse(F1.Ippan[5]) / 2.0 < double.Parse(F1.Ippan[7]))
+			{
+				err_T = 0.0;
+				TextBox textBox4 = textBox1;
+				textBox4.Text += "2階小屋裏収納が2階床面積の1/2を超えています!\r\n";
+			}
+			if (double.Parse(F1.Ippan[6]) / 2.0 < double.Parse(F1.Ippan[8]))
+			{
+				err_T = 0.0;
+				TextBox textBox5 = textBox1;
+				textBox5.Text += "1階小屋裏収納等が1階床面積の1/2を超えています!\r\n";
+			}
+			// The average ceiling height of loft storage is limited to 1.4 m, with 1.4 itself
+			// allowed.
+			if (double.Parse(F1.Ippan[9]) > 1.4)
+			{
+				err_T = 0.0;
+				TextBox textBox6 = textBox1;
+				textBox6.Text += "2階小屋裏収納等の平均天井高さが1.4mを超えています!\r\n";
+			}
+			if (double.Parse(F1.Ippan[10]) > 1.4)
+			{
+				err_T = 0.0;
+				TextBox textBox7 = textBox1;
+				textBox7.Text += "1階小屋裏収納等の平均天井高さが1.4mを超えています!\r\n";
+			}
+			// Wind projected areas: a two-storey house needs the second-floor roof, upper and
+			// lower areas and the first-floor upper area in both directions. A one-storey house
+			// needs the first-floor roof and upper areas.
+			if (F1.Ippan[15] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox8 = textBox1;
+				textBox8.Text += "風の2階屋根X方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[16] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox9 = textBox1;
+				textBox9.Text += "風の2階上部X方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[17] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox10 = textBox1;
+				textBox10.Text += "風の2階下部X方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[19] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox11 = textBox1;
+				textBox11.Text += "風の1階上部X方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[20] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox12 = textBox1;
+				textBox12.Text += "風の2階屋根Y方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[21] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox13 = textBox1;
+				textBox13.Text += "風の2階上部Y方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[22] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox14 = textBox1;
+				textBox14.Text += "風の2階下部Y方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[24] == "0" && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox15 = textBox1;
+				textBox15.Text += "風の1階上部Y方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[18] == "0" && Flag.Kaisuu == 1)
+			{
+				err_T = 0.0;
+				TextBox textBox16 = textBox1;
+				textBox16.Text += "風の1階屋根X方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[19] == "0" && Flag.Kaisuu == 1)
+			{
+				err_T = 0.0;
+				TextBox textBox17 = textBox1;
+				textBox17.Text += "風の1階上部X方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[23] == "0" && Flag.Kaisuu == 1)
+			{
+				err_T = 0.0;
+				TextBox textBox18 = textBox1;
+				textBox18.Text += "風の1階屋根Y方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[24] == "0" && Flag.Kaisuu == 1)
+			{
+				err_T = 0.0;
+				TextBox textBox19 = textBox1;
+				textBox19.Text += "風の1階上部Y方向見付面積の入力忘れ。\r\n";
+			}
+			if (F1.Ippan[25] == "0")
+			{
+				err_T = 0.0;
+				TextBox textBox20 = textBox1;
+				textBox20.Text += "見付面積に乗ずる係数の入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[26]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox21 = textBox1;
+				textBox21.Text += "積雪深の入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[30]) == 0.0 && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox22 = textBox1;
+				textBox22.Text += "2階階高の入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[32]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox23 = textBox1;
+				textBox23.Text += "1階階高の入力忘れ。\r\n";
+			}
+			// The eave and verge overhang is checked only for two storeys. int.Parse rejects a
+			// decimal value here and throws.
+			if (int.Parse(F1.Ippan[86]) < 200 && Flag.Kaisuu == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox24 = textBox1;
+				textBox24.Text += "2階軒の出・ケラバの出は200mm以上とします。\r\n";
+			}
+			// A bearing capacity of zero is reported as missing and can also fail the minimum for
+			// the foundation type below.
+			if (double.Parse(F1.Ippan[88]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox25 = textBox1;
+				textBox25.Text += "地耐力の入力忘れ。\r\n";
+			}
+			// The minimum bearing capacity depends on the foundation type: 20 kN/m² for type 1 and
+			// 30 kN/m² for type 2. Other types have no minimum here.
+			if (double.Parse(F1.Ippan[88]) < 20.0 && Flag.Kisokeishiki == 1)
+			{
+				err_T = 0.0;
+				TextBox textBox26 = textBox1;
+				textBox26.Text += "ベタ基礎では地耐力20kN/㎡以上必要です。\r\n";
+			}
+			if (double.Parse(F1.Ippan[88]) < 30.0 && Flag.Kisokeishiki == 2)
+			{
+				err_T = 0.0;
+				TextBox textBox27 = textBox1;
+				textBox27.Text += "布基礎では地耐力30kN/㎡以上必要です。\r\n";
+			}
+			// Only the first roof, floor, outer wall and partition entries must be non-zero. All
+			// four foundation loads, A to D, are required.
+			if (double.Parse(F1.Ippan[108]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox28 = textBox1;
+				textBox28.Text += "屋根(1)の固定荷重入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[110]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox29 = textBox1;
+				textBox29.Text += "床(1)の固定荷重入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[116]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox30 = textBox1;
+				textBox30.Text += "外周壁(1)の固定荷重入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[118]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox31 = textBox1;
+				textBox31.Text += "間仕切壁(1)の固定荷重入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[120]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox32 = textBox1;
+				textBox32.Text += "Ａ基礎の固定荷重入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[121]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox33 = textBox1;
+				textBox33.Text += "Ｂ基礎の固定荷重入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[122]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox34 = textBox1;
+				textBox34.Text += "Ｃ基礎の固定荷重入力忘れ。\r\n";
+			}
+			if (double.Parse(F1.Ippan[123]) == 0.0)
+			{
+				err_T = 0.0;
+				TextBox textBox35 = textBox1;
+				textBox35.Text += "Ｄ基礎の固定荷重入力忘れ。\r\n";
+			}
+			int num;
+			double num2;
+			if (Flag.Kaisuu == 2)
+			{
+				for (num = 1; num <= x2F_Kabe.coun; num++)
+				{
+					// Columns 6 and 7 are reset before counting. The counts are built with ++ and
+					// the overlap mark is only ever set, so values left from an earlier load would
+					// otherwise carry over.
+					x2F_Kabe.ichi[num, 6] = 0;
+					x2F_Kabe.ichi[num, 7] = 0;
+				}
+				for (num = 1; num <= y2F_Kabe.coun; num++)
+				{
+					y2F_Kabe.ichi[num, 6] = 0;
+					y2F_Kabe.ichi[num, 7] = 0;
+				}
+				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				{
+					x2F_Kaiko.ichi[num, 6] = 0;
+					x2F_Kaiko.ichi[num, 7] = 0;
+				}
+				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				{
+					y2F_Kaiko.ichi[num, 6] = 0;
+					y2F_Kaiko.ichi[num, 7] = 0;
+				}
+				// Column 6 counts how many of a wall's two end points, (1,2) as start and (3,4) as
+				// end, sit exactly on a post of this floor. A value below 2 is reported later as
+				// not joined to a post. A post entered twice at the same point counts twice.
+				for (num = 1; num <= x2F_Kabe.coun; num++)
+				{
+					for (int i = 1; i <= F2_Hashira.coun; i++)
+					{
+						if (x2F_Kabe.ichi[num, 1] == F2_Hashira.ichi[i, 1] && x2F_Kabe.ichi[num, 2] == F2_Hashira.ichi[i, 2])
+						{
+							ref int reference = ref x2F_Kabe.ichi[num, 6];
+							reference++;
+						}
+					}
+				}
+				for (num = 1; num <= x2F_Kabe.coun; num++)
+				{
+					for (int j = 1; j <= F2_Hashira.coun; j++)
+					{
+						if (x2F_Kabe.ichi[num, 3] == F2_Hashira.ichi[j, 1] && x2F_Kabe.ichi[num, 4] == F2_Hashira.ichi[j, 2])
+						{
+							ref int reference2 = ref x2F_Kabe.ichi[num, 6];
+							reference2++;
+						}
+					}
+				}
+				for (num = 1; num <= y2F_Kabe.coun; num++)
+				{
+					for (int k = 1; k <= F2_Hashira.coun; k++)
+					{
+						if (y2F_Kabe.ichi[num, 1] == F2_Hashira.ichi[k, 1] && y2F_Kabe.ichi[num, 2] == F2_Hashira.ichi[k, 2])
+						{
+							ref int reference3 = ref y2F_Kabe.ichi[num, 6];
+							reference3++;
+						}
+					}
+				}
+				for (num = 1; num <= y2F_Kabe.coun; num++)
+				{
+					for (int l = 1; l <= F2_Hashira.coun; l++)
+					{
+						if (y2F_Kabe.ichi[num, 3] == F2_Hashira.ichi[l, 1] && y2F_Kabe.ichi[num, 4] == F2_Hashira.ichi[l, 2])
+						{
+							ref int reference4 = ref y2F_Kabe.ichi[num, 6];
+							reference4++;
+						}
+					}
+				}
+				// For openings the start point sets column 6 to 1 instead of adding to it, and the
+				// end point then adds 1. The start loop must run before the end loop, or a
+				// matching start would overwrite the end's count. Both ends on posts gives 2.
+				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				{
+					for (int m = 1; m <= F2_Hashira.coun; m++)
+					{
+						if (x2F_Kaiko.ichi[num, 1] == F2_Hashira.ichi[m, 1] && x2F_Kaiko.ichi[num, 2] == F2_Hashira.ichi[m, 2])
+						{
+							x2F_Kaiko.ichi[num, 6] = 1;
+						}
+					}
+				}
+				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				{
+					for (int n = 1; n <= F2_Hashira.coun; n++)
+					{
+						if (x2F_Kaiko.ichi[num, 3] == F2_Hashira.ichi[n, 1] && x2F_Kaiko.ichi[num, 4] == F2_Hashira.ichi[n, 2])
+						{
+							ref int reference5 = ref x2F_Kaiko.ichi[num, 6];
+							reference5++;
+						}
+					}
+				}
+				for (num = 1; num <= 100; num++)
+				{
+					for (int num3 = 1; num3 <= F2_Hashira.coun; num3++)
+					{
+						if (y2F_Kaiko.ichi[num, 1] == F2_Hashira.ichi[num3, 1] && y2F_Kaiko.ichi[num, 2] == F2_Hashira.ichi[num3, 2])
+						{
+							y2F_Kaiko.ichi[num, 6] = 1;
+						}
+					}
+				}
+				for (num = 1; num <= 100; num++)
+				{
+					for (int num4 = 1; num4 <= F2_Hashira.coun; num4++)
+					{
+						if (y2F_Kaiko.ichi[num, 3] == F2_Hashira.ichi[num4, 1] && y2F_Kaiko.ichi[num, 4] == F2_Hashira.ichi[num4, 2])
+						{
+							ref int reference6 = ref y2F_Kaiko.ichi[num, 6];
+							reference6++;
+						}
+					}
+				}
+				// Column 7 = 2 marks an opening on the same Y line as a wall whose span partly or
+				// wholly overlaps the wall's span. Shared end points do not count, because every
+				// test is strict. Entries with start x 0 are treated as empty and skipped.
+				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				{
+					for (int num5 = 1; num5 <= x2F_Kabe.coun; num5++)
+					{
+						if (x2F_Kaiko.ichi[num, 1] < x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 3] > x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Kabe.ichi[num5, 2] && x2F_Kaiko.ichi[num, 3] < x2F_Kabe.ichi[num5, 3] && x2F_Kaiko.ichi[num, 1] > 0)
+						{
+							x2F_Kaiko.ichi[num, 7] = 2;
+						}
+						if (x2F_Kaiko.ichi[num, 1] > x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 1] < x2F_Kabe.ichi[num5, 3] && x2F_Kaiko.ichi[num, 2] == x2F_Kabe.ichi[num5, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Kabe.ichi[num5, 3] && x2F_Kaiko.ichi[num, 1] > 0)
+						{
+							x2F_Kaiko.ichi[num, 7] = 2;
+						}
+						if (x2F_Kaiko.ichi[num, 1] < x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Kabe.ichi[num5, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Kabe.ichi[num5, 3] && x2F_Kaiko.ichi[num, 3] > x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 1] > 0)
+						{
+							x2F_Kaiko.ichi[num, 7] = 2;
+						}
+					}
+				}
+				// The Y-direction overlap test compares on column 3 as the line and on columns 2
+				// and 4 as the span, with end points again excluded. Entries with column 4 = 0 are
+				// skipped.
+				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				{
+					for (int num6 = 1; num6 <= y2F_Kabe.coun; num6++)
+					{
+						if (y2F_Kaiko.ichi[num, 2] < y2F_Kabe.ichi[num6, 2] && y2F_Kaiko.ichi[num, 2] > y2F_Kabe.ichi[num6, 4] && y2F_Kaiko.ichi[num, 3] == y2F_Kabe.ichi[num6, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Kabe.ichi[num6, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						{
+							y2F_Kaiko.ichi[num, 7] = 2;
+						}
+						if (y2F_Kaiko.ichi[num, 2] > y2F_Kabe.ichi[num6, 2] && y2F_Kaiko.ichi[num, 4] < y2F_Kabe.ichi[num6, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Kabe.ichi[num6, 3] && y2F_Kaiko.ichi[num, 4] > y2F_Kabe.ichi[num6, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						{
+							y2F_Kaiko.ichi[num, 7] = 2;
+						}
+						if (y2F_Kaiko.ichi[num, 2] > y2F_Kabe.ichi[num6, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Kabe.ichi[num6, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Kabe.ichi[num6, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						{
+							y2F_Kaiko.ichi[num, 7] = 2;
+						}
+					}
+				}
+				// Only entries with positive start coordinates are reported, so zeroed slots
+				// inside coun produce no message.
+				for (num = 1; num <= x2F_Kabe.coun; num++)
+				{
+					if (x2F_Kabe.ichi[num, 1] > 0 && x2F_Kabe.ichi[num, 2] > 0 && x2F_Kabe.ichi[num, 6] < 2)
+					{
+						// Grid units are turned into axis numbers shown to the user. X is offset
+						// by 72 and Y is counted down from 1008, with 36 units per module. For
+						// example, x = 144 gives (144 - 72) / 36 = 2, and y = 936 gives (1008 -
+						// 936) / 36 = 2, so the message reads "Y2通 X2". Values off the grid give
+						// fractions such as 2.5.
+						num2 = (double)((int)x2F_Kabe.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x2F_Kabe.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox36 = textBox1;
+						textBox36.Text = textBox36.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y2F_Kabe.coun; num++)
+				{
+					if (y2F_Kabe.ichi[num, 1] > 0 && y2F_Kabe.ichi[num, 2] > 0 && y2F_Kabe.ichi[num, 6] < 2)
+					{
+						num2 = (double)((int)y2F_Kabe.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y2F_Kabe.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox37 = textBox1;
+						textBox37.Text = textBox37.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				{
+					if (x2F_Kaiko.ichi[num, 1] > 0 && x2F_Kaiko.ichi[num, 2] > 0 && x2F_Kaiko.ichi[num, 6] < 2)
+					{
+						num2 = (double)((int)x2F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x2F_Kaiko.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox38 = textBox1;
+						textBox38.Text = textBox38.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				{
+					if (y2F_Kaiko.ichi[num, 1] > 0 && y2F_Kaiko.ichi[num, 2] > 0 && y2F_Kaiko.ichi[num, 6] < 2)
+					{
+						num2 = (double)((int)y2F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y2F_Kaiko.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox39 = textBox1;
+						textBox39.Text = textBox39.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				{
+					if (x2F_Kaiko.ichi[num, 1] > 0 && x2F_Kaiko.ichi[num, 2] > 0 && x2F_Kaiko.ichi[num, 7] == 2)
+					{
+						num2 = (double)((int)x2F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x2F_Kaiko.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox40 = textBox1;
+						textBox40.Text = textBox40.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が壁と重複しています。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				{
+					if (y2F_Kaiko.ichi[num, 1] > 0 && y2F_Kaiko.ichi[num, 2] > 0 && y2F_Kaiko.ichi[num, 7] == 2)
+					{
+						num2 = (double)((int)y2F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y2F_Kaiko.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox41 = textBox1;
+						textBox41.Text = textBox41.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が壁と重複しています。\r\n";
+						err_T = 0.0;
+					}
+				}
+				// A two-storey house needs at least one second-floor roof entry. This message has
+				// no line break, so the next message follows on the same line.
+				if (F2_Yane.coun == 0)
+				{
+					TextBox textBox42 = textBox1;
+					textBox42.Text += "2階屋根入力を忘れています。";
+					err_T = 0.0;
+				}
+			}
+			if (Flag.Kaisuu == 1 || Flag.Kaisuu == 2)
+			{
+				for (num = 1; num <= x1F_Kabe.coun; num++)
+				{
+					x1F_Kabe.ichi[num, 6] = 0;
+					x1F_Kabe.ichi[num, 7] = 0;
+				}
+				for (num = 1; num <= y1F_Kabe.coun; num++)
+				{
+					y1F_Kabe.ichi[num, 6] = 0;
+					y1F_Kabe.ichi[num, 7] = 0;
+				}
+				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				{
+					x1F_Kaiko.ichi[num, 6] = 0;
+					x1F_Kaiko.ichi[num, 7] = 0;
+				}
+				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				{
+					y1F_Kaiko.ichi[num, 6] = 0;
+					y1F_Kaiko.ichi[num, 7] = 0;
+				}
+				for (num = 1; num <= x1F_Kabe.coun; num++)
+				{
+					for (int num7 = 1; num7 <= F1_Hashira.coun; num7++)
+					{
+						if (x1F_Kabe.ichi[num, 1] == F1_Hashira.ichi[num7, 1] && x1F_Kabe.ichi[num, 2] == F1_Hashira.ichi[num7, 2])
+						{
+							ref int reference7 = ref x1F_Kabe.ichi[num, 6];
+							reference7++;
+						}
+					}
+				}
+				for (num = 1; num <= x1F_Kabe.coun; num++)
+				{
+					for (int num8 = 1; num8 <= F1_Hashira.coun; num8++)
+					{
+						if (x1F_Kabe.ichi[num, 3] == F1_Hashira.ichi[num8, 1] && x1F_Kabe.ichi[num, 4] == F1_Hashira.ichi[num8, 2])
+						{
+							ref int reference8 = ref x1F_Kabe.ichi[num, 6];
+							reference8++;
+						}
+					}
+				}
+				for (num = 1; num <= y1F_Kabe.coun; num++)
+				{
+					for (int num9 = 1; num9 <= F1_Hashira.coun; num9++)
+					{
+						if (y1F_Kabe.ichi[num, 1] == F1_Hashira.ichi[num9, 1] && y1F_Kabe.ichi[num, 2] == F1_Hashira.ichi[num9, 2])
+						{
+							ref int reference9 = ref y1F_Kabe.ichi[num, 6];
+							reference9++;
+						}
+					}
+				}
+				for (num = 1; num <= y1F_Kabe.coun; num++)
+				{
+					for (int num10 = 1; num10 <= F1_Hashira.coun; num10++)
+					{
+						if (y1F_Kabe.ichi[num, 3] == F1_Hashira.ichi[num10, 1] && y1F_Kabe.ichi[num, 4] == F1_Hashira.ichi[num10, 2])
+						{
+							ref int reference10 = ref y1F_Kabe.ichi[num, 6];
+							reference10++;
+						}
+					}
+				}
+				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				{
+					for (int num11 = 1; num11 <= F1_Hashira.coun; num11++)
+					{
+						if (x1F_Kaiko.ichi[num, 1] == F1_Hashira.ichi[num11, 1] && x1F_Kaiko.ichi[num, 2] == F1_Hashira.ichi[num11, 2])
+						{
+							x1F_Kaiko.ichi[num, 6] = 1;
+						}
+					}
+				}
+				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				{
+					for (int num12 = 1; num12 <= F1_Hashira.coun; num12++)
+					{
+						if (x1F_Kaiko.ichi[num, 3] == F1_Hashira.ichi[num12, 1] && x1F_Kaiko.ichi[num, 4] == F1_Hashira.ichi[num12, 2])
+						{
+							ref int reference11 = ref x1F_Kaiko.ichi[num, 6];
+							reference11++;
+						}
+					}
+				}
+				for (num = 1; num <= 100; num++)
+				{
+					for (int num13 = 1; num13 <= F1_Hashira.coun; num13++)
+					{
+						if (y1F_Kaiko.ichi[num, 1] == F1_Hashira.ichi[num13, 1] && y1F_Kaiko.ichi[num, 2] == F1_Hashira.ichi[num13, 2])
+						{
+							y1F_Kaiko.ichi[num, 6] = 1;
+						}
+					}
+				}
+				for (num = 1; num <= 100; num++)
+				{
+					for (int num14 = 1; num14 <= F1_Hashira.coun; num14++)
+					{
+						if (y1F_Kaiko.ichi[num, 3] == F1_Hashira.ichi[num14, 1] && y1F_Kaiko.ichi[num, 4] == F1_Hashira.ichi[num14, 2])
+						{
+							ref int reference12 = ref y1F_Kaiko.ichi[num, 6];
+							reference12++;
+						}
+					}
+				}
+				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				{
+					for (int num15 = 1; num15 <= x1F_Kabe.coun; num15++)
+					{
+						if (x1F_Kaiko.ichi[num, 1] < x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 3] > x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 2] == x1F_Kabe.ichi[num15, 2] && x1F_Kaiko.ichi[num, 3] < x1F_Kabe.ichi[num15, 3] && x1F_Kaiko.ichi[num, 1] > 0)
+						{
+							x1F_Kaiko.ichi[num, 7] = 2;
+						}
+						if (x1F_Kaiko.ichi[num, 1] > x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 1] < x1F_Kabe.ichi[num15, 3] && x1F_Kaiko.ichi[num, 2] == x1F_Kabe.ichi[num15, 2] && x1F_Kaiko.ichi[num, 3] > x1F_Kabe.ichi[num15, 3] && x1F_Kaiko.ichi[num, 1] > 0)
+						{
+							x1F_Kaiko.ichi[num, 7] = 2;
+						}
+						if (x1F_Kaiko.ichi[num, 1] < x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 2] == x1F_Kabe.ichi[num15, 2] && x1F_Kaiko.ichi[num, 3] > x1F_Kabe.ichi[num15, 3] && x1F_Kaiko.ichi[num, 3] > x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 1] > 0)
+						{
+							x1F_Kaiko.ichi[num, 7] = 2;
+						}
+					}
+				}
+				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				{
+					for (int num16 = 1; num16 <= y1F_Kabe.coun; num16++)
+					{
+						if (y1F_Kaiko.ichi[num, 2] < y1F_Kabe.ichi[num16, 2] && y1F_Kaiko.ichi[num, 2] > y1F_Kabe.ichi[num16, 4] && y1F_Kaiko.ichi[num, 3] == y1F_Kabe.ichi[num16, 3] && y1F_Kaiko.ichi[num, 4] < y1F_Kabe.ichi[num16, 4] && y1F_Kaiko.ichi[num, 4] > 0)
+						{
+							y1F_Kaiko.ichi[num, 7] = 2;
+						}
+						if (y1F_Kaiko.ichi[num, 2] > y1F_Kabe.ichi[num16, 2] && y1F_Kaiko.ichi[num, 4] < y1F_Kabe.ichi[num16, 2] && y1F_Kaiko.ichi[num, 3] == y1F_Kabe.ichi[num16, 3] && y1F_Kaiko.ichi[num, 4] > y1F_Kabe.ichi[num16, 4] && y1F_Kaiko.ichi[num, 4] > 0)
+						{
+							y1F_Kaiko.ichi[num, 7] = 2;
+						}
+						if (y1F_Kaiko.ichi[num, 2] > y1F_Kabe.ichi[num16, 2] && y1F_Kaiko.ichi[num, 3] == y1F_Kabe.ichi[num16, 3] && y1F_Kaiko.ichi[num, 4] < y1F_Kabe.ichi[num16, 4] && y1F_Kaiko.ichi[num, 4] > 0)
+						{
+							y1F_Kaiko.ichi[num, 7] = 2;
+						}
+					}
+				}
+				for (num = 1; num <= x1F_Kabe.coun; num++)
+				{
+					if (x1F_Kabe.ichi[num, 1] > 0 && x1F_Kabe.ichi[num, 2] > 0 && x1F_Kabe.ichi[num, 6] < 2)
+					{
+						num2 = (double)((int)x1F_Kabe.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x1F_Kabe.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox43 = textBox1;
+						textBox43.Text = textBox43.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y1F_Kabe.coun; num++)
+				{
+					if (y1F_Kabe.ichi[num, 1] > 0 && y1F_Kabe.ichi[num, 2] > 0 && y1F_Kabe.ichi[num, 6] < 2)
+					{
+						num2 = (double)((int)y1F_Kabe.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y1F_Kabe.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox44 = textBox1;
+						textBox44.Text = textBox44.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				{
+					if (x1F_Kaiko.ichi[num, 1] > 0 && x1F_Kaiko.ichi[num, 2] > 0 && x1F_Kaiko.ichi[num, 6] < 2)
+					{
+						num2 = (double)((int)x1F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x1F_Kaiko.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox45 = textBox1;
+						textBox45.Text = textBox45.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				{
+					if (y1F_Kaiko.ichi[num, 1] > 0 && y1F_Kaiko.ichi[num, 2] > 0 && y1F_Kaiko.ichi[num, 6] < 2)
+					{
+						num2 = (double)((int)y1F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y1F_Kaiko.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox46 = textBox1;
+						textBox46.Text = textBox46.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				{
+					if (x1F_Kaiko.ichi[num, 1] > 0 && x1F_Kaiko.ichi[num, 2] > 0 && x1F_Kaiko.ichi[num, 7] == 2)
+					{
+						num2 = (double)((int)x1F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x1F_Kaiko.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox47 = textBox1;
+						textBox47.Text = textBox47.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が壁と重複しています。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				{
+					if (y1F_Kaiko.ichi[num, 1] > 0 && y1F_Kaiko.ichi[num, 2] > 0 && y1F_Kaiko.ichi[num, 7] == 2)
+					{
+						num2 = (double)((int)y1F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y1F_Kaiko.ichi[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox48 = textBox1;
+						textBox48.Text = textBox48.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が壁と重複しています。\r\n";
+						err_T = 0.0;
+					}
+				}
+				// A missing first-floor roof is an error only for one-storey input. For two
+				// storeys the second-floor roof check above covers the roof.
+				if (Flag.Kaisuu == 1 && F1_Yane.coun == 0)
+				{
+					TextBox textBox49 = textBox1;
+					textBox49.Text += "1階屋根入力を忘れています。";
+					err_T = 0.0;
+				}
+				// Columns 6 to 9 of each structural block flag which of its four corners has a
+				// first-floor post: 6 = (x01,y01), 7 = (x01,y02), 8 = (x02,y02), 9 = (x02,y01).
+				// Blocks whose type in column 5 is 5 or more are skipped and never checked for
+				// corner posts. These flags are only ever set to 1 here.
+				for (num = 1; num <= F1_Yane.coun; num++)
+				{
+					for (int num17 = 1; num17 <= F1_Hashira.coun; num17++)
+					{
+						x01 = F1_Yane.ichi[num, 1];
+						y01 = F1_Yane.ichi[num, 2];
+						x02 = F1_Yane.ichi[num, 3];
+						y02 = F1_Yane.ichi[num, 4];
+						Shubetsu = F1_Yane.ichi[num, 5];
+						if (Shubetsu >= 5)
+						{
+							continue;
+						}
+						if (x01 == F1_Hashira.ichi[num17, 1] && y01 == F1_Hashira.ichi[num17, 2])
+						{
+							F1_Yane.ichi[num, 6] = 1;
+						}
+						if (x01 == F1_Hashira.ichi[num17, 1] && y02 == F1_Hashira.ichi[num17, 2])
+						{
+							F1_Yane.ichi[num, 7] = 1;
+						}
+						if (x02 == F1_Hashira.ichi[num17, 1] && y02 == F1_Hashira.ichi[num17, 2])
+						{
+							F1_Yane.ichi[num, 8] = 1;
+						}
+						if (x02 == F1_Hashira.ichi[num17, 1] && y01 == F1_Hashira.ichi[num17, 2])
+						{
+							F1_Yane.ichi[num, 9] = 1;
+						}
+					}
+				}
+				string text3 = "";
+				string text4 = "";
+				string text5 = "";
+				string text6 = "";
+				// The reported corner matches the flag being tested. Flag 7 prints x01 with y02,
+				// and flag 9 prints x02 with y01, using the same conversion to axis numbers as
+				// above.
+				for (num = 1; num <= F1_Yane.coun; num++)
+				{
+					if (F1_Yane.ichi[num, 5] < 5 && F1_Yane.ichi[num, 6] == 0)
+					{
+						x01 = F1_Yane.ichi[num, 1];
+						y01 = F1_Yane.ichi[num, 2];
+						x02 = F1_Yane.ichi[num, 3];
+						y02 = F1_Yane.ichi[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text3 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text4 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text5 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text6 = num2.ToString();
+						TextBox textBox50 = textBox1;
+						textBox50.Text = textBox50.Text + "1階構造ブロックX" + text3 + ",Y" + text4 + "の隅部に柱がありません。\r\n";
+						err_T = 0.0;
+					}
+					if (F1_Yane.ichi[num, 5] < 5 && F1_Yane.ichi[num, 7] == 0)
+					{
+						x01 = F1_Yane.ichi[num, 1];
+						y01 = F1_Yane.ichi[num, 2];
+						x02 = F1_Yane.ichi[num, 3];
+						y02 = F1_Yane.ichi[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text3 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text4 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text5 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text6 = num2.ToString();
+						TextBox textBox51 = textBox1;
+						textBox51.Text = textBox51.Text + "1階構造ブロックX" + text3 + ",Y" + text6 + "の隅部に柱がありません。\r\n";
+						err_T = 0.0;
+					}
+					if (F1_Yane.ichi[num, 5] < 5 && F1_Yane.ichi[num, 8] == 0)
+					{
+						x01 = F1_Yane.ichi[num, 1];
+						y01 = F1_Yane.ichi[num, 2];
+						x02 = F1_Yane.ichi[num, 3];
+						y02 = F1_Yane.ichi[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text3 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text4 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text5 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text6 = num2.ToString();
+						TextBox textBox52 = textBox1;
+						textBox52.Text = textBox52.Text + "1階構造ブロックX" + text5 + ",Y" + text6 + "の隅部に柱がありません。\r\n";
+						err_T = 0.0;
+					}
+					if (F1_Yane.ichi[num, 5] < 5 && F1_Yane.ichi[num, 9] == 0)
+					{
+						x01 = F1_Yane.ichi[num, 1];
+						y01 = F1_Yane.ichi[num, 2];
+						x02 = F1_Yane.ichi[num, 3];
+						y02 = F1_Yane.ichi[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text3 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text4 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text5 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text6 = num2.ToString();
+						TextBox textBox53 = textBox1;
+						textBox53.Text = textBox53.Text + "1階構造ブロックX" + text5 + ",Y" + text4 + "の隅部に柱がありません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				// A floor rectangle of type 1 or 2 counts as placed when it lies wholly inside,
+				// edges included, at least one block of type 1 to 4. Column 6 records this and is
+				// only ever set to 1 here.
+				for (num = 1; num <= F1_Yane.coun; num++)
+				{
+					x01 = F1_Yane.ichi[num, 1];
+					y01 = F1_Yane.ichi[num, 2];
+					x02 = F1_Yane.ichi[num, 3];
+					y02 = F1_Yane.ichi[num, 4];
+					for (int num18 = 1; num18 <= FB_Yane.coun; num18++)
+					{
+						int shubetsu = F1_Yane.ichi[num, 5];
+						int shubetsu2 = FB_Yane.ichi[num18, 5];
+						if (shubetsu >= 1 && shubetsu <= 4 && shubetsu2 >= 1 && shubetsu2 <= 2 && x01 <= FB_Yane.ichi[num18, 1] && y01 <= FB_Yane.ichi[num18, 2] && x02 >= FB_Yane.ichi[num18, 3] && y02 >= FB_Yane.ichi[num18, 4])
+						{
+							FB_Yane.ichi[num18, 6] = 1;
+						}
+					}
+				}
+				for (num = 1; num <= FB_Yane.coun; num++)
+				{
+					if (FB_Yane.ichi[num, 6] == 0 && FB_Yane.ichi[num, 5] >= 1 && FB_Yane.ichi[num, 5] <= 2)
+					{
+						x01 = FB_Yane.ichi[num, 1];
+						y01 = FB_Yane.ichi[num, 2];
+						x02 = FB_Yane.ichi[num, 3];
+						y02 = FB_Yane.ichi[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text3 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text4 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text5 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text6 = num2.ToString();
+						TextBox textBox54 = textBox1;
+						textBox54.Text = textBox54.Text + "1階床矩形X" + text3 + ",Y" + text4 + "--X" + text5 + ",Y" + text6 + "が1階構造ブロックの枠内に納まっていません。\r\n";
+						err_T = 0.0;
+					}
+				}
+			}
+			if (Flag.Kaisuu == 2)
+			{
+				// In the Taiyoso lists, columns 6 to 8 tell the element type, following the
+				// messages. All zero means a panel wall. Columns 6 and 7 positive with 8 zero
+				// means a brace. Column 8 positive with 6 and 7 zero means an earth wall. Column 9
+				// below 2 means fewer than two ends on posts. Rows with column 5 = 0 are skipped
+				// as empty.
+				for (num = 1; num <= x2F_Taiyoso.coun; num++)
+				{
+					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] == 0 && x2F_Taiyoso.c[num, 7] == 0 && x2F_Taiyoso.c[num, 8] == 0 && x2F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)x2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x2F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox55 = textBox1;
+						textBox55.Text = textBox55.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向面材壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y2F_Taiyoso.coun; num++)
+				{
+					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] == 0 && y2F_Taiyoso.c[num, 7] == 0 && y2F_Taiyoso.c[num, 8] == 0 && y2F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)y2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y2F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox56 = textBox1;
+						textBox56.Text = textBox56.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向面材壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= x2F_Taiyoso.coun; num++)
+				{
+					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] > 0 && x2F_Taiyoso.c[num, 7] > 0 && x2F_Taiyoso.c[num, 8] == 0 && x2F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)x2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x2F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox57 = textBox1;
+						textBox57.Text = textBox57.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向筋カイが柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y2F_Taiyoso.coun; num++)
+				{
+					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] > 0 && y2F_Taiyoso.c[num, 7] > 0 && y2F_Taiyoso.c[num, 8] == 0 && y2F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)y2F_Taiyoso.c[num, 1] - 64) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y2F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox58 = textBox1;
+						textBox58.Text = textBox58.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向筋カイが柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= x2F_Taiyoso.coun; num++)
+				{
+					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] == 0 && x2F_Taiyoso.c[num, 7] == 0 && x2F_Taiyoso.c[num, 8] > 0 && x2F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)x2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x2F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox59 = textBox1;
+						textBox59.Text = textBox59.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向土壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y2F_Taiyoso.coun; num++)
+				{
+					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] == 0 && y2F_Taiyoso.c[num, 7] == 0 && y2F_Taiyoso.c[num, 8] > 0 && y2F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)y2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y2F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox60 = textBox1;
+						textBox60.Text = textBox60.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向土壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				// Each direction needs at least one bearing element. An empty list is an error
+				// even when the other direction has entries.
+				if (x2F_Taiyoso.coun == 0)
+				{
+					TextBox textBox61 = textBox1;
+					textBox61.Text += "2階X方向に耐力壁がありません。\r\n";
+					err_T = 0.0;
+				}
+				if (y2F_Taiyoso.coun == 0)
+				{
+					TextBox textBox62 = textBox1;
+					textBox62.Text += "2階Y方向に耐力壁がありません。\r\n";
+					err_T = 0.0;
+				}
+				// No more than ten distinct wall ratings are allowed per direction.
+				if (x2F_Saiyobai.coun > 10)
+				{
+					TextBox textBox63 = textBox1;
+					textBox63.Text += "2階X方向の壁倍率が10種を超えています。10種以内とします。\r\n";
+					err_T = 0.0;
+				}
+				if (y2F_Saiyobai.coun > 10)
+				{
+					TextBox textBox64 = textBox1;
+					textBox64.Text += "2階Y方向の壁倍率が10種を超えています。10種以内とします。\r\n";
+					err_T = 0.0;
+				}
+				// An opening may not overlap a second-floor bearing element on the same line. The
+				// span tests match the opening and wall overlap tests above. One pair can add up
+				// to three identical messages if more than one test holds.
+				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				{
+					for (int num19 = 1; num19 <= x2F_Taiyoso.coun; num19++)
+					{
+						if (x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] < x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 1] > 0)
+						{
+							num2 = (double)((int)x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
+							text = num2.ToString();
+							num2 = (double)(1008 - (int)x2F_Taiyoso.c[num19, 2]) / 36.0;
+							text2 = num2.ToString();
+							TextBox textBox65 = textBox1;
+							textBox65.Text = textBox65.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							err_T = 0.0;
+						}
+						if (x2F_Kaiko.ichi[num, 1] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 1] > 0)
+						{
+							num2 = (double)((int)x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
+							text = num2.ToString();
+							num2 = (double)(1008 - (int)x2F_Taiyoso.c[num19, 2]) / 36.0;
+							text2 = num2.ToString();
+							TextBox textBox66 = textBox1;
+							textBox66.Text = textBox66.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							err_T = 0.0;
+						}
+						if (x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 1] > 0)
+						{
+							num2 = (double)((int)x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
+							text = num2.ToString();
+							num2 = (double)(1008 - (int)x2F_Taiyoso.c[num19, 2]) / 36.0;
+							text2 = num2.ToString();
+							TextBox textBox67 = textBox1;
+							textBox67.Text = textBox67.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							err_T = 0.0;
+						}
+					}
+				}
+				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				{
+					for (int num20 = 1; num20 <= y2F_Taiyoso.coun; num20++)
+					{
+						if (y2F_Kaiko.ichi[num, 2] < y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						{
+							num2 = (double)((int)y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
+							text = num2.ToString();
+							num2 = (double)(1008 - (int)y2F_Taiyoso.c[num20, 2]) / 36.0;
+							text2 = num2.ToString();
+							TextBox textBox68 = textBox1;
+							textBox68.Text = textBox68.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							err_T = 0.0;
+						}
+						if (y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] > y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						{
+							num2 = (double)((int)y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
+							text = num2.ToString();
+							num2 = (double)(1008 - (int)y2F_Taiyoso.c[num20, 2]) / 36.0;
+							text2 = num2.ToString();
+							TextBox textBox69 = textBox1;
+							textBox69.Text = textBox69.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							err_T = 0.0;
+						}
+						if (y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						{
+							num2 = (double)((int)y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
+							text = num2.ToString();
+							num2 = (double)(1008 - (int)y2F_Taiyoso.c[num20, 2]) / 36.0;
+							text2 = num2.ToString();
+							TextBox textBox70 = textBox1;
+							textBox70.Text = textBox70.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							err_T = 0.0;
+						}
+					}
+				}
+			}
+			if (Flag.Kaisuu == 1 || Flag.Kaisuu == 2)
+			{
+				for (num = 1; num <= x1F_Taiyoso.coun; num++)
+				{
+					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] == 0 && x1F_Taiyoso.c[num, 7] == 0 && x1F_Taiyoso.c[num, 8] == 0 && x1F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)x1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x1F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox71 = textBox1;
+						textBox71.Text = textBox71.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向面材壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y1F_Taiyoso.coun; num++)
+				{
+					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] == 0 && y1F_Taiyoso.c[num, 7] == 0 && y1F_Taiyoso.c[num, 8] == 0 && y1F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)y1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y1F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox72 = textBox1;
+						textBox72.Text = textBox72.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向面材壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= x1F_Taiyoso.coun; num++)
+				{
+					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] > 0 && x1F_Taiyoso.c[num, 7] > 0 && x1F_Taiyoso.c[num, 8] == 0 && x1F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)x1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x1F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox73 = textBox1;
+						textBox73.Text = textBox73.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向筋カイが柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y1F_Taiyoso.coun; num++)
+				{
+					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] > 0 && y1F_Taiyoso.c[num, 7] > 0 && y1F_Taiyoso.c[num, 8] == 0 && y1F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)y1F_Taiyoso.c[num, 1] - 64) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y1F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox74 = textBox1;
+						textBox74.Text = textBox74.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向筋カイが柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= x1F_Taiyoso.coun; num++)
+				{
+					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] == 0 && x1F_Taiyoso.c[num, 7] == 0 && x1F_Taiyoso.c[num, 8] > 0 && x1F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)x1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)x1F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox75 = textBox1;
+						textBox75.Text = textBox75.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向土壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				for (num = 1; num <= y1F_Taiyoso.coun; num++)
+				{
+					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] == 0 && y1F_Taiyoso.c[num, 7] == 0 && y1F_Taiyoso.c[num, 8] > 0 && y1F_Taiyoso.c[num, 9] < 2)
+					{
+						num2 = (double)((int)y1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						text = num2.ToString();
+						num2 = (double)(1008 - (int)y1F_Taiyoso.c[num, 2]) / 36.0;
+						text2 = num2.ToString();
+						TextBox textBox76 = textBox1;
+						textBox76.Text = textBox76.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向土壁が柱に接続していません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				if (x1F_Taiyoso.coun == 0)
+				{
+					TextBox textBox77 = textBox1;
+					textBox77.Text += "1階X方向に耐力壁がありません。\r\n";
+					err_T = 0.0;
+				}
+				if (y1F_Taiyoso.coun == 0)
+				{
+					TextBox textBox78 = textBox1;
+					textBox78.Text += "1階Y方向に耐力壁がありません。\r\n";
+					err_T = 0.0;
+				}
+				if (x1F_Saiyobai.coun > 10)
+				{
+					TextBox textBox79 = textBox1;
+					textBox79.Text += "1階X方向の壁倍率が10種を超えています。10種以内とします。\r\n";
+					err_T = 0.0;
+				}
+				if (y1F_Saiyobai.coun > 10)
+				{
+					TextBox textBox80 = textBox1;
+					textBox80.Text += "1階Y方向の壁倍率が10種を超えています。10種以内とします。\r\n";
+					err_T = 0.0;
+				}
+			}
+			// The wall and opening segments of each direction are merged into one list, and the
+			// segments are joined end to end. Each joined run is then checked against the block
+			// edges, to find runs that stop short of a block corner.
+			if (Flag.Kaisuu <= 2)
+			{
+				// All 200 rows of both work lists are cleared, including the flag columns 5 and 6.
+				// Joining and compacting below leave zero rows, which are counted as empty. The
+				// combined count of openings plus walls must stay within 200.
+				for (num = 1; num <= 200; num++)
+				{
+					F1x_Oobari.c[num, 1] = 0;
+					F1x_Oobari.c[num, 2] = 0;
+					F1x_Oobari.c[num, 3] = 0;
+					F1x_Oobari.c[num, 4] = 0;
+					F1x_Oobari.c[num, 5] = 0;
+					F1x_Oobari.c[num, 6] = 0;
+					F1y_Oobari.c[num, 1] = 0;
+					F1y_Oobari.c[num, 2] = 0;
+					F1y_Oobari.c[num, 3] = 0;
+					F1y_Oobari.c[num, 4] = 0;
+					F1y_Oobari.c[num, 5] = 0;
+					F1y_Oobari.c[num, 6] = 0;
+				}
+				int num21 = 0;
+				int[] array = new int[5];
+				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				{
+					F1x_Oobari.c[num, 1] = x1F_Kaiko.ichi[num, 1];
+					F1x_Oobari.c[num, 2] = x1F_Kaiko.ichi[num, 2];
+					F1x_Oobari.c[num, 3] = x1F_Kaiko.ichi[num, 3];
+					F1x_Oobari.c[num, 4] = x1F_Kaiko.ichi[num, 4];
+				}
+				num21 += x1F_Kaiko.coun;
+				for (num = 1; num <= x1F_Kabe.coun; num++)
+				{
+					F1x_Oobari.c[num21 + num, 1] = x1F_Kabe.ichi[num, 1];
+					F1x_Oobari.c[num21 + num, 2] = x1F_Kabe.ichi[num, 2];
+					F1x_Oobari.c[num21 + num, 3] = x1F_Kabe.ichi[num, 3];
+					F1x_Oobari.c[num21 + num, 4] = x1F_Kabe.ichi[num, 4];
+				}
+				num21 += x1F_Kabe.coun;
+				// This is an exchange sort by Y in descending order. Zero rows are never moved
+				// forward by the condition, which requires the current row's Y to be positive.
+				// Rows on the same line end up adjacent for the joining step.
+				for (num = 1; num <= num21 - 1; num++)
+				{
+					for (int num22 = num + 1; num22 <= num21; num22++)
+					{
+						if (F1x_Oobari.c[num, 2] < F1x_Oobari.c[num22, 2] && F1x_Oobari.c[num, 2] > 0)
+						{
+							array[1] = F1x_Oobari.c[num, 1];
+							array[2] = F1x_Oobari.c[num, 2];
+							array[3] = F1x_Oobari.c[num, 3];
+							array[4] = F1x_Oobari.c[num, 4];
+							F1x_Oobari.c[num, 1] = F1x_Oobari.c[num22, 1];
+							F1x_Oobari.c[num, 2] = F1x_Oobari.c[num22, 2];
+							F1x_Oobari.c[num, 3] = F1x_Oobari.c[num22, 3];
+							F1x_Oobari.c[num, 4] = F1x_Oobari.c[num22, 4];
+							F1x_Oobari.c[num22, 1] = array[1];
+							F1x_Oobari.c[num22, 2] = array[2];
+							F1x_Oobari.c[num22, 3] = array[3];
+							F1x_Oobari.c[num22, 4] = array[4];
+						}
+					}
+				}
+				// Within one Y line, segments are ordered by start X in ascending order. Joining
+				// below depends on this order: a run only grows forward, from a segment whose end
+				// equals a later segment's start.
+				for (num = 1; num <= num21 - 1; num++)
+				{
+					for (int num23 = num + 1; num23 <= num21; num23++)
+					{
+						if (F1x_Oobari.c[num, 2] == F1x_Oobari.c[num23, 2] && F1x_Oobari.c[num, 2] > 0 && F1x_Oobari.c[num, 1] > F1x_Oobari.c[num23, 1])
+						{
+							array[1] = F1x_Oobari.c[num, 1];
+							array[2] = F1x_Oobari.c[num, 2];
+							array[3] = F1x_Oobari.c[num, 3];
+							array[4] = F1x_Oobari.c[num, 4];
+							F1x_Oobari.c[num, 1] = F1x_Oobari.c[num23, 1];
+							F1x_Oobari.c[num, 2] = F1x_Oobari.c[num23, 2];
+							F1x_Oobari.c[num, 3] = F1x_Oobari.c[num23, 3];
+							F1x_Oobari.c[num, 4] = F1x_Oobari.c[num23, 4];
+							F1x_Oobari.c[num23, 1] = array[1];
+							F1x_Oobari.c[num23, 2] = array[2];
+							F1x_Oobari.c[num23, 3] = array[3];
+							F1x_Oobari.c[num23, 4] = array[4];
+						}
+					}
+				}
+				// When a segment's end X equals a later segment's start X on the same line, the
+				// two are merged into the earlier one and the later row is zeroed. For example,
+				// 144–216 followed by 216–288 becomes 144–288. A gap or an overlap stops the join.
+				for (num = 1; num <= num21 - 1; num++)
+				{
+					for (int num24 = num + 1; num24 <= num21; num24++)
+					{
+						if (F1x_Oobari.c[num, 2] == F1x_Oobari.c[num24, 2] && F1x_Oobari.c[num, 2] > 0 && F1x_Oobari.c[num, 3] == F1x_Oobari.c[num24, 1])
+						{
+							F1x_Oobari.c[num, 3] = F1x_Oobari.c[num24, 3];
+							F1x_Oobari.c[num24, 1] = 0;
+							F1x_Oobari.c[num24, 2] = 0;
+							F1x_Oobari.c[num24, 3] = 0;
+							F1x_Oobari.c[num24, 4] = 0;
+						}
+					}
+				}
+				// Compacting moves zeroed rows behind live ones, so the count num26 below can be
+				// used as the upper bound of the live rows.
+				for (num = 1; num <= num21 - 1; num++)
+				{
+					for (int num25 = num + 1; num25 <= num21; num25++)
+					{
+						if (F1x_Oobari.c[num, 2] == 0 && F1x_Oobari.c[num25, 2] > 0)
+						{
+							array[1] = F1x_Oobari.c[num, 1];
+							array[2] = F1x_Oobari.c[num, 2];
+							array[3] = F1x_Oobari.c[num, 3];
+							array[4] = F1x_Oobari.c[num, 4];
+							F1x_Oobari.c[num, 1] = F1x_Oobari.c[num25, 1];
+							F1x_Oobari.c[num, 2] = F1x_Oobari.c[num25, 2];
+							F1x_Oobari.c[num, 3] = F1x_Oobari.c[num25, 3];
+							F1x_Oobari.c[num, 4] = F1x_Oobari.c[num25, 4];
+							F1x_Oobari.c[num25, 1] = array[1];
+							F1x_Oobari.c[num25, 2] = array[2];
+							F1x_Oobari.c[num25, 3] = array[3];
+							F1x_Oobari.c[num25, 4] = array[4];
+						}
+					}
+				}
+				int num26 = 0;
+				for (num = 1; num <= 200; num++)
+				{
+					if (F1x_Oobari.c[num, 2] > 0)
+					{
+						num26++;
+					}
+				}
+				// On a block's top or bottom edge line, column 5 = -1 marks a run starting right
+				// of the block's left X, and column 6 = -1 marks a run ending left of its right X.
+				// A run strictly inside a block in Y, and within its X range, is cleared entirely,
+				// because interior lines need no edge check.
+				for (num = 1; num <= num26; num++)
+				{
+					for (int num27 = 1; num27 <= F1_Yane.coun; num27++)
+					{
+						x01 = F1_Yane.ichi[num27, 1];
+						y01 = F1_Yane.ichi[num27, 2];
+						x02 = F1_Yane.ichi[num27, 3];
+						y02 = F1_Yane.ichi[num27, 4];
+						if (y01 > 0 && F1x_Oobari.c[num, 1] > x01 && F1x_Oobari.c[num, 5] == 0 && F1x_Oobari.c[num, 2] == y01)
+						{
+							F1x_Oobari.c[num, 5] = -1;
+						}
+						if (y01 > 0 && F1x_Oobari.c[num, 2] == y01 && F1x_Oobari.c[num, 6] == 0 && F1x_Oobari.c[num, 3] < x02)
+						{
+							F1x_Oobari.c[num, 6] = -1;
+						}
+						if (y02 > 0 && F1x_Oobari.c[num, 1] > x01 && F1x_Oobari.c[num, 5] == 0 && F1x_Oobari.c[num, 2] == y02)
+						{
+							F1x_Oobari.c[num, 5] = -1;
+						}
+						if (y02 > 0 && F1x_Oobari.c[num, 2] == y02 && F1x_Oobari.c[num, 6] == 0 && F1x_Oobari.c[num, 3] < x02)
+						{
+							F1x_Oobari.c[num, 6] = -1;
+						}
+						if (F1x_Oobari.c[num, 2] > y01 && F1x_Oobari.c[num, 2] < y02 && F1x_Oobari.c[num, 1] >= x01 && F1x_Oobari.c[num, 1] <= x02 && F1x_Oobari.c[num, 3] >= x01 && F1x_Oobari.c[num, 3] <= x02)
+						{
+							F1x_Oobari.c[num, 1] = 0;
+							F1x_Oobari.c[num, 2] = 0;
+							F1x_Oobari.c[num, 3] = 0;
+							F1x_Oobari.c[num, 4] = 0;
+							F1x_Oobari.c[num, 5] = 0;
+							F1x_Oobari.c[num, 6] = 0;
+						}
+					}
+				}
+				// A run that reaches a block corner at one end has both flags cleared. Only runs
+				// still flagged after this pass are reported as not connected.
+				for (num = 1; num <= num26; num++)
+				{
+					for (int num28 = 1; num28 <= F1_Yane.coun; num28++)
+					{
+						x01 = F1_Yane.ichi[num28, 1];
+						y01 = F1_Yane.ichi[num28, 2];
+						x02 = F1_Yane.ichi[num28, 3];
+						y02 = F1_Yane.ichi[num28, 4];
+						if (F1x_Oobari.c[num, 2] == y01 && F1x_Oobari.c[num, 6] == -1 && F1x_Oobari.c[num, 1] <= x01 && F1x_Oobari.c[num, 3] == x02)
+						{
+							F1x_Oobari.c[num, 5] = 0;
+							F1x_Oobari.c[num, 6] = 0;
+						}
+						if (F1x_Oobari.c[num, 2] == y01 && F1x_Oobari.c[num, 5] == -1 && F1x_Oobari.c[num, 1] == x01 && F1x_Oobari.c[num, 3] >= x02)
+						{
+							F1x_Oobari.c[num, 5] = 0;
+							F1x_Oobari.c[num, 6] = 0;
+						}
+						if (F1x_Oobari.c[num, 2] == y02 && F1x_Oobari.c[num, 6] == -1 && F1x_Oobari.c[num, 1] <= x01 && F1x_Oobari.c[num, 3] == x02)
+						{
+							F1x_Oobari.c[num, 5] = 0;
+							F1x_Oobari.c[num, 6] = 0;
+						}
+						if (F1x_Oobari.c[num, 2] == y02 && F1x_Oobari.c[num, 5] == -1 && F1x_Oobari.c[num, 1] == x01 && F1x_Oobari.c[num, 3] >= x02)
+						{
+							F1x_Oobari.c[num, 5] = 0;
+							F1x_Oobari.c[num, 6] = 0;
+						}
+					}
+				}
+				string text7 = "";
+				string text8 = "";
+				string text9 = "";
+				string text10 = "";
+				// Flag 5 reports the run's start point and flag 6 reports its end point, each
+				// converted to axis numbers as above.
+				for (num = 1; num <= num26; num++)
+				{
+					if (F1x_Oobari.c[num, 1] > 0 && F1x_Oobari.c[num, 5] == -1)
+					{
+						x01 = F1x_Oobari.c[num, 1];
+						y01 = F1x_Oobari.c[num, 2];
+						x02 = F1x_Oobari.c[num, 3];
+						y02 = F1x_Oobari.c[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text7 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text8 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text9 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text10 = num2.ToString();
+						TextBox textBox81 = textBox1;
+						textBox81.Text = textBox81.Text + "1階X方向壁または開口がX" + text7 + ",Y" + text8 + "でつながっていません。\r\n";
+						err_T = 0.0;
+					}
+					if (F1x_Oobari.c[num, 1] > 0 && F1x_Oobari.c[num, 6] == -1)
+					{
+						x01 = F1x_Oobari.c[num, 1];
+						y01 = F1x_Oobari.c[num, 2];
+						x02 = F1x_Oobari.c[num, 3];
+						y02 = F1x_Oobari.c[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text7 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text8 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text9 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text10 = num2.ToString();
+						TextBox textBox82 = textBox1;
+						textBox82.Text = textBox82.Text + "1階X方向壁または開口がX" + text9 + ",Y" + text10 + "でつながっていません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				// The Y-direction list goes through the same steps with the axes swapped. It is
+				// sorted by X descending, then by start Y descending within a line. A segment is
+				// joined to the next when its end Y, column 4, equals that segment's start Y,
+				// column 2.
+				num21 = 0;
+				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				{
+					F1y_Oobari.c[num, 1] = y1F_Kaiko.ichi[num, 1];
+					F1y_Oobari.c[num, 2] = y1F_Kaiko.ichi[num, 2];
+					F1y_Oobari.c[num, 3] = y1F_Kaiko.ichi[num, 3];
+					F1y_Oobari.c[num, 4] = y1F_Kaiko.ichi[num, 4];
+				}
+				num21 += y1F_Kaiko.coun;
+				for (num = 1; num <= y1F_Kabe.coun; num++)
+				{
+					F1y_Oobari.c[num21 + num, 1] = y1F_Kabe.ichi[num, 1];
+					F1y_Oobari.c[num21 + num, 2] = y1F_Kabe.ichi[num, 2];
+					F1y_Oobari.c[num21 + num, 3] = y1F_Kabe.ichi[num, 3];
+					F1y_Oobari.c[num21 + num, 4] = y1F_Kabe.ichi[num, 4];
+				}
+				num21 += y1F_Kabe.coun;
+				for (num = 1; num <= num21 - 1; num++)
+				{
+					for (int num29 = num + 1; num29 <= num21; num29++)
+					{
+						if (F1y_Oobari.c[num, 1] < F1y_Oobari.c[num29, 1] && F1y_Oobari.c[num, 1] > 0)
+						{
+							array[1] = F1y_Oobari.c[num, 1];
+							array[2] = F1y_Oobari.c[num, 2];
+							array[3] = F1y_Oobari.c[num, 3];
+							array[4] = F1y_Oobari.c[num, 4];
+							F1y_Oobari.c[num, 1] = F1y_Oobari.c[num29, 1];
+							F1y_Oobari.c[num, 2] = F1y_Oobari.c[num29, 2];
+							F1y_Oobari.c[num, 3] = F1y_Oobari.c[num29, 3];
+							F1y_Oobari.c[num, 4] = F1y_Oobari.c[num29, 4];
+							F1y_Oobari.c[num29, 1] = array[1];
+							F1y_Oobari.c[num29, 2] = array[2];
+							F1y_Oobari.c[num29, 3] = array[3];
+							F1y_Oobari.c[num29, 4] = array[4];
+						}
+					}
+				}
+				for (num = 1; num <= num21 - 1; num++)
+				{
+					for (int num30 = num + 1; num30 <= num21; num30++)
+					{
+						if (F1y_Oobari.c[num, 1] == F1y_Oobari.c[num30, 1] && F1y_Oobari.c[num, 1] > 0 && F1y_Oobari.c[num, 2] < F1y_Oobari.c[num30, 2])
+						{
+							array[1] = F1y_Oobari.c[num, 1];
+							array[2] = F1y_Oobari.c[num, 2];
+							array[3] = F1y_Oobari.c[num, 3];
+							array[4] = F1y_Oobari.c[num, 4];
+							F1y_Oobari.c[num, 1] = F1y_Oobari.c[num30, 1];
+							F1y_Oobari.c[num, 2] = F1y_Oobari.c[num30, 2];
+							F1y_Oobari.c[num, 3] = F1y_Oobari.c[num30, 3];
+							F1y_Oobari.c[num, 4] = F1y_Oobari.c[num30, 4];
+							F1y_Oobari.c[num30, 1] = array[1];
+							F1y_Oobari.c[num30, 2] = array[2];
+							F1y_Oobari.c[num30, 3] = array[3];
+							F1y_Oobari.c[num30, 4] = array[4];
+						}
+					}
+				}
+				for (num = 1; num <= num21 - 1; num++)
+				{
+					for (int num31 = num + 1; num31 <= num21; num31++)
+					{
+						if (F1y_Oobari.c[num, 1] == F1y_Oobari.c[num31, 1] && F1y_Oobari.c[num, 1] > 0 && F1y_Oobari.c[num, 4] == F1y_Oobari.c[num31, 2])
+						{
+							F1y_Oobari.c[num, 4] = F1y_Oobari.c[num31, 4];
+							F1y_Oobari.c[num31, 1] = 0;
+							F1y_Oobari.c[num31, 2] = 0;
+							F1y_Oobari.c[num31, 3] = 0;
+							F1y_Oobari.c[num31, 4] = 0;
+						}
+					}
+				}
+				for (num = 1; num <= num21 - 1; num++)
+				{
+					for (int num32 = num + 1; num32 <= num21; num32++)
+					{
+						if (F1y_Oobari.c[num, 1] == 0 && F1y_Oobari.c[num32, 1] > 0)
+						{
+							array[1] = F1y_Oobari.c[num, 1];
+							array[2] = F1y_Oobari.c[num, 2];
+							array[3] = F1y_Oobari.c[num, 3];
+							array[4] = F1y_Oobari.c[num, 4];
+							F1y_Oobari.c[num, 1] = F1y_Oobari.c[num32, 1];
+							F1y_Oobari.c[num, 2] = F1y_Oobari.c[num32, 2];
+							F1y_Oobari.c[num, 3] = F1y_Oobari.c[num32, 3];
+							F1y_Oobari.c[num, 4] = F1y_Oobari.c[num32, 4];
+							F1y_Oobari.c[num32, 1] = array[1];
+							F1y_Oobari.c[num32, 2] = array[2];
+							F1y_Oobari.c[num32, 3] = array[3];
+							F1y_Oobari.c[num32, 4] = array[4];
+						}
+					}
+				}
+				int num33 = 0;
+				for (num = 1; num <= 200; num++)
+				{
+					if (F1y_Oobari.c[num, 2] > 0)
+					{
+						num33++;
+					}
+				}
+				// On a block's left or right edge line, column 5 = -1 marks a run starting below
+				// the block's y02. Column 6 = -1 marks a run ending above y01. Runs strictly
+				// between the block's X edges are cleared.
+				for (num = 1; num <= num33; num++)
+				{
+					for (int num34 = 1; num34 <= F1_Yane.coun; num34++)
+					{
+						x01 = F1_Yane.ichi[num34, 1];
+						y01 = F1_Yane.ichi[num34, 2];
+						x02 = F1_Yane.ichi[num34, 3];
+						y02 = F1_Yane.ichi[num34, 4];
+						if (x01 > 0 && F1y_Oobari.c[num, 1] == x01 && F1y_Oobari.c[num, 5] == 0 && F1y_Oobari.c[num, 2] < y02)
+						{
+							F1y_Oobari.c[num, 5] = -1;
+						}
+						if (x01 > 0 && F1y_Oobari.c[num, 1] == x01 && F1y_Oobari.c[num, 6] == 0 && F1y_Oobari.c[num, 4] > y01)
+						{
+							F1y_Oobari.c[num, 6] = -1;
+						}
+						if (x02 > 0 && F1y_Oobari.c[num, 1] == x02 && F1y_Oobari.c[num, 5] == 0 && F1y_Oobari.c[num, 2] < y02)
+						{
+							F1y_Oobari.c[num, 5] = -1;
+						}
+						if (x02 > 0 && F1y_Oobari.c[num, 1] == x02 && F1y_Oobari.c[num, 6] == 0 && F1y_Oobari.c[num, 4] > y01)
+						{
+							F1y_Oobari.c[num, 6] = -1;
+						}
+						if (F1y_Oobari.c[num, 1] > x01 && F1y_Oobari.c[num, 1] < x02 && F1y_Oobari.c[num, 2] <= y02 && F1y_Oobari.c[num, 4] >= y01 && F1y_Oobari.c[num, 3] > x01 && F1y_Oobari.c[num, 3] < x02)
+						{
+							F1y_Oobari.c[num, 1] = 0;
+							F1y_Oobari.c[num, 2] = 0;
+							F1y_Oobari.c[num, 3] = 0;
+							F1y_Oobari.c[num, 4] = 0;
+							F1y_Oobari.c[num, 5] = 0;
+							F1y_Oobari.c[num, 6] = 0;
+						}
+					}
+				}
+				// Both flags are cleared when the run starts exactly at y02 and ends at or beyond
+				// y01, or ends exactly at y01 and starts at or beyond y02.
+				for (num = 1; num <= num33; num++)
+				{
+					for (int num35 = 1; num35 <= F1_Yane.coun; num35++)
+					{
+						x01 = F1_Yane.ichi[num35, 1];
+						y01 = F1_Yane.ichi[num35, 2];
+						x02 = F1_Yane.ichi[num35, 3];
+						y02 = F1_Yane.ichi[num35, 4];
+						if (F1y_Oobari.c[num, 1] == x01 && F1y_Oobari.c[num, 5] == -1 && F1y_Oobari.c[num, 2] == y02 && F1y_Oobari.c[num, 4] <= y01)
+						{
+							F1y_Oobari.c[num, 5] = 0;
+							F1y_Oobari.c[num, 6] = 0;
+						}
+						if (F1y_Oobari.c[num, 1] == x01 && F1y_Oobari.c[num, 6] == -1 && F1y_Oobari.c[num, 2] >= y02 && F1y_Oobari.c[num, 4] == y01)
+						{
+							F1y_Oobari.c[num, 5] = 0;
+							F1y_Oobari.c[num, 6] = 0;
+						}
+						if (F1y_Oobari.c[num, 1] == x02 && F1y_Oobari.c[num, 5] == -1 && F1y_Oobari.c[num, 2] == y02 && F1y_Oobari.c[num, 4] <= y01)
+						{
+							F1y_Oobari.c[num, 5] = 0;
+							F1y_Oobari.c[num, 6] = 0;
+						}
+						if (F1y_Oobari.c[num, 1] == x02 && F1y_Oobari.c[num, 6] == -1 && F1y_Oobari.c[num, 2] >= y02 && F1y_Oobari.c[num, 4] == y01)
+						{
+							F1y_Oobari.c[num, 5] = 0;
+							F1y_Oobari.c[num, 6] = 0;
+						}
+					}
+				}
+				for (num = 1; num <= num33; num++)
+				{
+					if (F1y_Oobari.c[num, 1] > 0 && F1y_Oobari.c[num, 5] == -1)
+					{
+						x01 = F1y_Oobari.c[num, 1];
+						y01 = F1y_Oobari.c[num, 2];
+						x02 = F1y_Oobari.c[num, 3];
+						y02 = F1y_Oobari.c[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text7 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text8 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text9 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text10 = num2.ToString();
+						TextBox textBox83 = textBox1;
+						textBox83.Text = textBox83.Text + "1階Y方向壁または開口がX" + text7 + ",Y" + text8 + "でつながっていません。\r\n";
+						err_T = 0.0;
+					}
+					if (F1y_Oobari.c[num, 1] > 0 && F1y_Oobari.c[num, 6] == -1)
+					{
+						x01 = F1y_Oobari.c[num, 1];
+						y01 = F1y_Oobari.c[num, 2];
+						x02 = F1y_Oobari.c[num, 3];
+						y02 = F1y_Oobari.c[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text7 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text8 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text9 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text10 = num2.ToString();
+						TextBox textBox84 = textBox1;
+						textBox84.Text = textBox84.Text + "1階Y方向壁または開口がX" + text9 + ",Y" + text10 + "でつながっていません。\r\n";
+						err_T = 0.0;
+					}
+				}
+			}
+			// Every first-floor bearing wall must lie on a block's outer edge. Panel walls, braces
+			// and earth walls are merged into one list, so the three counts together must stay
+			// within 100 rows.
+			if (Flag.Kaisuu <= 2)
+			{
+				int[,] array2 = new int[101, 10];
+				int[,] array3 = new int[101, 10];
+				for (num = 1; num <= 100; num++)
+				{
+					for (int num36 = 1; num36 <= 9; num36++)
+					{
+						array2[num, num36] = 0;
+						array3[num, num36] = 0;
+					}
+				}
+				int coun = x1F_Wall.coun;
+				for (num = 1; num <= coun; num++)
+				{
+					for (int num37 = 1; num37 <= x1F_Wall.coun; num37++)
+					{
+						array2[num, 1] = x1F_Wall.ichi[num37, 1];
+						array2[num, 2] = x1F_Wall.ichi[num37, 2];
+						array2[num, 3] = x1F_Wall.ichi[num37, 3];
+						array2[num, 4] = x1F_Wall.ichi[num37, 4];
+					}
+				}
+				coun += x1F_Br.coun;
+				for (num = x1F_Wall.coun + 1; num <= coun; num++)
+				{
+					for (int num38 = 1; num38 <= x1F_Br.coun; num38++)
+					{
+						array2[num, 1] = x1F_Br.ichi[num38, 1];
+						array2[num, 2] = x1F_Br.ichi[num38, 2];
+						array2[num, 3] = x1F_Br.ichi[num38, 3];
+						array2[num, 4] = x1F_Br.ichi[num38, 4];
+					}
+				}
+				coun += x1F_Tsuchi.coun;
+				for (num = x1F_Wall.coun + x1F_Br.coun + 1; num <= coun; num++)
+				{
+					for (int num39 = 1; num39 <= x1F_Tsuchi.coun; num39++)
+					{
+						array2[num, 1] = x1F_Tsuchi.ichi[num39, 1];
+						array2[num, 2] = x1F_Tsuchi.ichi[num39, 2];
+						array2[num, 3] = x1F_Tsuchi.ichi[num39, 3];
+						array2[num, 4] = x1F_Tsuchi.ichi[num39, 4];
+					}
+				}
+				// Column 5 = 1 marks an X-direction element lying on a block's top or bottom edge
+				// line within the block's X range, edges included. Rows left at 0 are reported
+				// below.
+				for (num = 1; num <= coun; num++)
+				{
+					for (int num40 = 1; num40 <= F1_Yane.coun; num40++)
+					{
+						x01 = F1_Yane.ichi[num40, 1];
+						y01 = F1_Yane.ichi[num40, 2];
+						x02 = F1_Yane.ichi[num40, 3];
+						y02 = F1_Yane.ichi[num40, 4];
+						if (y01 > 0 && array2[num, 1] >= x01 && array2[num, 3] <= x02 && array2[num, 2] == y01)
+						{
+							array2[num, 5] = 1;
+						}
+						if (y02 > 0 && array2[num, 1] >= x01 && array2[num, 3] <= x02 && array2[num, 2] == y02)
+						{
+							array2[num, 5] = 1;
+						}
+					}
+				}
+				string text11 = "";
+				string text12 = "";
+				string text13 = "";
+				string text14 = "";
+				for (num = 1; num <= coun; num++)
+				{
+					if (array2[num, 1] > 0 && array2[num, 5] == 0)
+					{
+						x01 = array2[num, 1];
+						y01 = array2[num, 2];
+						x02 = array2[num, 3];
+						y02 = array2[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text11 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text12 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text13 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text14 = num2.ToString();
+						TextBox textBox85 = textBox1;
+						textBox85.Text = textBox85.Text + "Ｘ方向耐力壁がX" + text11 + ",Y" + text12 + "で構造ブロックの外周辺にありません。\r\n";
+						err_T = 0.0;
+					}
+				}
+				coun = y1F_Wall.coun;
+				for (num = 1; num <= coun; num++)
+				{
+					for (int num41 = 1; num41 <= y1F_Wall.coun; num41++)
+					{
+						array3[num, 1] = y1F_Wall.ichi[num41, 1];
+						array3[num, 2] = y1F_Wall.ichi[num41, 2];
+						array3[num, 3] = y1F_Wall.ichi[num41, 3];
+						array3[num, 4] = y1F_Wall.ichi[num41, 4];
+					}
+				}
+				coun += y1F_Br.coun;
+				for (num = y1F_Wall.coun + 1; num <= coun; num++)
+				{
+					for (int num42 = 1; num42 <= y1F_Br.coun; num42++)
+					{
+						array3[num, 1] = y1F_Br.ichi[num42, 1];
+						array3[num, 2] = y1F_Br.ichi[num42, 2];
+						array3[num, 3] = y1F_Br.ichi[num42, 3];
+						array3[num, 4] = y1F_Br.ichi[num42, 4];
+					}
+				}
+				coun += y1F_Tsuchi.coun;
+				for (num = y1F_Wall.coun + y1F_Br.coun + 1; num <= coun; num++)
+				{
+					for (int num43 = 1; num43 <= y1F_Tsuchi.coun; num43++)
+					{
+						array3[num, 1] = y1F_Tsuchi.ichi[num43, 1];
+						array3[num, 2] = y1F_Tsuchi.ichi[num43, 2];
+						array3[num, 3] = y1F_Tsuchi.ichi[num43, 3];
+						array3[num, 4] = y1F_Tsuchi.ichi[num43, 4];
+					}
+				}
+				// Column 5 = 1 marks a Y-direction element on a block's left or right edge line
+				// whose Y span touches or overlaps the block's span.
+				for (num = 1; num <= coun; num++)
+				{
+					for (int num44 = 1; num44 <= F1_Yane.coun; num44++)
+					{
+						x01 = F1_Yane.ichi[num44, 1];
+						y01 = F1_Yane.ichi[num44, 2];
+						x02 = F1_Yane.ichi[num44, 3];
+						y02 = F1_Yane.ichi[num44, 4];
+						if (x01 > 0 && array3[num, 2] <= y02 && array3[num, 4] >= y01 && array3[num, 1] == x01)
+						{
+							array3[num, 5] = 1;
+						}
+						if (x02 > 0 && array3[num, 2] <= y02 && array3[num, 4] >= y01 && array3[num, 1] == x02)
+						{
+							array3[num, 5] = 1;
+						}
+					}
+				}
+				text11 = "";
+				text12 = "";
+				text13 = "";
+				text14 = "";
+				for (num = 1; num <= coun; num++)
+				{
+					if (array3[num, 1] > 0 && array3[num, 5] == 0)
+					{
+						x01 = array3[num, 1];
+						y01 = array3[num, 2];
+						x02 = array3[num, 3];
+						y02 = array3[num, 4];
+						num2 = (double)x01 - 72.0;
+						num2 /= 36.0;
+						text11 = num2.ToString();
+						num2 = (double)(1008 - y01) / 36.0;
+						text12 = num2.ToString();
+						num2 = (double)x02 - 72.0;
+						num2 /= 36.0;
+						text13 = num2.ToString();
+						num2 = (double)(1008 - y02) / 36.0;
+						text14 = num2.ToString();
+						TextBox textBox86 = textBox1;
+						textBox86.Text = textBox86.Text + "Ｙ方向耐力壁がX" + text11 + ",Y" + text12 + "で構造ブロックの外周辺にありません。\r\n";
+						err_T = 0.0;
+					}
+				}
+			}
+			// err_T works as a pass flag. Every failed check above sets it to 0.0, and nothing in
+			// this method sets it back to 1.0. Only the exact values 0.0 and 1.0 reach either
+			// branch below. Any other value leaves textBox1 without a closing line and leaves
+			// button1 and Flag.Insatsu unchanged.
+			if (err_T == 0.0)
+			{
+				TextBox textBox87 = textBox1;
+				textBox87.Text += "検証を中止します！";
+				textBox1.SelectionStart = 0;
+				// The first line of the message text is brought into view.
+				button1.Enabled = false;
+				Flag.Insatsu = 0;
+			}
+			if (err_T == 1.0)
+			{
+				TextBox textBox88 = textBox1;
+				textBox88.Text += "耐力壁の入力に矛盾はありません。\r\n";
+				TextBox textBox89 = textBox1;
+				textBox89.Text += "壁量チェックを始めます！";
+				textBox1.SelectionStart = 0;
+				button1.Enabled = true;
+				Flag.Insatsu = 2;
+			}
+		}
+	}
+}

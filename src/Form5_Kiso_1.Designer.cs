@@ -1,0 +1,717 @@
+namespace dranevel
+{
+    using System.Windows.Forms;
+
+    using util;
+
+    /// <summary>
+    /// 基礎伏図 検討
+    /// </summary>
+    public partial class Form5_Kiso_1 : Form
+    {
+        public void Nuno_Houraku()
+        {
+            // 布の放落ち(ほーらく)チェック
+            int[] dummy1 = new int[23];
+
+            for (int num1 = 1; num1 <= 100; num1++)
+            {
+                for (int num2 = 1; num2 <= 100; num2++)
+                {
+                    if ((xBase_1.ichi[num1, 1] == yBase_1.ichi[num2, 1])
+                        && (xBase_1.ichi[num1, 2] == yBase_1.ichi[num2, 2]))
+                    {
+                        yBase_1.ichi[num2, 7] = xBase_1.ichi[num1, 6];
+                        yBase_1.ichi[num2, 10] = xBase_1.ichi[num1, 9];
+
+                        xBase_1.ichi[num1, 7] = yBase_1.ichi[num2, 6];
+                        xBase_1.ichi[num1, 10] = yBase_1.ichi[num2, 9];
+                    }
+
+                    if ((xBase_1.ichi[num1, 3] == yBase_1.ichi[num2, 1])
+                        && (xBase_1.ichi[num1, 4] == yBase_1.ichi[num2, 2]))
+                    {
+                        yBase_1.ichi[num2, 7] = xBase_1.ichi[num1, 9];
+                        yBase_1.ichi[num2, 10] = xBase_1.ichi[num1, 6];
+
+                        xBase_1.ichi[num1, 8] = yBase_1.ichi[num2, 9];
+                        xBase_1.ichi[num1, 11] = yBase_1.ichi[num2, 6];
+                    }
+
+                    if ((xBase_1.ichi[num1, 1] == yBase_1.ichi[num2, 1])
+                        && (xBase_1.ichi[num1, 2] == yBase_1.ichi[num2, 4]))
+                    {
+                        yBase_1.ichi[num2, 8] = xBase_1.ichi[num1, 9];
+                        yBase_1.ichi[num2, 11] = xBase_1.ichi[num1, 6];
+
+                        xBase_1.ichi[num1, 7] = yBase_1.ichi[num2, 9];
+                        xBase_1.ichi[num1, 10] = yBase_1.ichi[num2, 6];
+                    }
+
+                    if ((xBase_1.ichi[num1, 3] == yBase_1.ichi[num2, 3])
+                        && (xBase_1.ichi[num1, 4] == yBase_1.ichi[num2, 4]))
+                    {
+                        yBase_1.ichi[num2, 8] = xBase_1.ichi[num1, 6];
+                        yBase_1.ichi[num2, 11] = xBase_1.ichi[num1, 9];
+
+                        xBase_1.ichi[num1, 8] = yBase_1.ichi[num2, 6];
+                        xBase_1.ichi[num1, 11] = yBase_1.ichi[num2, 9];
+                    }
+                }
+            }
+
+            for (int i = 1; i <= 100; i++)
+            {
+                for (int j = 1; j <= 99; j++)
+                {
+                    if (xBase_1.ichi[j, 2] > xBase_1.ichi[(j + 1), 2] && xBase_1.ichi[(j + 1), 2] > 0)
+                    {
+                        for (int k = 1; k <= 22; k++)
+                        {
+                            dummy1[k] = xBase_1.ichi[j, k];
+                            xBase_1.ichi[j, k] = xBase_1.ichi[(j + 1), k];
+                            xBase_1.ichi[(j + 1), k] = dummy1[k];
+                        }
+                    }
+                }
+            }
+
+            for (int l = 1; l <= 100; l++)
+            {
+                for (int m = 1; m <= 99; m++)
+                {
+                    if (xBase_1.ichi[m, 1] > xBase_1.ichi[(m + 1), 1]
+                        && xBase_1.ichi[(m + 1), 1] > 0
+                        && xBase_1.ichi[m, 2] == xBase_1.ichi[(m + 1), 2]
+                        && xBase_1.ichi[(m + 1), 2] > 0)
+                    {
+                        for (int n = 1; n <= 22; n++)
+                        {
+                            dummy1[n] = xBase_1.ichi[m, n];
+                            xBase_1.ichi[m, n] = xBase_1.ichi[(m + 1), n];
+                            xBase_1.ichi[(m + 1), n] = dummy1[n];
+                        }
+                    }
+                }
+            }
+
+            for (int num1 = 1; num1 <= 100; num1++)
+            {
+                for (int num2 = 1; num2 <= 99; num2++)
+                {
+                    if (yBase_1.ichi[num2, 1] > yBase_1.ichi[(num2 + 1), 1] && yBase_1.ichi[(num2 + 1), 1] > 0)
+                    {
+                        for (int num3 = 1; num3 <= 22; num3++)
+                        {
+                            dummy1[num3] = yBase_1.ichi[num2, num3];
+                            yBase_1.ichi[num2, num3] = yBase_1.ichi[(num2 + 1), num3];
+                            yBase_1.ichi[(num2 + 1), num3] = dummy1[num3];
+                        }
+                    }
+                }
+            }
+
+            for (int num1 = 1; num1 <= 100; num1++)
+            {
+                for (int num2 = 1; num2 <= 99; num2++)
+                {
+                    if (yBase_1.ichi[num2, 2] < yBase_1.ichi[(num2 + 1), 2]
+                        && yBase_1.ichi[(num2 + 1), 2] > 0
+                        && yBase_1.ichi[num2, 1] == yBase_1.ichi[(num2 + 1), 1]
+                        && yBase_1.ichi[(num2 + 1), 1] > 0)
+                    {
+                        for (int num3 = 1; num3 <= 22; num3++)
+                        {
+                            dummy1[num3] = yBase_1.ichi[num2, num3];
+                            yBase_1.ichi[num2, num3] = yBase_1.ichi[(num2 + 1), num3];
+                            yBase_1.ichi[(num2 + 1), num3] = dummy1[num3];
+                        }
+                    }
+                }
+            }
+
+            for (int num1 = 1; num1 <= 99; num1++)
+            {
+                for (int num2 = 1; num2 <= 99; num2++)
+                {
+                    if (xBase_1.ichi[num1, 1] > 0 &&
+                        xBase_1.ichi[num1, 3] == yBase_1.ichi[num2, 3] &&
+                        xBase_1.ichi[num1, 4] == yBase_1.ichi[num2, 4] &&
+                        xBase_1.ichi[num1 + 1, 1] > 0 &&
+                        xBase_1.ichi[num1 + 1, 1] == yBase_1.ichi[num2, 3] &&
+                        xBase_1.ichi[num1 + 1, 2] == yBase_1.ichi[num2, 4])
+                    {
+                        xBase_1.ichi[num1, 8] = yBase_1.ichi[num2, 6];
+                        xBase_1.ichi[num1 + 1, 7] = yBase_1.ichi[num2, 9];
+
+                        yBase_1.ichi[num2, 8] = xBase_1.ichi[num1, 6];
+                        yBase_1.ichi[num2, 11] = xBase_1.ichi[num1 + 1, 6];
+                    }
+
+                    if (xBase_1.ichi[num1, 1] > 0 &&
+                        xBase_1.ichi[num1, 3] == yBase_1.ichi[num2, 1] &&
+                        xBase_1.ichi[num1, 4] == yBase_1.ichi[num2, 2] &&
+                        xBase_1.ichi[num1 + 1, 1] > 0 &&
+                        xBase_1.ichi[num1 + 1, 1] == yBase_1.ichi[num2, 1] &&
+                        xBase_1.ichi[num1 + 1, 2] == yBase_1.ichi[num2, 2])
+                    {
+                        xBase_1.ichi[num1, 11] = yBase_1.ichi[num2, 6];
+                        xBase_1.ichi[num1 + 1, 10] = yBase_1.ichi[num2, 9];
+
+                        yBase_1.ichi[num2, 7] = xBase_1.ichi[num1, 9];
+                        yBase_1.ichi[num2, 10] = xBase_1.ichi[num1 + 1, 9];
+                    }
+                }
+            }
+
+            for (int num1 = 1; num1 <= 99; num1++)
+            {
+                for (int num2 = 1; num2 <= 100; num2++)
+                {
+                    if (yBase_1.ichi[num1, 1] > 0 &&
+                        yBase_1.ichi[num1, 3] == xBase_1.ichi[num2, 1] &&
+                        yBase_1.ichi[num1, 4] == xBase_1.ichi[num2, 2] &&
+                        yBase_1.ichi[num1 + 1, 1] > 0 &&
+                        yBase_1.ichi[num1 + 1, 1] == xBase_1.ichi[num2, 1] &&
+                        yBase_1.ichi[num1 + 1, 2] == xBase_1.ichi[num2, 2])
+                    {
+                        xBase_1.ichi[num2, 7] = yBase_1.ichi[num1, 9];
+                        xBase_1.ichi[num2, 10] = yBase_1.ichi[num1 + 1, 9];
+
+                        yBase_1.ichi[num1, 11] = xBase_1.ichi[num2, 6];
+                        yBase_1.ichi[num1 + 1, 10] = xBase_1.ichi[num2, 9];
+                    }
+
+                    if (yBase_1.ichi[num1, 1] > 0 &&
+                        yBase_1.ichi[num1, 3] == xBase_1.ichi[num2, 3] &&
+                        yBase_1.ichi[num1, 4] == xBase_1.ichi[num2, 4] &&
+                        yBase_1.ichi[num1 + 1, 1] > 0 &&
+                        yBase_1.ichi[num1 + 1, 1] == xBase_1.ichi[num2, 3] &&
+                        yBase_1.ichi[num1 + 1, 2] == xBase_1.ichi[num2, 4])
+                    {
+                        xBase_1.ichi[num2, 8] = yBase_1.ichi[num1, 6];
+                        xBase_1.ichi[num2, 11] = yBase_1.ichi[num1 + 1, 6];
+
+                        yBase_1.ichi[num1, 8] = xBase_1.ichi[num2, 6];
+                        yBase_1.ichi[num1 + 1, 7] = xBase_1.ichi[num2, 9];
+                    }
+                }
+            }
+
+            for (int num = 1; num <= 99; num++)
+            {
+                for (int num2 = 1; num2 <= 100; num2++)
+                {
+                    if (yBase_1.ichi[num2, 1] > 0 &&
+                        xBase_1.ichi[num + 1, 1] == yBase_1.ichi[num2 + 1, 1] &&
+                        xBase_1.ichi[num + 1, 2] == yBase_1.ichi[num2 + 1, 2] &&
+                        xBase_1.ichi[num, 3] == yBase_1.ichi[num2 + 1, 1] &&
+                        xBase_1.ichi[num, 4] == yBase_1.ichi[num2 + 1, 2] &&
+                        xBase_1.ichi[num + 1, 1] == yBase_1.ichi[num2, 3] &&
+                        xBase_1.ichi[num + 1, 2] == yBase_1.ichi[num2, 4] &&
+                        xBase_1.ichi[num, 3] == yBase_1.ichi[num2, 3] &&
+                        xBase_1.ichi[num, 4] == yBase_1.ichi[num2, 4])
+                    {
+                        xBase_1.ichi[num, 8] = yBase_1.ichi[num2, 6];
+                        xBase_1.ichi[num, 11] = yBase_1.ichi[num2 + 1, 6];
+                        xBase_1.ichi[num + 1, 7] = yBase_1.ichi[num2, 9];
+                        xBase_1.ichi[num + 1, 10] = yBase_1.ichi[num2 + 1, 9];
+
+                        yBase_1.ichi[num2, 8] = xBase_1.ichi[num, 6];
+                        yBase_1.ichi[num2, 11] = xBase_1.ichi[num + 1, 6];
+                        yBase_1.ichi[num2 + 1, 7] = xBase_1.ichi[num, 9];
+                        yBase_1.ichi[num2 + 1, 10] = xBase_1.ichi[num + 1, 9];
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// GL_Betaの入力時の重複チェック処理
+        /// </summary>
+        /// <param name="x1">e.Xの値1</param>
+        /// <param name="y1">e.Yの値1</param>
+        /// <param name="x2">e.Xの値2</param>
+        /// <param name="y2">e.Yの値2</param>
+        private void D_inputcheck_GL_Beta(int x1, int y1, int x2, int y2)
+        {
+            // 基礎(ベタ)の入力の重複チェック
+            if (this.radioButton5.Checked)
+            {
+                // ダブルチェックフラグ
+                Flag.D_check = true;
+
+                // 順方向に比較
+                for (int i = 1; i <= GL_Beta.coun; i++)
+                {
+                    if ((x1 > GL_Beta.ichi[i, 1])
+                        && (y1 > GL_Beta.ichi[i, 2])
+                        && (x1 < GL_Beta.ichi[i, 3])
+                        && (y1 < GL_Beta.ichi[i, 4]))
+                    {
+                        // 警告発出
+                        MessageBox.Show("入力が重複しています。\n取りやめます！");
+
+                        // ダブルチェックフラグを解除
+                        Flag.D_check = false;
+                    }
+
+                    if ((x2 > GL_Beta.ichi[i, 1])
+                        && (y2 > GL_Beta.ichi[i, 2])
+                        && (x2 < GL_Beta.ichi[i, 3])
+                        && (y2 < GL_Beta.ichi[i, 4]))
+                    {
+                        // 警告発出
+                        MessageBox.Show("入力が重複しています。\n取りやめます！");
+
+                        // ダブルチェックフラグを解除
+                        Flag.D_check = false;
+                    }
+
+                    if ((x1 > GL_Beta.ichi[i, 1])
+                        && (y2 > GL_Beta.ichi[i, 2])
+                        && (x1 < GL_Beta.ichi[i, 3])
+                        && (y2 < GL_Beta.ichi[i, 4]))
+                    {
+                        // 警告発出
+                        MessageBox.Show("入力が重複しています。\n取りやめます！");
+
+                        // ダブルチェックフラグを解除
+                        Flag.D_check = false;
+                    }
+
+                    if ((x2 > GL_Beta.ichi[i, 1])
+                        && (y1 > GL_Beta.ichi[i, 2])
+                        && (x2 < GL_Beta.ichi[i, 3])
+                        && (y1 < GL_Beta.ichi[i, 4]))
+                    {
+                        // 警告発出
+                        MessageBox.Show("入力が重複しています。\n取りやめます！");
+
+                        // ダブルチェックフラグを解除
+                        Flag.D_check = false;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// GL_Nunoの入力時の重複チェック処理
+        /// </summary>
+        /// <param name="x1">e.Xの値1</param>
+        /// <param name="y1">e.Yの値1</param>
+        /// <param name="x2">e.Xの値2</param>
+        /// <param name="y2">e.Yの値2</param>
+        private void D_inputcheck_GL_Nuno(int x1, int y1, int x2, int y2)
+        {
+            // 基礎(布)の入力の重複チェック
+            if (this.radioButton4.Checked)
+            {
+                // 条件 6
+                for (int i = 1; i <= xGL_Nuno.coun; i++)
+                {
+                    if ((x1 > xGL_Nuno.ichi[i, 1])
+                        && (y1 == xGL_Nuno.ichi[i, 2])
+                        && (x1 < xGL_Nuno.ichi[i, 3])
+                        && (x2 < xGL_Nuno.ichi[i, 3])
+                        && (x1 != x2))
+                    { 
+                        MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
+
+                        xGL_Nuno.ichi[xGL_Nuno.coun + 1, 1] = x2;
+                        xGL_Nuno.ichi[xGL_Nuno.coun + 1, 2] = xGL_Nuno.ichi[i, 2];
+                        xGL_Nuno.ichi[xGL_Nuno.coun + 1, 3] = xGL_Nuno.ichi[i, 3];
+                        xGL_Nuno.ichi[xGL_Nuno.coun + 1, 4] = xGL_Nuno.ichi[i, 4];
+                        xGL_Nuno.ichi[xGL_Nuno.coun + 1, 5] = xGL_Nuno.ichi[i, 5];
+                        xGL_Nuno.ichi[xGL_Nuno.coun + 1, 6] = xGL_Nuno.ichi[i, 6];
+                        xGL_Nuno.ichi[xGL_Nuno.coun + 1, 7] = xGL_Nuno.ichi[i, 7];
+                        xGL_Nuno.coun++;
+
+                        xGL_Nuno.ichi[i, 3] = x1;
+
+                        Flag.D_check = true;
+                    }
+                }
+
+                // 条件 3
+                for (int i = 1; i <= xGL_Nuno.coun; i++)
+                {
+                    if ((x1 > xGL_Nuno.ichi[i, 1])
+                        && (y1 == xGL_Nuno.ichi[i, 2])
+                        && (x1 < xGL_Nuno.ichi[i, 3])
+                        && (x2 >= xGL_Nuno.ichi[i, 3]))
+                    {
+                        MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
+
+                        xGL_Nuno.ichi[i, 3] = x1;
+
+                        Flag.D_check = true;
+                    }
+                }
+
+                // 条件 10
+                for (int i = 1; i <= xGL_Nuno.coun; i++)
+                {
+                    if ((x1 <= xGL_Nuno.ichi[i, 1])
+                        && (x2 > xGL_Nuno.ichi[i, 1])
+                        && (y1 == xGL_Nuno.ichi[i, 2])
+                        && (x2 < xGL_Nuno.ichi[i, 3]))
+                    {
+                        MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
+
+                        xGL_Nuno.ichi[i, 1] = x2;
+
+                        Flag.D_check = true;
+                    }
+                }
+
+                // 条件 9
+                for (int i = 1; i <= xGL_Nuno.coun; i++)
+                {
+                    if ((x1 <= xGL_Nuno.ichi[i, 1])
+                        && (y1 == xGL_Nuno.ichi[i, 2])
+                        && (x2 >= xGL_Nuno.ichi[i, 3]))
+                    {
+                        MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
+
+                        xGL_Nuno.ichi[i, 1] = 0;
+                        xGL_Nuno.ichi[i, 2] = 0;
+                        xGL_Nuno.ichi[i, 3] = 0;
+                        xGL_Nuno.ichi[i, 4] = 0;
+                        xGL_Nuno.ichi[i, 5] = 0;
+                        xGL_Nuno.ichi[i, 6] = 0;
+                        xGL_Nuno.ichi[i, 7] = 0;
+                        xGL_Nuno.coun--;
+
+                        Flag.D_check = true;
+                    }
+                }
+
+                for (int num1 = 1; num1 <= 49; num1++)
+                {
+                    for (int num2 = 1; num2 <= 49; num2++)
+                    {
+                        if (!(xGL_Nuno.ichi[num2, 1] >= 0x48 &&
+                              xGL_Nuno.ichi[num2, 1] <= 0x2f4 &&
+                              xGL_Nuno.ichi[num2, 2] >= 0x24) ||
+                            xGL_Nuno.ichi[num2, 2] > 0x3f0)
+                        {
+                            xGL_Nuno.ichi[num2, 1] = xGL_Nuno.ichi[num2 + 1, 1];
+                            xGL_Nuno.ichi[num2, 2] = xGL_Nuno.ichi[num2 + 1, 2];
+                            xGL_Nuno.ichi[num2, 3] = xGL_Nuno.ichi[num2 + 1, 3];
+                            xGL_Nuno.ichi[num2, 4] = xGL_Nuno.ichi[num2 + 1, 4];
+                            xGL_Nuno.ichi[num2, 5] = xGL_Nuno.ichi[num2 + 1, 5];
+                            xGL_Nuno.ichi[num2, 6] = xGL_Nuno.ichi[num2 + 1, 6];
+                            xGL_Nuno.ichi[num2, 7] = xGL_Nuno.ichi[num2 + 1, 7];
+
+                            xGL_Nuno.ichi[num2 + 1, 1] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 2] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 3] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 4] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 5] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 6] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 7] = 0;
+                        }
+                    }
+                }
+
+                // 条件 6
+                for (int i = 1; i <= yGL_Nuno.coun; i++)
+                {
+                    if ((x1 == yGL_Nuno.ichi[i, 1])
+                        && (y1 < yGL_Nuno.ichi[i, 2])
+                        && (y1 > yGL_Nuno.ichi[i, 4])
+                        && (y2 > yGL_Nuno.ichi[i, 4])
+                        && (y1 != y2))
+                    {
+                        MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
+
+                        yGL_Nuno.ichi[yGL_Nuno.coun + 1, 1] = yGL_Nuno.ichi[i, 1];
+                        yGL_Nuno.ichi[yGL_Nuno.coun + 1, 2] = y2;
+                        yGL_Nuno.ichi[yGL_Nuno.coun + 1, 3] = yGL_Nuno.ichi[i, 3];
+                        yGL_Nuno.ichi[yGL_Nuno.coun + 1, 4] = yGL_Nuno.ichi[i, 4];
+                        yGL_Nuno.ichi[yGL_Nuno.coun + 1, 5] = yGL_Nuno.ichi[i, 5];
+                        yGL_Nuno.ichi[yGL_Nuno.coun + 1, 6] = yGL_Nuno.ichi[i, 6];
+                        yGL_Nuno.ichi[yGL_Nuno.coun + 1, 7] = yGL_Nuno.ichi[i, 7];
+                        yGL_Nuno.coun++;
+
+                        yGL_Nuno.ichi[i, 4] = y1;
+
+                        Flag.D_check = true;
+                    }
+                }
+
+                // 条件 3
+                for (int i = 1; i <= yGL_Nuno.coun; i++)
+                {
+                    if ((x1 == yGL_Nuno.ichi[i, 1])
+                        && (y1 >= yGL_Nuno.ichi[i, 2])
+                        && (y2 < yGL_Nuno.ichi[i, 2])
+                        && (y2 > yGL_Nuno.ichi[i, 4]))
+                    {
+                        MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
+
+                        yGL_Nuno.ichi[i, 2] = y2;
+
+                        Flag.D_check = true;
+                    }
+                }
+
+                // 条件 9
+                for (int i = 1; i <= yGL_Nuno.coun; i++)
+                {
+                    if ((x1 == yGL_Nuno.ichi[i, 1])
+                        && (y1 < yGL_Nuno.ichi[i, 2])
+                        && (y1 > yGL_Nuno.ichi[i, 4])
+                        && (y2 <= yGL_Nuno.ichi[i, 4]))
+                    {
+                        MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
+
+                        yGL_Nuno.ichi[i, 4] = y1;
+
+                        Flag.D_check = true;
+                    }
+                }
+
+                // 条件 10
+                for (int i = 1; i <= yGL_Nuno.coun; i++)
+                {
+                    if ((x1 == yGL_Nuno.ichi[i, 1])
+                        && (y1 >= yGL_Nuno.ichi[i, 2])
+                        && (y2 <= yGL_Nuno.ichi[i, 4]))
+                    {
+                        MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
+
+                        yGL_Nuno.ichi[i, 1] = 0;
+                        yGL_Nuno.ichi[i, 2] = 0;
+                        yGL_Nuno.ichi[i, 3] = 0;
+                        yGL_Nuno.ichi[i, 4] = 0;
+                        yGL_Nuno.ichi[i, 5] = 0;
+                        yGL_Nuno.ichi[i, 6] = 0;
+                        yGL_Nuno.ichi[i, 7] = 0;
+                        yGL_Nuno.coun--;
+
+                        Flag.D_check = true;
+                    }
+                }
+
+                for (int i = 1; i <= 49; i++)
+                {
+                    for (int j = 1; j <= 49; j++)
+                    {
+                        if (!(yGL_Nuno.ichi[j, 1] >= 0x48 &&
+                              yGL_Nuno.ichi[j, 1] <= 0x2f4 &&
+                              yGL_Nuno.ichi[j, 2] >= 0x24) ||
+                            yGL_Nuno.ichi[j, 2] > 0x3f0)
+                        {
+                            yGL_Nuno.ichi[j, 1] = yGL_Nuno.ichi[j + 1, 1];
+                            yGL_Nuno.ichi[j, 2] = yGL_Nuno.ichi[j + 1, 2];
+                            yGL_Nuno.ichi[j, 3] = yGL_Nuno.ichi[j + 1, 3];
+                            yGL_Nuno.ichi[j, 4] = yGL_Nuno.ichi[j + 1, 4];
+                            yGL_Nuno.ichi[j, 5] = yGL_Nuno.ichi[j + 1, 5];
+                            yGL_Nuno.ichi[j, 6] = yGL_Nuno.ichi[j + 1, 6];
+                            yGL_Nuno.ichi[j, 7] = yGL_Nuno.ichi[j + 1, 7];
+
+                            yGL_Nuno.ichi[j + 1, 1] = 0;
+                            yGL_Nuno.ichi[j + 1, 2] = 0;
+                            yGL_Nuno.ichi[j + 1, 3] = 0;
+                            yGL_Nuno.ichi[j + 1, 4] = 0;
+                            yGL_Nuno.ichi[j + 1, 5] = 0;
+                            yGL_Nuno.ichi[j + 1, 6] = 0;
+                            yGL_Nuno.ichi[j + 1, 7] = 0;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 指定位置の入力を取り消し
+        /// </summary>
+        /// <param name="x1">e.Xの値1</param>
+        /// <param name="y1">e.Yの値1</param>
+        private void Teisei_GL_Beta(int x1, int y1)
+        {
+            if (this.radioButton5.Checked)
+            {
+                for (int i = 1; i <= GL_Beta.coun; i++)
+                {
+                    // 登録範囲を取得
+                    this.x01 = GL_Beta.ichi[i, 1];
+                    this.y01 = GL_Beta.ichi[i, 2];
+                    this.x02 = GL_Beta.ichi[i, 3];
+                    this.y02 = GL_Beta.ichi[i, 4];
+
+                    if ((x1 >= x01)
+                        && (x1 <= x02)
+                        && (y1 >= y01)
+                        && (y1 <= y02))
+                    {
+                        GL_Beta.ichi[i, 0] = 0;
+                        GL_Beta.ichi[i, 1] = 0;
+                        GL_Beta.ichi[i, 2] = 0;
+                        GL_Beta.ichi[i, 3] = 0;
+                        GL_Beta.ichi[i, 4] = 0;
+                        GL_Beta.ichi[i, 5] = 0;
+                        GL_Beta.ichi[i, 6] = 0;
+                        GL_Beta.ichi[i, 7] = 0;
+                        GL_Beta.coun--;
+                    }
+                }
+
+                for (int i = 1; i <= 19; i++)
+                {
+                    for (int j = 1; j <= 19; j++)
+                    {
+                        if (!(GL_Beta.ichi[j, 1] >= 0x48 &&
+                              GL_Beta.ichi[j, 1] <= 0x2f4 &&
+                              GL_Beta.ichi[j, 2] >= 0x24) ||
+                            GL_Beta.ichi[j, 2] > 0x3f0)
+                        {
+                            GL_Beta.ichi[j, 0] = GL_Beta.ichi[j + 1, 0];
+                            GL_Beta.ichi[j, 1] = GL_Beta.ichi[j + 1, 1];
+                            GL_Beta.ichi[j, 2] = GL_Beta.ichi[j + 1, 2];
+                            GL_Beta.ichi[j, 3] = GL_Beta.ichi[j + 1, 3];
+                            GL_Beta.ichi[j, 4] = GL_Beta.ichi[j + 1, 4];
+                            GL_Beta.ichi[j, 5] = GL_Beta.ichi[j + 1, 5];
+                            GL_Beta.ichi[j, 6] = GL_Beta.ichi[j + 1, 6];
+                            GL_Beta.ichi[j, 7] = GL_Beta.ichi[j + 1, 7];
+
+                            GL_Beta.ichi[j + 1, 0] = 0;
+                            GL_Beta.ichi[j + 1, 1] = 0;
+                            GL_Beta.ichi[j + 1, 2] = 0;
+                            GL_Beta.ichi[j + 1, 3] = 0;
+                            GL_Beta.ichi[j + 1, 4] = 0;
+                            GL_Beta.ichi[j + 1, 5] = 0;
+                            GL_Beta.ichi[j + 1, 6] = 0;
+                            GL_Beta.ichi[j + 1, 7] = 0;
+                        }
+                    }
+                }
+
+                this.pictureBox1.Refresh();
+            }
+        }
+        
+        /// <summary>
+        /// 指定位置の入力を取り消し
+        /// </summary>
+        /// <param name="x1">e.Xの値1</param>
+        /// <param name="y1">e.Yの値1</param>
+        private void Teisei_GL_Nuno(int x1, int y1)
+        {
+            if (this.radioButton4.Checked)
+            {
+                for (int i = 1; i <= xGL_Nuno.coun; i++)
+                {
+                    // 登録範囲を取得
+                    this.x01 = xGL_Nuno.ichi[i, 1];
+                    this.y01 = xGL_Nuno.ichi[i, 2];
+                    this.x02 = xGL_Nuno.ichi[i, 3];
+                    this.y02 = xGL_Nuno.ichi[i, 4];
+
+                    if ((x1 >= x01) && (x1 <= x02) && (y1 == y02))
+                    {
+                        xGL_Nuno.ichi[i, 0] = 0;
+                        xGL_Nuno.ichi[i, 1] = 0;
+                        xGL_Nuno.ichi[i, 2] = 0;
+                        xGL_Nuno.ichi[i, 3] = 0;
+                        xGL_Nuno.ichi[i, 4] = 0;
+                        xGL_Nuno.ichi[i, 5] = 0;
+                        xGL_Nuno.ichi[i, 6] = 0;
+                        xGL_Nuno.ichi[i, 7] = 0;
+                        xGL_Nuno.coun--;
+                    }
+                }
+
+                for (int num1 = 1; num1 <= 49; num1++)
+                {
+                    for (int num2 = 1; num2 <= 49; num2++)
+                    {
+                        if (!(xGL_Nuno.ichi[num2, 1] >= 0x48 &&
+                              xGL_Nuno.ichi[num2, 1] <= 0x2f4 &&
+                              xGL_Nuno.ichi[num2, 2] >= 0x24) ||
+                            xGL_Nuno.ichi[num2, 2] > 0x3f0)
+                        {
+                            xGL_Nuno.ichi[num2, 0] = xGL_Nuno.ichi[num2 + 1, 0];
+                            xGL_Nuno.ichi[num2, 1] = xGL_Nuno.ichi[num2 + 1, 1];
+                            xGL_Nuno.ichi[num2, 2] = xGL_Nuno.ichi[num2 + 1, 2];
+                            xGL_Nuno.ichi[num2, 3] = xGL_Nuno.ichi[num2 + 1, 3];
+                            xGL_Nuno.ichi[num2, 4] = xGL_Nuno.ichi[num2 + 1, 4];
+                            xGL_Nuno.ichi[num2, 5] = xGL_Nuno.ichi[num2 + 1, 5];
+                            xGL_Nuno.ichi[num2, 6] = xGL_Nuno.ichi[num2 + 1, 6];
+                            xGL_Nuno.ichi[num2, 7] = xGL_Nuno.ichi[num2 + 1, 7];
+
+                            xGL_Nuno.ichi[num2 + 1, 0] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 1] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 2] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 3] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 4] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 5] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 6] = 0;
+                            xGL_Nuno.ichi[num2 + 1, 7] = 0;
+                        }
+                    }
+                }
+
+                for (int i = 1; i <= yGL_Nuno.coun; i++)
+                {
+                    // 登録範囲を取得
+                    this.x01 = yGL_Nuno.ichi[i, 1];
+                    this.y01 = yGL_Nuno.ichi[i, 2];
+                    this.x02 = yGL_Nuno.ichi[i, 3];
+                    this.y02 = yGL_Nuno.ichi[i, 4];
+
+                    if ((x1 == x01) && (y1 <= y01) && (y1 >= y02))
+                    {
+                        yGL_Nuno.ichi[i, 0] = 0;
+                        yGL_Nuno.ichi[i, 1] = 0;
+                        yGL_Nuno.ichi[i, 2] = 0;
+                        yGL_Nuno.ichi[i, 3] = 0;
+                        yGL_Nuno.ichi[i, 4] = 0;
+                        yGL_Nuno.ichi[i, 5] = 0;
+                        yGL_Nuno.ichi[i, 6] = 0;
+                        yGL_Nuno.ichi[i, 7] = 0;
+                        yGL_Nuno.coun--;
+                    }
+                }
+
+                for (int num1 = 1; num1 <= 49; num1++)
+                {
+                    for (int num2 = 1; num2 <= 49; num2++)
+                    {
+                        if (!(yGL_Nuno.ichi[num2, 1] >= 0x48 &&
+                              yGL_Nuno.ichi[num2, 1] <= 0x2f4 &&
+                              yGL_Nuno.ichi[num2, 2] >= 0x24) ||
+                            yGL_Nuno.ichi[num2, 2] > 0x3f0)
+                        {
+                            yGL_Nuno.ichi[num2, 0] = yGL_Nuno.ichi[num2 + 1, 0];
+                            yGL_Nuno.ichi[num2, 1] = yGL_Nuno.ichi[num2 + 1, 1];
+                            yGL_Nuno.ichi[num2, 2] = yGL_Nuno.ichi[num2 + 1, 2];
+                            yGL_Nuno.ichi[num2, 3] = yGL_Nuno.ichi[num2 + 1, 3];
+                            yGL_Nuno.ichi[num2, 4] = yGL_Nuno.ichi[num2 + 1, 4];
+                            yGL_Nuno.ichi[num2, 5] = yGL_Nuno.ichi[num2 + 1, 5];
+                            yGL_Nuno.ichi[num2, 6] = yGL_Nuno.ichi[num2 + 1, 6];
+                            yGL_Nuno.ichi[num2, 7] = yGL_Nuno.ichi[num2 + 1, 7];
+
+                            yGL_Nuno.ichi[num2 + 1, 0] = 0;
+                            yGL_Nuno.ichi[num2 + 1, 1] = 0;
+                            yGL_Nuno.ichi[num2 + 1, 2] = 0;
+                            yGL_Nuno.ichi[num2 + 1, 3] = 0;
+                            yGL_Nuno.ichi[num2 + 1, 4] = 0;
+                            yGL_Nuno.ichi[num2 + 1, 5] = 0;
+                            yGL_Nuno.ichi[num2 + 1, 6] = 0;
+                            yGL_Nuno.ichi[num2 + 1, 7] = 0;
+                        }
+                    }
+                }
+
+                Nuno_Henshin();
+
+                Nuno_Houraku();
+
+                this.pictureBox1.Refresh();
+            }
+        }
+    }
+}
