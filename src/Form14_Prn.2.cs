@@ -8,11 +8,6 @@ namespace dranevel
     public partial class Form14_Prn : Form
     {
         /// <summary>
-        /// Page counter shared across PrintPage calls. It is only ever incremented here, so its
-        /// value carries over from one call to the next.
-        /// </summary>
-        int P_1 = 0;  //DrawStringのページング用
-        /// <summary>
         /// Draws the fixed-load and foundation self-weight page only when the counter is 2 and the
         /// option box is ticked. The counter goes up by one on every call, or by two when the page
         /// is skipped.

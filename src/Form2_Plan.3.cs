@@ -9,30 +9,8 @@ namespace dranevel
     /// scratch values: every drawing loop below overwrites them for each entry, so they hold
     /// nothing meaningful between paints.
     /// </summary>
-    public class Form2_Plan : Form
+    public partial class Form2_Plan : Form
     {
-        private PictureBox pictureBox3;
-        /// <summary>
-        /// Pixels subtracted from the axis label positions.
-        /// </summary>
-        private int Draw_x;
-        private int Draw_y;
-        /// <summary>
-        /// Endpoints of the entry being drawn, read at scale 100 and doubled in place when
-        /// Flag.Hyouji_B is 200.
-        /// </summary>
-        private int x01;
-        private int y01;
-        private int x02;
-        private int y02;
-        private int x03;
-        private int y03;
-        /// <summary>
-        /// Type code from column 5 of roof and gable entries; Muki comes from column 6 of gable
-        /// entries.
-        /// </summary>
-        private int Shubetsu;
-        private int Muki;
 
         /// <summary>
         /// Draws in a fixed order: grid, labels, openings, walls, posts, roof types 1 and 2, roof

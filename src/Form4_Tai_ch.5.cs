@@ -5,10 +5,6 @@ namespace dranevel
 
     public partial class Form4_Tai_ch : Form
     {
-        private int x01;
-        private int y01;
-        private int x02;
-        private int y02;
 
         /// <summary>
         /// Runs only for two-storey buildings. Splits the second-floor roof outline into N, S, W

@@ -4,8 +4,6 @@ namespace dranevel
 {
     public partial class Form4_Tai_ch
     {
-        private int Atsu;
-        private int Muki;
 
         public void Kabe_2F_Check()
         {

@@ -2,7 +2,6 @@ namespace dranevel
 {
     using System.Windows.Forms;
 
-    using util;
 
     /// <summary>
     /// 基礎伏図 検討

@@ -3,15 +3,8 @@ using System.Windows.Forms;
 
 namespace dranevel
 {
-	public class Form6_Check_ch : Form
+	public partial class Form6_Check_ch : Form
 	{
-		private int x01;
-
-		private int y01;
-
-		private int x02;
-
-		private int y02;
 
 		public void Kisoharitokutei()
 		{

@@ -3,13 +3,8 @@ using System.Windows.Forms;
 
 namespace dranevel
 {
-	public class Form6_Check_ch : System.Windows.Forms.Form
+	public partial class Form6_Check_ch : System.Windows.Forms.Form
 	{
-		int x01;
-		int y01;
-		int x02;
-		int y02;
-		int shubetsu;
 
 		/// <summary>
 		/// Numbers the slab zones that match first-floor roof areas, sorts them and, for each of

@@ -1,0 +1,24 @@
+using System.Linq;
+using Xunit;
+
+namespace dranevel.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void StartLeavesAnEmptyNewProject()
+        {
+            Ui.Run(() =>
+            {
+                f.item[5] = "leftover";
+                Flag.Shinki = false;
+                var main = Ui.StartMain();
+                Assert.True(main.Visible);
+                Assert.True(main.IsMdiContainer);
+                Assert.All(Enumerable.Range(0, 21482), i => Assert.Equal("0", f.item[i]));
+                Assert.True(Flag.Shinki);
+                Assert.False(Flag.Kizon);
+            });
+        }
+    }
+}
