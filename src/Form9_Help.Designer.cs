@@ -28,7 +28,7 @@ namespace dranevel
             this.textBox1.Name = "textBox1";
             this.textBox1.ReadOnly = true;
             this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBox1.Size = new System.Drawing.Size(470, 300);
+            this.textBox1.Size = new System.Drawing.Size(610, 300);
             this.textBox1.TabIndex = 0;
             this.textBox1.Text = "作業の順序\r\n\r\n"
                 + "1. 一般事項　　：計画名、面積、基礎形式、荷重などを入力します。\r\n"
@@ -45,7 +45,7 @@ namespace dranevel
             // button1
             // 
             this.button1.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.button1.Location = new System.Drawing.Point(372, 322);
+            this.button1.Location = new System.Drawing.Point(512, 322);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(110, 29);
             this.button1.TabIndex = 1;
@@ -58,7 +58,7 @@ namespace dranevel
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.button1;
-            this.ClientSize = new System.Drawing.Size(494, 363);
+            this.ClientSize = new System.Drawing.Size(634, 363);
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.button1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
