@@ -67,9 +67,9 @@ namespace dranevel
             if (int.Parse(F1.Ippan[98]) > 330) { err_F = 0; textBox1.Text=textBox1.Text+"Ｄ基礎の立上り巾制限330mmを超えています。\r\n"; }
             if (int.Parse(F1.Ippan[99]) > 1400) { err_F = 0; textBox1.Text=textBox1.Text+"Ｄ基礎の立上り高さ制限1400mmを超えています。\r\n"; }
             if (int.Parse(F1.Ippan[100]) > 1000) { err_F = 0; textBox1.Text=textBox1.Text+"Ｄ基礎の根入れ制限1000mmを超えています。\r\n"; }
-            if (int.Parse(F1.Ippan[98]) > 330) { err_F = 0; textBox1.Text=textBox1.Text+"Ｅ基礎の巾制限330mmを超えています。\r\n"; }
-            if (int.Parse(F1.Ippan[99]) > 1400) { err_F = 0; textBox1.Text=textBox1.Text+"Ｅ基礎の立上り高さ制限1400mmを超えています。\r\n"; }
-            if (int.Parse(F1.Ippan[100]) > 1000) { err_F = 0; textBox1.Text=textBox1.Text+"Ｅ基礎の根入れ制限1000mmを超えています。\r\n"; }
+            if (int.Parse(F1.Ippan[101]) > 330) { err_F = 0; textBox1.Text=textBox1.Text+"Ｅ基礎の巾制限330mmを超えています。\r\n"; }
+            if (int.Parse(F1.Ippan[102]) > 1400) { err_F = 0; textBox1.Text=textBox1.Text+"Ｅ基礎の立上り高さ制限1400mmを超えています。\r\n"; }
+            if (int.Parse(F1.Ippan[103]) > 1000) { err_F = 0; textBox1.Text=textBox1.Text+"Ｅ基礎の根入れ制限1000mmを超えています。\r\n"; }
             string a="",b="";
             //2階壁と柱が全部取れていなければエラー
             if(Flag.Kaisuu==2){

@@ -855,6 +855,8 @@ namespace dranevel
 
 			//---- 柱直下印刷 ----
 
+			Kabe_Cho_x();		//	壁直下率(X)
+			Kabe_Cho_y();		//	壁直下率(Y)
 			Col_Chokka();		//	柱直下判定、柱直下率算定
 
 
