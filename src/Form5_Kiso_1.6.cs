@@ -108,9 +108,9 @@ namespace dranevel
             if (!this.radioButton2.Checked)
             {
                 this.radioButton2.BackColor = SystemColors.Control;
-                this.listBox1.Enabled = false;
-                this.listBox1.SelectedIndex = -1;
-                this.listBox1.BackColor = SystemColors.Control;
+                this.listBox2.Enabled = false;
+                this.listBox2.SelectedIndex = -1;
+                this.listBox2.BackColor = SystemColors.Control;
             }
             if (!this.radioButton3.Checked)
             {

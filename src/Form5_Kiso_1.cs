@@ -55,7 +55,7 @@ namespace dranevel
         private RadioButton radioButton54;
         private IContainer components = null;
         int Muki = 1;
-        int Zure_1 = 0;
+        int Zure_1 = 36;
         string Str_Shubetsu = "";
         int Shubetsu = 0;
         int Tekkin = 0;
