@@ -2064,6 +2064,7 @@ namespace dranevel
                 textBox1.SelectionStart = 0;
                 this.button1.Enabled = false;
                 this.button2.Enabled = false;
+                Flag.Insatsu = 0;
             }
             // With no errors, only the results button stays enabled. button1 is still disabled, so
             // the check cannot be run twice without leaving the screen.
@@ -2074,6 +2075,9 @@ namespace dranevel
                 textBox1.SelectionStart = 0;
                 this.button1.Enabled = false;
                 this.button2.Enabled = true;
+                // 基礎関係 printing, 基礎検定結果印刷 and 座標ファイル open only after a clean check.
+                Flag.Insatsu = 3;
+                Flag.Insatsu_2 = 4;
             }
             // Puts the cursor back to the default, presumably changed by the caller before this
             // long check started.
