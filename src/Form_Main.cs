@@ -604,8 +604,7 @@ namespace dranevel
 				MessageBox.Show("既存ファイルを開いてください！");
 			}
 
-			// Export is allowed only when Flag.Insatsu_2 is 4. This handler never sets that value,
-			// so it must come from the foundation check result screen.
+			// Export is allowed only when Flag.Insatsu_2 is 4, which a passing foundation check sets.
 			if(Flag.Insatsu_2 == 4){
 
 				DialogResult dR;
