@@ -433,15 +433,19 @@ namespace dranevel
                             }
                             if (Shubetsu == 3 || Shubetsu == 4)
                             {
+                                // pictureBox3_Paint overwrites these fields when the box repaints
+                                // behind the dialog, so they are kept in locals first.
+                                int t1 = x01, t2 = y01, t3 = x02, t4 = y02, t5 = Shubetsu, t6 = Muki;
                                 Form13_Tsuma componentA = new Form13_Tsuma();
-                                if (componentA.ShowDialog() == DialogResult.OK)
+                                if (componentA.ShowDialog() != DialogResult.OK) x2F_Tsuma.coun--;
+                                else
                                 {
-                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 1] = x01;
-                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 2] = y01;
-                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 3] = x02;
-                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 4] = y02;
-                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 5] = Shubetsu;
-                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 6] = Muki;
+                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 1] = t1;
+                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 2] = t2;
+                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 3] = t3;
+                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 4] = t4;
+                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 5] = t5;
+                                    x2F_Tsuma.ichi[x2F_Tsuma.coun, 6] = t6;
                                     // The cast truncates, so 12.7 becomes 12. p.tsumamen is reset
                                     // so the next wall starts from 0.0.
                                     x2F_Tsuma.ichi[x2F_Tsuma.coun, 7] = (int)p.tsumamen;
@@ -561,15 +565,17 @@ namespace dranevel
                                 }
                                 if (Shubetsu == 3 || Shubetsu == 4)
                                 {
+                                    int t1 = x01, t2 = y01, t3 = x02, t4 = y02, t5 = Shubetsu, t6 = Muki;
                                     Form13_Tsuma componentA = new Form13_Tsuma();
-                                    if (componentA.ShowDialog() == DialogResult.OK)
+                                    if (componentA.ShowDialog() != DialogResult.OK) y2F_Tsuma.coun--;
+                                    else
                                     {
-                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 1] = x01;
-                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 2] = y01;
-                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 3] = x02;
-                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 4] = y02;
-                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 5] = Shubetsu;
-                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 6] = Muki;
+                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 1] = t1;
+                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 2] = t2;
+                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 3] = t3;
+                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 4] = t4;
+                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 5] = t5;
+                                        y2F_Tsuma.ichi[y2F_Tsuma.coun, 6] = t6;
                                         y2F_Tsuma.ichi[y2F_Tsuma.coun, 7] = (int)p.tsumamen;
                                         p.tsumamen = 0.0;
                                     }

@@ -382,15 +382,18 @@ namespace dranevel
                                         Form13_Tsuma form13_Tsuma = new Form13_Tsuma();
                                         // Column 7 takes p.tsumamen only when the dialog returns
                                         // OK. It is reset to 0 right after, so the next entry does
-                                        // not reuse it.
-                                        if (form13_Tsuma.ShowDialog() == DialogResult.OK)
+                                        // not reuse it. pictureBox4_Paint overwrites Muki when the
+                                        // box repaints behind the dialog, so it is kept first.
+                                        int muki = Muki;
+                                        if (form13_Tsuma.ShowDialog() != DialogResult.OK) y1F_Tsuma.coun--;
+                                        else
                                         {
                                             y1F_Tsuma.ichi[y1F_Tsuma.coun, 1] = x01;
                                             y1F_Tsuma.ichi[y1F_Tsuma.coun, 2] = y01;
                                             y1F_Tsuma.ichi[y1F_Tsuma.coun, 3] = x02;
                                             y1F_Tsuma.ichi[y1F_Tsuma.coun, 4] = y02;
                                             y1F_Tsuma.ichi[y1F_Tsuma.coun, 5] = Shubetsu;
-                                            y1F_Tsuma.ichi[y1F_Tsuma.coun, 6] = Muki;
+                                            y1F_Tsuma.ichi[y1F_Tsuma.coun, 6] = muki;
                                             y1F_Tsuma.ichi[y1F_Tsuma.coun, 7] = (int)p.tsumamen;
                                             p.tsumamen = 0;
                                         }
@@ -480,14 +483,16 @@ namespace dranevel
                                     if (Shubetsu == 3 || Shubetsu == 4)
                                     {
                                         Form13_Tsuma form13_Tsuma = new Form13_Tsuma();
-                                        if (form13_Tsuma.ShowDialog() == DialogResult.OK)
+                                        int muki = Muki;
+                                        if (form13_Tsuma.ShowDialog() != DialogResult.OK) x1F_Tsuma.coun--;
+                                        else
                                         {
                                             x1F_Tsuma.ichi[x1F_Tsuma.coun, 1] = x01;
                                             x1F_Tsuma.ichi[x1F_Tsuma.coun, 2] = y01;
                                             x1F_Tsuma.ichi[x1F_Tsuma.coun, 3] = x02;
                                             x1F_Tsuma.ichi[x1F_Tsuma.coun, 4] = y02;
                                             x1F_Tsuma.ichi[x1F_Tsuma.coun, 5] = Shubetsu;
-                                            x1F_Tsuma.ichi[x1F_Tsuma.coun, 6] = Muki;
+                                            x1F_Tsuma.ichi[x1F_Tsuma.coun, 6] = muki;
                                             x1F_Tsuma.ichi[x1F_Tsuma.coun, 7] = (int)p.tsumamen;
                                             p.tsumamen = 0;
                                         }
