@@ -91,6 +91,30 @@ namespace dranevel
                 radioButton2.Checked = true;
                 radioButton2.BackColor = Color.White;
             }
+            // Tabs 3 to 5 open on their plan view. The views of the other foundation type stay
+            // disabled, as radioButton1 and radioButton5 are for one storey: Kisokeishiki 1 is the
+            // mat (べた) foundation and 2 the strip (布) foundation.
+            radioButton8.Checked = true;
+            if (Flag.Kisokeishiki == 1)
+            {
+                radioButton13.Enabled = false;
+                radioButton14.Enabled = false;
+                radioButton17.Enabled = false;
+                radioButton18.Enabled = false;
+
+                radioButton11.Checked = true;
+                radioButton15.Checked = true;
+            }
+            if (Flag.Kisokeishiki == 2)
+            {
+                radioButton11.Enabled = false;
+                radioButton12.Enabled = false;
+                radioButton15.Enabled = false;
+                radioButton16.Enabled = false;
+
+                radioButton13.Checked = true;
+                radioButton17.Checked = true;
+            }
 
             //基本図面
             this.pictureBox1.Top = -612;
@@ -98,6 +122,15 @@ namespace dranevel
             this.pictureBox1.Height = 1152;
             this.pictureBox1.Width = 828;
             pictureBox1.Refresh();
+            // The other four start at the same place; their paint handlers set their size.
+            this.pictureBox2.Top = -612;
+            this.pictureBox2.Left = 0;
+            this.pictureBox3.Top = -612;
+            this.pictureBox3.Left = 0;
+            this.pictureBox4.Top = -612;
+            this.pictureBox4.Left = 0;
+            this.pictureBox5.Top = -612;
+            this.pictureBox5.Left = 0;
         }
 
         /// <summary>
