@@ -497,21 +497,21 @@ namespace dranevel
                 // 5 gives 1005 + 54 * 2 = 1113.
                 pictureBox1.Width = 1005 + 54 * (Flag.x1F_Taishu - 3); 
             }
-            // This check runs after the X check, so when both counts exceed three the width comes
-            // from the Y rule; for example y1F_Taishu = 4 gives 1296 + 45 = 1341.
+            // The Y rows are drawn downwards, so each span beyond three lengthens the picture by 45
+            // pixels instead; for example y1F_Taishu = 4 gives a height of 1296 + 45 = 1341.
             if (Flag.y1F_Taishu > 3)
             {
-                pictureBox1.Width = 1296 + 45 * (Flag.y1F_Taishu - 3);
+                pictureBox1.Height = 1296 + 45 * (Flag.y1F_Taishu - 3);
             }
             //２階壁量平面図
             if (Flag.x2F_Taishu > 3)
             {
-                // Same widening rule as the 1F plan, applied to the 2F plan picture.
+                // Same sizing rules as the 1F plan, applied to the 2F plan picture.
                 pictureBox2.Width = 1005 + 54 * (Flag.x2F_Taishu - 3);
             }
             if (Flag.y2F_Taishu > 3)
             {
-                pictureBox2.Width = 1296 + 45 * (Flag.y2F_Taishu - 3);
+                pictureBox2.Height = 1296 + 45 * (Flag.y2F_Taishu - 3);
             }
             //1/4法検定平面図
             radioButton1.Checked         = true;
@@ -598,7 +598,7 @@ namespace dranevel
                 pictureBox1.Left   =  -18;
                 pictureBox1.Height = 1296;
                 pictureBox1.Width  = 1005;
-                // The width rule here must match the one in the Load handler, or the picture
+                // The size rules here must match the ones in the Load handler, or the picture
                 // changes size when the user returns to this tab.
                 if (Flag.x1F_Taishu > 3)
                 {
@@ -606,7 +606,7 @@ namespace dranevel
                 }
                 if (Flag.y1F_Taishu > 3)
                 {
-                    pictureBox1.Width = 1296 + 45 * (Flag.y1F_Taishu - 3);
+                    pictureBox1.Height = 1296 + 45 * (Flag.y1F_Taishu - 3);
                 }
             }
             if (tabControl1.SelectedIndex == 1)
@@ -621,7 +621,7 @@ namespace dranevel
                 }
                 if (Flag.y2F_Taishu > 3)
                 {
-                    pictureBox2.Width = 1296 + 45 * (Flag.y2F_Taishu - 3);
+                    pictureBox2.Height = 1296 + 45 * (Flag.y2F_Taishu - 3);
                 }
             }
             if (tabControl1.SelectedIndex == 2)
@@ -1047,13 +1047,13 @@ namespace dranevel
             //東西倍率
             if (Flag.x2F_Taishu > 3)
             {
-                // The 2F picture width is set again on every paint, using the same rule as the
+                // The 2F picture size is set again on every paint, using the same rules as the
                 // Load handler.
                 pictureBox2.Width = 1005 + 54 * (Flag.x2F_Taishu - 3);
             }
             if (Flag.y2F_Taishu > 3)
             {
-                pictureBox2.Width = 1296 + 45 * (Flag.y2F_Taishu - 3);
+                pictureBox2.Height = 1296 + 45 * (Flag.y2F_Taishu - 3);
             }
 
             //Write("壁量合計(東西方向)");

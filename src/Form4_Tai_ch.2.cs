@@ -1686,7 +1686,7 @@ namespace dranevel
 				int coun = x1F_Wall.coun;
 				for (num = 1; num <= coun; num++)
 				{
-					for (int num37 = 1; num37 <= x1F_Wall.coun; num37++)
+					int num37 = num;
 					{
 						array2[num, 1] = x1F_Wall.ichi[num37, 1];
 						array2[num, 2] = x1F_Wall.ichi[num37, 2];
@@ -1697,7 +1697,7 @@ namespace dranevel
 				coun += x1F_Br.coun;
 				for (num = x1F_Wall.coun + 1; num <= coun; num++)
 				{
-					for (int num38 = 1; num38 <= x1F_Br.coun; num38++)
+					int num38 = num - x1F_Wall.coun;
 					{
 						array2[num, 1] = x1F_Br.ichi[num38, 1];
 						array2[num, 2] = x1F_Br.ichi[num38, 2];
@@ -1708,7 +1708,7 @@ namespace dranevel
 				coun += x1F_Tsuchi.coun;
 				for (num = x1F_Wall.coun + x1F_Br.coun + 1; num <= coun; num++)
 				{
-					for (int num39 = 1; num39 <= x1F_Tsuchi.coun; num39++)
+					int num39 = num - x1F_Wall.coun - x1F_Br.coun;
 					{
 						array2[num, 1] = x1F_Tsuchi.ichi[num39, 1];
 						array2[num, 2] = x1F_Tsuchi.ichi[num39, 2];
@@ -1767,7 +1767,7 @@ namespace dranevel
 				coun = y1F_Wall.coun;
 				for (num = 1; num <= coun; num++)
 				{
-					for (int num41 = 1; num41 <= y1F_Wall.coun; num41++)
+					int num41 = num;
 					{
 						array3[num, 1] = y1F_Wall.ichi[num41, 1];
 						array3[num, 2] = y1F_Wall.ichi[num41, 2];
@@ -1778,7 +1778,7 @@ namespace dranevel
 				coun += y1F_Br.coun;
 				for (num = y1F_Wall.coun + 1; num <= coun; num++)
 				{
-					for (int num42 = 1; num42 <= y1F_Br.coun; num42++)
+					int num42 = num - y1F_Wall.coun;
 					{
 						array3[num, 1] = y1F_Br.ichi[num42, 1];
 						array3[num, 2] = y1F_Br.ichi[num42, 2];
@@ -1789,7 +1789,7 @@ namespace dranevel
 				coun += y1F_Tsuchi.coun;
 				for (num = y1F_Wall.coun + y1F_Br.coun + 1; num <= coun; num++)
 				{
-					for (int num43 = 1; num43 <= y1F_Tsuchi.coun; num43++)
+					int num43 = num - y1F_Wall.coun - y1F_Br.coun;
 					{
 						array3[num, 1] = y1F_Tsuchi.ichi[num43, 1];
 						array3[num, 2] = y1F_Tsuchi.ichi[num43, 2];

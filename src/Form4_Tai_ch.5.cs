@@ -257,7 +257,7 @@ namespace dranevel
                 Sokutan.O_2F_coun = 0;
                 for (ctr = 1; ctr <= F2_Yane.coun; ctr++)
                 {
-                    if ((Sokutan.O_2F[ctr, 5] == 1) || (Sokutan.O_2F[ctr, 5] == 1))
+                    if ((Sokutan.O_2F[ctr, 5] == 1) || (Sokutan.O_2F[ctr, 5] == 2))
                     {
                         Sokutan.O_2F_coun++;
                     }
@@ -307,12 +307,12 @@ namespace dranevel
                     }
                 }
                 // N band keeps only what lies north of the north division line. A segment that
-                // starts north of the line has its end y clipped to the line. Order matters here:
-                // the removal test runs on the already clipped row. A segment lying wholly at or
-                // south of the line is cleared.
+                // crosses the line has its end y clipped to the line. Order matters here: the
+                // removal test runs on the already clipped row. A segment lying wholly at or south
+                // of the line is cleared.
                 for (ctr = 1; ctr < 0x29; ctr++)
                 {
-                    if ((Sokutan.N_2F[ctr, 2] < Bunkatsu.N_2F[2]) && (Sokutan.N_2F[ctr, 2] > 0))
+                    if ((Sokutan.N_2F[ctr, 2] < Bunkatsu.N_2F[2]) && (Sokutan.N_2F[ctr, 4] > Bunkatsu.N_2F[2]) && (Sokutan.N_2F[ctr, 2] > 0))
                     {
                         Sokutan.N_2F[ctr, 4] = Bunkatsu.N_2F[2];
                     }
@@ -361,13 +361,13 @@ namespace dranevel
                         }
                     }
                 }
-                // S band mirrors the N band. A segment reaching the south division line has its
+                // S band mirrors the N band. A segment crossing the south division line has its
                 // start y clipped to the line. A segment wholly at or north of the line is
                 // cleared. A segment whose clipped end lies exactly on the line is therefore also
                 // removed.
                 for (ctr = 1; ctr < 0x29; ctr++)
                 {
-                    if ((Sokutan.S_2F[ctr, 4] >= Bunkatsu.S_2F[2]) && (Sokutan.S_2F[ctr, 2] > 0))
+                    if ((Sokutan.S_2F[ctr, 4] >= Bunkatsu.S_2F[2]) && (Sokutan.S_2F[ctr, 2] < Bunkatsu.S_2F[2]) && (Sokutan.S_2F[ctr, 2] > 0))
                     {
                         Sokutan.S_2F[ctr, 2] = Bunkatsu.S_2F[2];
                     }

@@ -477,6 +477,7 @@ namespace dranevel
 			//２階計算の場合-----------------------
 			if(Flag.Kaisuu == 1)
 			{
+				Sokutan.N_coun = 0;
 				for(Retsu=1;Retsu<=40;Retsu++)//107/04/23 UPDATE
 				{
 					if(Sokutan.N[Retsu ,5] == 1)
