@@ -1303,10 +1303,19 @@ namespace dranevel
 				}
 			}
 
+			// The 44 counts that Hozon saves.
+			F1_Hashira.coun = F2_Hashira.coun = x1F_Kaiko.coun = y1F_Kaiko.coun = x2F_Kaiko.coun = y2F_Kaiko.coun = 0;
+			x1F_Kabe.coun = y1F_Kabe.coun = x2F_Kabe.coun = y2F_Kabe.coun = FB_Yane.coun = F1_Yane.coun = F2_Yane.coun = 0;
+			x1F_Tsuma.coun = y1F_Tsuma.coun = x2F_Tsuma.coun = y2F_Tsuma.coun = F1_Room.coun = F2_Room.coun = F1_Block.coun = F2_Block.coun = 0;
+			x1F_Wall.coun = y1F_Wall.coun = x2F_Wall.coun = y2F_Wall.coun = x1F_Br.coun = y1F_Br.coun = x2F_Br.coun = y2F_Br.coun = 0;
+			x1F_Tsuchi.coun = y1F_Tsuchi.coun = x2F_Tsuchi.coun = y2F_Tsuchi.coun = x1F_YukaBeam.coun = y1F_YukaBeam.coun = x1F_OObiki.coun = y1F_OObiki.coun = 0;
+			xGL_YukaBeam.coun = yGL_YukaBeam.coun = GL_Tsukaishi.coun = GL_ABolt.coun = xGL_Nuno.coun = yGL_Nuno.coun = GL_Beta.coun = 0;
+
 			// Clearing Flag.Kekka and the print flags here means any earlier check result must be
 			// recomputed before its print menu works again.
 			Flag.Prn =0;
             Flag.Insatsu = 0;
+			Flag.Insatsu_2 = 0;
 			Flag.Base = 0;
 			Flag.Kekka = false;
 			HariData.onof = 0;
