@@ -1,0 +1,183 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Xunit;
+
+namespace dranevel.Tests
+{
+    public class PrnTests
+    {
+        // A two-storey house of one block X1-X5 / Y0-Y4 on both floors, walls of factor 2 on its
+        // four sides and posts at its corners, with general items that pass the wall check.
+        static Form_Main HouseAfterWallCheck()
+        {
+            var main = Ui.StartMain();
+            Flag.Kaisuu = 2;
+            Flag.Kisokeishiki = 1;
+            F1.Ippan[3] = "試験";
+            F1.Ippan[36] = "1"; F1.Ippan[37] = "0";
+            F1.Ippan[5] = "20"; F1.Ippan[6] = "20";
+            for (int i = 15; i <= 24; i++) F1.Ippan[i] = "10";
+            F1.Ippan[25] = "0.5"; F1.Ippan[26] = "30"; F1.Ippan[30] = "2800"; F1.Ippan[32] = "2900";
+            F1.Ippan[86] = "450"; F1.Ippan[88] = "30";
+            foreach (int i in new[] { 108, 110, 116, 118 }) F1.Ippan[i] = "500";
+            foreach (int i in new[] { 120, 121, 122, 123 }) F1.Ippan[i] = "3";
+            Flag.Menzai[1] = 2;
+            int[,] block = { { 108, 864, 252, 1008, 1 } };
+            int[,] posts = { { 108, 1008 }, { 252, 1008 }, { 108, 864 }, { 252, 864 } };
+            int[,] xWalls = { { 108, 1008, 252, 1008, 1 }, { 108, 864, 252, 864, 1 } };
+            int[,] yWalls = { { 108, 1008, 108, 864, 1 }, { 252, 1008, 252, 864, 1 } };
+            F1_Yane.coun = F2_Yane.coun = Fill(block, F1_Yane.ichi, F2_Yane.ichi);
+            F1_Hashira.coun = F2_Hashira.coun = Fill(posts, F1_Hashira.ichi, F2_Hashira.ichi);
+            x1F_Wall.coun = x2F_Wall.coun = Fill(xWalls, x1F_Wall.ichi, x2F_Wall.ichi);
+            y1F_Wall.coun = y2F_Wall.coun = Fill(yWalls, y1F_Wall.ichi, y2F_Wall.ichi);
+            // The wall check as 壁量 runs it: its screen's Load, then 検定開始.
+            var check = new Form4_Tai_ch();
+            check.Show();
+            Ui.Click(check, "button1_Click");
+            Assert.Equal(2, Flag.Insatsu);
+            return main;
+        }
+
+        static int Fill(int[,] rows, params int[][,] tables)
+        {
+            foreach (var t in tables)
+                for (int i = 0; i < rows.GetLength(0); i++)
+                    for (int j = 0; j < rows.GetLength(1); j++)
+                        t[i + 1, j + 1] = rows[i, j];
+            return rows.GetLength(0);
+        }
+
+        // The dialog a print menu opens, closed again at once.
+        static T OpenByMenu<T>(Form_Main main, string menu) where T : Form
+        {
+            T dialog = null;
+            using (Ui.Answer(f => { dialog = f as T; return DialogResult.Cancel; }))
+            {
+                Ui.Click(main, menu);
+            }
+            Assert.NotNull(dialog);
+            return dialog;
+        }
+
+        // One page of a report, printed as button1_Click prints it: P_1 set to the report's number.
+        static Bitmap Page(Form dialog, int report)
+        {
+            var page = new Bitmap(850, 1100);
+            using (var g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                dialog.GetType().GetField("P_1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, report);
+                var r = new Rectangle(0, 0, 850, 1100);
+                Ui.Call(dialog, "printDocument" + report + "_PrintPage", dialog, new PrintPageEventArgs(g, r, r, null));
+            }
+            return page;
+        }
+
+        // The screen's own paint handler on a page-sized bitmap, placed as the plan sheets place
+        // it: x' = (x-72)*0.667+96, y' = 744-(1008-y)*0.667.
+        static Bitmap ScreenScaled(Form screen, string paint, string view)
+        {
+            if (view != null)
+            {
+                var button = Ui.Get<RadioButton>(screen, view);
+                foreach (var other in button.Parent.Controls.OfType<RadioButton>()) other.Checked = false;
+                button.Checked = true;
+            }
+            var bitmap = new Bitmap(850, 1100);
+            using (var g = Graphics.FromImage(bitmap))
+            {
+                g.Clear(Color.White);
+                g.TranslateTransform(96, 744);
+                g.ScaleTransform(0.667f, 0.667f);
+                g.TranslateTransform(-72, -1008);
+                Ui.Call(screen, paint, screen, new PaintEventArgs(g, new Rectangle(0, 0, 2000, 2000)));
+            }
+            return bitmap;
+        }
+
+        // Rows top to bottom of the bitmap (the whole bitmap is locked: Mono writes a part
+        // locked read-only back at the top).
+        static int[] Pixels(Bitmap b, int top, int bottom)
+        {
+            var data = b.LockBits(new Rectangle(0, 0, b.Width, b.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            var pixels = new int[b.Width * (bottom - top)];
+            Marshal.Copy(data.Scan0 + top * data.Stride, pixels, 0, pixels.Length);
+            b.UnlockBits(data);
+            return pixels;
+        }
+
+        static bool Blank(Bitmap b, int top, int bottom)
+        {
+            return Pixels(b, top, bottom).All(p => p == Color.White.ToArgb());
+        }
+
+        // The header band (program line, title, page label) is written, and below it the page
+        // holds the screen's drawing of the view, pixel for pixel, and not an empty one.
+        static void AssertSheet(Bitmap page, Bitmap screen)
+        {
+            Assert.False(Blank(page, 0, 60));
+            Assert.False(Blank(screen, 64, 1100));
+            Assert.Equal(Pixels(screen, 64, 1100), Pixels(page, 64, 1100));
+        }
+
+        [Fact]
+        public void WallSheetsPrintEachViewOfTheWallQuantityScreen()
+        {
+            Ui.Run(() =>
+            {
+                var main = HouseAfterWallCheck();
+                var dialog = OpenByMenu<Form15_Prn>(main, "耐力壁関係toolStripMenuItem_Click");
+                var views = new[]
+                {
+                    Tuple.Create("pictureBox1_Paint", (string)null), Tuple.Create("pictureBox2_Paint", (string)null),
+                    Tuple.Create("pictureBox3_Paint", (string)null),
+                    Tuple.Create("pictureBox4_Paint", "radioButton1"), Tuple.Create("pictureBox4_Paint", "radioButton2"),
+                    Tuple.Create("pictureBox4_Paint", "radioButton3"),
+                    Tuple.Create("pictureBox5_Paint", "radioButton4"), Tuple.Create("pictureBox5_Paint", "radioButton5"),
+                    Tuple.Create("pictureBox5_Paint", "radioButton6"),
+                    Tuple.Create("pictureBox6_Paint", (string)null),
+                };
+                for (int report = 11; report <= 20; report++)
+                {
+                    Ui.Get<CheckBox>(dialog, "checkBox" + report).Checked = true;
+                    var view = views[report - 11];
+                    using (var page = Page(dialog, report))
+                    using (var screen = ScreenScaled(new Form12_Ryou_1(), view.Item1, view.Item2))
+                    {
+                        AssertSheet(page, screen);
+                    }
+                }
+
+                // An unticked report prints an empty page, and so does the 2F sheet of a one-storey house.
+                Ui.Get<CheckBox>(dialog, "checkBox13").Checked = false;
+                using (var page = Page(dialog, 13)) Assert.True(Blank(page, 0, 1100));
+                Flag.Kaisuu = 1;
+                using (var page = Page(dialog, 12)) Assert.True(Blank(page, 0, 1100));
+            });
+        }
+
+        [Fact]
+        public void PrintMenusRefuseBeforeTheirCheck()
+        {
+            Ui.Run(() =>
+            {
+                var main = Ui.StartMain();
+                // As the program starts: nothing sets the foundation check's flag back.
+                Flag.Insatsu_2 = 0;
+                using (var answer = Ui.Answer(f => DialogResult.OK))
+                {
+                    Ui.Click(main, "耐力壁関係toolStripMenuItem_Click");
+                    Ui.Click(main, "基礎関係toolStripMenuItem_Click");
+                    Ui.Click(main, "基礎検定結果印刷ToolStripMenuItem_Click");
+                    Assert.Equal(new[] { "壁量チェック後に印刷できます。", "基礎検定後に印刷できます。", "基礎検定後に印刷できます。" }, answer.Seen);
+                }
+            });
+        }
+    }
+}
