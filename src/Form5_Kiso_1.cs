@@ -47,12 +47,12 @@ namespace dranevel
         private ListBox listBox9;
         private RadioButton radioButton201;
         private RadioButton radioButton101;
-        private PictureBox pictureBox1;
+        internal PictureBox pictureBox1;
         private Panel panel1;
-        private RadioButton radioButton51;
-        private RadioButton radioButton52;
-        private RadioButton radioButton53;
-        private RadioButton radioButton54;
+        internal RadioButton radioButton51;
+        internal RadioButton radioButton52;
+        internal RadioButton radioButton53;
+        internal RadioButton radioButton54;
         private IContainer components = null;
         int Muki = 1;
         int Zure_1 = 0;

@@ -80,8 +80,8 @@ namespace dranevel.Tests
         }
 
         // The screen's own paint handler on a page-sized bitmap, placed as the plan sheets place
-        // it: x' = (x-72)*0.667+96, y' = 744-(1008-y)*0.667.
-        static Bitmap ScreenScaled(Form screen, string paint, string view)
+        // it: x' = (x-72)*0.667+96, y' = 744-(y0-y)*0.667 with y0 = 1008.
+        static Bitmap ScreenScaled(Form screen, string paint, string view, int y0 = 1008)
         {
             if (view != null)
             {
@@ -95,7 +95,7 @@ namespace dranevel.Tests
                 g.Clear(Color.White);
                 g.TranslateTransform(96, 744);
                 g.ScaleTransform(0.667f, 0.667f);
-                g.TranslateTransform(-72, -1008);
+                g.TranslateTransform(-72, -y0);
                 Ui.Call(screen, paint, screen, new PaintEventArgs(g, new Rectangle(0, 0, 2000, 2000)));
             }
             return bitmap;
@@ -159,6 +159,72 @@ namespace dranevel.Tests
                 using (var page = Page(dialog, 13)) Assert.True(Blank(page, 0, 1100));
                 Flag.Kaisuu = 1;
                 using (var page = Page(dialog, 12)) Assert.True(Blank(page, 0, 1100));
+            });
+        }
+
+        [Fact(Skip = "needs Form5_Kiso_1 designer")]
+        public void FoundationPlanSheetsPrintTheFourViewsAtOneHundredth()
+        {
+            Ui.Run(() =>
+            {
+                var main = Ui.StartMain();
+                Flag.Kaisuu = 2;
+                Flag.Kisokeishiki = 2;
+                F1.Ippan[3] = "試験";
+                for (int i = 89; i <= 103; i++) F1.Ippan[i] = new[] { "150", "400", "150" }[(i - 89) % 3];
+                x1F_YukaBeam.coun = y1F_YukaBeam.coun = xGL_YukaBeam.coun = yGL_YukaBeam.coun = 0;
+                GL_Tsukaishi.coun = GL_ABolt.coun = xGL_Nuno.coun = yGL_Nuno.coun = 0;
+                x1F_YukaBeam.coun = Fill(new[,] { { 144, 792, 432, 792 } }, x1F_YukaBeam.ichi);
+                yGL_YukaBeam.coun = Fill(new[,] { { 144, 1008, 144, 792, 3, 2, 5 } }, yGL_YukaBeam.ichi);
+                GL_ABolt.coun = Fill(new[,] { { 180, 792, 0, 0, 2 } }, GL_ABolt.ichi);
+                xGL_Nuno.coun = Fill(new[,] { { 144, 792, 432, 792, 900, 1, 1 } }, xGL_Nuno.ichi);
+                // As a passing foundation check leaves it.
+                Flag.Insatsu = 3;
+                var dialog = OpenByMenu<Form16_Prn>(main, "基礎関係toolStripMenuItem_Click");
+                for (int report = 21; report <= 24; report++)
+                {
+                    Ui.Get<CheckBox>(dialog, "checkBox" + report).Checked = true;
+                    // The sheets draw at 1/100 whatever scale the screen was left at, and leave
+                    // the shared flags as they found them.
+                    Flag.Hyouji_B = 200;
+                    Flag.Base = 0;
+                    using (var page = Page(dialog, report))
+                    {
+                        Assert.Equal(new[] { 200, 0 }, new[] { Flag.Hyouji_B, Flag.Base });
+                        // The sections (view 54) reach y 1908: they are raised by 540 to stay on the page.
+                        using (var screen = ScreenScaled(new Form5_Kiso_1(), "pictureBox1_Paint", "radioButton" + (report + 30), report == 24 ? 1548 : 1008))
+                        {
+                            AssertSheet(page, screen);
+                        }
+                    }
+                }
+            });
+        }
+
+        [Fact(Skip = "needs Form7_Kekka designer")]
+        public void CheckResultSheetsPrintEachViewOfTheResultsScreen()
+        {
+            Ui.Run(() =>
+            {
+                var main = Ui.StartMain();
+                Flag.Kaisuu = 2;
+                Flag.Kisokeishiki = 1;
+                F1.Ippan[3] = "試験";
+                // As a passing foundation check leaves it.
+                Flag.Insatsu_2 = 4;
+                var dialog = OpenByMenu<Form17_Prn>(main, "基礎検定結果印刷ToolStripMenuItem_Click");
+                var views = new[] { 1, 2, 3, 5, 6, 7, 8, 9, 10, 11, 12, 15, 16 };
+                for (int report = 25; report <= 37; report++)
+                {
+                    Ui.Get<CheckBox>(dialog, "checkBox" + report).Checked = true;
+                    int view = views[report - 25];
+                    string paint = "pictureBox" + (view <= 3 ? 1 : view <= 7 ? 2 : view <= 10 ? 3 : view <= 14 ? 4 : 5) + "_Paint";
+                    using (var page = Page(dialog, report))
+                    using (var screen = ScreenScaled(new Form7_Kekka(), paint, "radioButton" + view))
+                    {
+                        AssertSheet(page, screen);
+                    }
+                }
             });
         }
 
