@@ -16,7 +16,7 @@ namespace dranevel.Tests
         // four sides and posts at its corners, with general items that pass the wall check.
         static Form_Main HouseAfterWallCheck()
         {
-            var main = Ui.StartMain();
+            var main = NewProject();
             Flag.Kaisuu = 2;
             Flag.Kisokeishiki = 1;
             F1.Ippan[3] = "試験";
@@ -41,6 +41,22 @@ namespace dranevel.Tests
             check.Show();
             Ui.Click(check, "button1_Click");
             Assert.Equal(2, Flag.Insatsu);
+            return main;
+        }
+
+        // Form_Main started, every table empty as a new project leaves them (Ui.StartMain keeps
+        // the counts of the last test).
+        static Form_Main NewProject()
+        {
+            var main = Ui.StartMain();
+            foreach (var t in typeof(F1).Assembly.GetTypes())
+            {
+                var coun = t.GetField("coun", BindingFlags.Static | BindingFlags.Public);
+                if (coun != null && coun.FieldType == typeof(int)) coun.SetValue(null, 0);
+            }
+            // The wall check writes Outline only for rows 1 to the block count and reads all 40:
+            // rows left by an earlier check in the same run are taken as blocks.
+            foreach (var f in typeof(Outline).GetFields()) Array.Clear((Array)f.GetValue(null), 0, ((Array)f.GetValue(null)).Length);
             return main;
         }
 
@@ -167,13 +183,11 @@ namespace dranevel.Tests
         {
             Ui.Run(() =>
             {
-                var main = Ui.StartMain();
+                var main = NewProject();
                 Flag.Kaisuu = 2;
                 Flag.Kisokeishiki = 2;
                 F1.Ippan[3] = "試験";
                 for (int i = 89; i <= 103; i++) F1.Ippan[i] = new[] { "150", "400", "150" }[(i - 89) % 3];
-                x1F_YukaBeam.coun = y1F_YukaBeam.coun = xGL_YukaBeam.coun = yGL_YukaBeam.coun = 0;
-                GL_Tsukaishi.coun = GL_ABolt.coun = xGL_Nuno.coun = yGL_Nuno.coun = 0;
                 x1F_YukaBeam.coun = Fill(new[,] { { 144, 792, 432, 792 } }, x1F_YukaBeam.ichi);
                 yGL_YukaBeam.coun = Fill(new[,] { { 144, 1008, 144, 792, 3, 2, 5 } }, yGL_YukaBeam.ichi);
                 GL_ABolt.coun = Fill(new[,] { { 180, 792, 0, 0, 2 } }, GL_ABolt.ichi);
@@ -206,7 +220,7 @@ namespace dranevel.Tests
         {
             Ui.Run(() =>
             {
-                var main = Ui.StartMain();
+                var main = NewProject();
                 Flag.Kaisuu = 2;
                 Flag.Kisokeishiki = 1;
                 F1.Ippan[3] = "試験";
