@@ -248,7 +248,7 @@ namespace dranevel.Tests
             Ui.Run(() =>
             {
                 var main = Ui.StartMain();
-                // As the program starts: nothing sets the foundation check's flag back.
+                // 0 as the program starts (an earlier test's foundation check may have left 4).
                 Flag.Insatsu_2 = 0;
                 using (var answer = Ui.Answer(f => DialogResult.OK))
                 {
