@@ -178,7 +178,7 @@ namespace dranevel.Tests
             });
         }
 
-        [Fact(Skip = "needs Form5_Kiso_1 designer")]
+        [Fact]
         public void FoundationPlanSheetsPrintTheFourViewsAtOneHundredth()
         {
             Ui.Run(() =>
@@ -215,7 +215,7 @@ namespace dranevel.Tests
             });
         }
 
-        [Fact(Skip = "needs Form7_Kekka designer")]
+        [Fact]
         public void CheckResultSheetsPrintEachViewOfTheResultsScreen()
         {
             Ui.Run(() =>
