@@ -24,12 +24,16 @@ namespace dranevel
                 {
                     ltamp[ctr] = 0;
                 }
-                // Clears all 40 rows so no rows from an earlier run survive the sorts and
-                // compactions below.
+                // Clears all 40 rows, the outline edges too, so no rows from an earlier run
+                // survive the sorts and compactions below.
                 for (ctr = 1; ctr < 0x29; ctr++)
                 {
                     for (ti = 1; ti < 5; ti++)
                     {
+                        Outline.N_2F[ctr, ti] = 0;
+                        Outline.S_2F[ctr, ti] = 0;
+                        Outline.W_2F[ctr, ti] = 0;
+                        Outline.E_2F[ctr, ti] = 0;
                         Sokutan.O_2F[ctr, ti] = 0;
                         Sokutan.N_2F[ctr, ti] = 0;
                         Sokutan.S_2F[ctr, ti] = 0;
