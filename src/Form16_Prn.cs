@@ -278,10 +278,10 @@ namespace dranevel
 			this.checkBox22 = new System.Windows.Forms.CheckBox();
 			this.checkBox23 = new System.Windows.Forms.CheckBox();
 			this.checkBox24 = new System.Windows.Forms.CheckBox();
-			this.printDocument1 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument2 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument3 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument4 = new System.Drawing.Printing.PrintDocument();
+			this.printDocument1 = new PrnDocument();
+			this.printDocument2 = new PrnDocument();
+			this.printDocument3 = new PrnDocument();
+			this.printDocument4 = new PrnDocument();
 			this.SuspendLayout();
 			// 
 			// label1

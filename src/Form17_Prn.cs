@@ -539,19 +539,19 @@ namespace dranevel
 			this.checkBox35 = new System.Windows.Forms.CheckBox();
 			this.checkBox36 = new System.Windows.Forms.CheckBox();
 			this.checkBox37 = new System.Windows.Forms.CheckBox();
-			this.printDocument1 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument2 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument3 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument4 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument5 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument6 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument7 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument8 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument9 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument10 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument11 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument12 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument13 = new System.Drawing.Printing.PrintDocument();
+			this.printDocument1 = new PrnDocument();
+			this.printDocument2 = new PrnDocument();
+			this.printDocument3 = new PrnDocument();
+			this.printDocument4 = new PrnDocument();
+			this.printDocument5 = new PrnDocument();
+			this.printDocument6 = new PrnDocument();
+			this.printDocument7 = new PrnDocument();
+			this.printDocument8 = new PrnDocument();
+			this.printDocument9 = new PrnDocument();
+			this.printDocument10 = new PrnDocument();
+			this.printDocument11 = new PrnDocument();
+			this.printDocument12 = new PrnDocument();
+			this.printDocument13 = new PrnDocument();
 			this.SuspendLayout();
 			// 
 			// label1

@@ -2222,8 +2222,8 @@ namespace dranevel
 			this.button1 = new System.Windows.Forms.Button();
 			this.checkBox10 = new System.Windows.Forms.CheckBox();
 			this.checkBox9 = new System.Windows.Forms.CheckBox();
-			this.printDocument1 = new System.Drawing.Printing.PrintDocument();
-			this.printDocument2 = new System.Drawing.Printing.PrintDocument();
+			this.printDocument1 = new PrnDocument();
+			this.printDocument2 = new PrnDocument();
 			this.SuspendLayout();
 			// 
 			// label1
