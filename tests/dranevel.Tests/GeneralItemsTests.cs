@@ -23,6 +23,8 @@ namespace dranevel.Tests
 
         static void Menu(Form_Main main, string handler, string path)
         {
+            Ui.Get<OpenFileDialog>(main, "openFileDialog1").InitialDirectory = Path.GetDirectoryName(path);
+            Ui.Get<SaveFileDialog>(main, "saveFileDialog1").InitialDirectory = Path.GetDirectoryName(path);
             using (Ui.Answer(d => FileDialog(d, path)))
                 Ui.Click(main, handler);
         }

@@ -126,6 +126,7 @@ namespace dranevel.Tests
             var seen = new StringBuilder();
             using (Ui.Answer(f8 =>
             {
+                Ui.Get<SaveFileDialog>(f8, "saveFileDialog1").InitialDirectory = dir;
                 foreach (var box in boxes)
                 {
                     Ui.Get<CheckBox>(f8, box).Checked = true;

@@ -24,6 +24,8 @@ namespace dranevel.Tests
         public static Form_Main Open()
         {
             var main = Ui.StartMain();
+            // The dialog opens in the sample's folder, not in a remembered one that may be gone.
+            Ui.Get<OpenFileDialog>(main, "openFileDialog1").InitialDirectory = System.IO.Path.GetDirectoryName(Path);
             using (Ui.Answer(d =>
             {
                 var name = d.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*"));

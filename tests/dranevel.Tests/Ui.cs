@@ -86,13 +86,14 @@ namespace dranevel.Tests
                 timer.Interval = 50;
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
-                        handled.Add(f);
-                        Seen.Add(TextOf(f));
-                        f.DialogResult = answer(f);
-                    }
+                    // The newest dialog first (a message box over its dialog), one a tick.
+                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !handled.Contains(x));
+                    if (f == null) return;
+                    handled.Add(f);
+                    Seen.Add(TextOf(f));
+                    // Answered from the message loop, not inside the tick: Mono fires no tick
+                    // while one runs, so a dialog that the answer opens would wait forever.
+                    f.BeginInvoke((Action)(() => f.DialogResult = answer(f)));
                 };
                 timer.Start();
             }

@@ -33,6 +33,7 @@ namespace dranevel.Tests
                 Directory.CreateDirectory(dir);
                 var form = new Form8_Zahyo();
                 form.Show();
+                Ui.Get<SaveFileDialog>(form, "saveFileDialog1").InitialDirectory = dir;
                 string[] lines;
                 using (var answer = Ui.Answer(f =>
                 {
