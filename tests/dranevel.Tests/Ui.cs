@@ -29,7 +29,7 @@ namespace dranevel.Tests
                 });
                 t.SetApartmentState(ApartmentState.STA);
                 t.Start();
-                if (!t.Join(TimeSpan.FromMinutes(5))) throw new TimeoutException("UI thread hung");
+                if (!t.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI thread hung");
                 if (error != null) throw new Exception(error.GetType().Name + ": " + error.Message, error);
             }
         }
