@@ -8,7 +8,7 @@ namespace dranevel
 	/// <summary>
 	/// Form16_Prn (基礎伏図の印刷)
 	/// </summary>
-	public class Form16_Prn : System.Windows.Forms.Form
+	public class Form16_Prn : Prn_Form
 	{
 
 		private System.Windows.Forms.Label label1;
@@ -93,32 +93,6 @@ namespace dranevel
 //==== A4帳票出力用ルーチン ====
 
 		//----------------------------------------------------
-		//	見出し（各帳票共通）
-		//----------------------------------------------------
-		private void Prn_Midashi(PrintPageEventArgs e, string title, string page)
-		{
-			string   fontName = "ＭＳ Pゴシック";
-
-			Font   fnt1   = new Font(fontName, 9);
-			Font   fnt2   = new Font(fontName, 7);
-			Font   fnt3   = new Font(fontName, 11);
-
-			SolidBrush blackBrush = new SolidBrush(Color.Black);
-
-			int   pitch = 18;
-			int   indent = 40;
-
-			e.Graphics.DrawString("dranevel", fnt2, blackBrush, 40, 0);
-			e.Graphics.DrawString("計画名:" + F1.Ippan[3], fnt2, blackBrush, 100, 0);
-			DateTime   dt = DateTime.Now;
-			e.Graphics.DrawString(dt.ToString(), fnt2, blackBrush, 240, 0);
-
-			e.Graphics.DrawString(title, fnt3, blackBrush,    100, 2 * pitch);
-			e.Graphics.DrawString("（計画名" + "　　" + F1.Ippan[3] + "　　　" + "）", fnt1, blackBrush, 230, 2 * pitch);
-			e.Graphics.DrawString("（ 　" + page + "　 )", fnt1, blackBrush, 17 * indent, 2 * pitch);
-		}
-
-		//----------------------------------------------------
 		//	基礎伏図の画面の図を用紙へ（各帳票共通）
 		//----------------------------------------------------
 		private void Prn_Kiso(PrintPageEventArgs e, int view)
@@ -151,11 +125,7 @@ namespace dranevel
 			{
 				y0 = 1548;
 			}
-			e.Graphics.TranslateTransform(96, 744);
-			e.Graphics.ScaleTransform(0.667f, 0.667f);
-			e.Graphics.TranslateTransform(-72, -y0);
-			InvokePaint(f5.pictureBox1, new PaintEventArgs(e.Graphics, f5.pictureBox1.ClientRectangle));
-			e.Graphics.ResetTransform();
+			Prn_Zu(e, f5.pictureBox1, y0);
 			f5.Dispose();
 
 			Flag.Hyouji_B = hyouji_B;

@@ -8,7 +8,7 @@ namespace dranevel
 	/// <summary>
 	/// Form17_Prn (基礎検定結果の印刷)
 	/// </summary>
-	public class Form17_Prn : System.Windows.Forms.Form
+	public class Form17_Prn : Prn_Form
 	{
 
 		private System.Windows.Forms.Label label1;
@@ -166,32 +166,6 @@ namespace dranevel
 //==== A4帳票出力用ルーチン ====
 
 		//----------------------------------------------------
-		//	見出し（各帳票共通）
-		//----------------------------------------------------
-		private void Prn_Midashi(PrintPageEventArgs e, string title, string page)
-		{
-			string   fontName = "ＭＳ Pゴシック";
-
-			Font   fnt1   = new Font(fontName, 9);
-			Font   fnt2   = new Font(fontName, 7);
-			Font   fnt3   = new Font(fontName, 11);
-
-			SolidBrush blackBrush = new SolidBrush(Color.Black);
-
-			int   pitch = 18;
-			int   indent = 40;
-
-			e.Graphics.DrawString("dranevel", fnt2, blackBrush, 40, 0);
-			e.Graphics.DrawString("計画名:" + F1.Ippan[3], fnt2, blackBrush, 100, 0);
-			DateTime   dt = DateTime.Now;
-			e.Graphics.DrawString(dt.ToString(), fnt2, blackBrush, 240, 0);
-
-			e.Graphics.DrawString(title, fnt3, blackBrush,    100, 2 * pitch);
-			e.Graphics.DrawString("（計画名" + "　　" + F1.Ippan[3] + "　　　" + "）", fnt1, blackBrush, 230, 2 * pitch);
-			e.Graphics.DrawString("（ 　" + page + "　 )", fnt1, blackBrush, 17 * indent, 2 * pitch);
-		}
-
-		//----------------------------------------------------
 		//	検定結果の画面の図を用紙へ（各帳票共通）
 		//----------------------------------------------------
 		private void Prn_Kekka(PrintPageEventArgs e, int view)
@@ -215,23 +189,8 @@ namespace dranevel
 				f7.pictureBox3, f7.pictureBox3, f7.pictureBox3,
 				f7.pictureBox4, f7.pictureBox4, f7.pictureBox4, f7.pictureBox4,
 				f7.pictureBox5, f7.pictureBox5, f7.pictureBox5, f7.pictureBox5 };
-			// Only the view's button is left checked among the buttons of its tab, as a click on
-			// the screen leaves it.
-			foreach (Control c in views[view].Parent.Controls)
-			{
-				if (c is RadioButton)
-				{
-					((RadioButton)c).Checked = (c == views[view]);
-				}
-			}
-
-			// The screen's own Paint handler draws on the page through the plan mapping of
-			// Forn18_Prn: x' = (x - 72) * 0.667 + 96, y' = 744 - (1008 - y) * 0.667.
-			e.Graphics.TranslateTransform(96, 744);
-			e.Graphics.ScaleTransform(0.667f, 0.667f);
-			e.Graphics.TranslateTransform(-72, -1008);
-			InvokePaint(pictures[view], new PaintEventArgs(e.Graphics, pictures[view].ClientRectangle));
-			e.Graphics.ResetTransform();
+			Prn_Sentaku(views[view]);
+			Prn_Zu(e, pictures[view]);
 			f7.Dispose();
 
 			Flag.Hyouji_B = hyouji_B;
