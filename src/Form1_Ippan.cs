@@ -128,7 +128,7 @@ namespace dranevel
             // Totals (1) to (12) in N/m2; the foundation self-weights in kN/m x 100, as the
             // foundation check reads items 120 to 124.
             for (int i = 1; i <= 12; i++) Tani_Kaju.c[i] = (int)Suuchi(107 + i);
-            for (int i = 13; i <= 17; i++) Tani_Kaju.c[i] = (int)(Suuchi(107 + i) * 100.0);
+            for (int i = 13; i <= 17; i++) Tani_Kaju.c[i] = (int)Math.Round(Suuchi(107 + i) * 100.0);
             for (int i = 1; i <= 6; i++) Flag.Menzai[i] = Suuchi(124 + i);
             Sekkei_Yane(p.yane_2F, 11, 13);
             Sekkei_Yane(p.yane_1F, 12, 14);

@@ -362,8 +362,9 @@ namespace dranevel
 
             	// For block types below 5, flags 6 to 9 mark which corners have a post:
             	// 6=(x01,y01), 7=(x01,y02), 8=(x02,y02), 9=(x02,y01). The report loop below relies
-            	// on this corner order.
+            	// on this corner order. They are cleared first, as other checks set them too.
             	for(int i=1;i<=F1_Yane.coun;i++){
+            		F1_Yane.ichi[i,6]=F1_Yane.ichi[i,7]=F1_Yane.ichi[i,8]=F1_Yane.ichi[i,9]=0;
             		for(int j=1;j<=F1_Hashira.coun;j++){
 						x01=F1_Yane.ichi[i,1];
 					    y01=F1_Yane.ichi[i,2];
@@ -449,6 +450,7 @@ namespace dranevel
             		}
             	}
             	//床矩形は1階構造ブロックの枠内に納まっていなければならない
+            	for(int i=1;i<=FB_Yane.coun;i++){FB_Yane.ichi[i,6]=0;}
             	for(int i=1;i<=F1_Yane.coun;i++){
             		x01=F1_Yane.ichi[i,1];
 					    y01=F1_Yane.ichi[i,2];

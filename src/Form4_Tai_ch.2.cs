@@ -733,9 +733,10 @@ namespace dranevel
 				// Columns 6 to 9 of each structural block flag which of its four corners has a
 				// first-floor post: 6 = (x01,y01), 7 = (x01,y02), 8 = (x02,y02), 9 = (x02,y01).
 				// Blocks whose type in column 5 is 5 or more are skipped and never checked for
-				// corner posts. These flags are only ever set to 1 here.
+				// corner posts. The flags are cleared first, as other checks set them too.
 				for (num = 1; num <= F1_Yane.coun; num++)
 				{
+					F1_Yane.ichi[num, 6] = F1_Yane.ichi[num, 7] = F1_Yane.ichi[num, 8] = F1_Yane.ichi[num, 9] = 0;
 					for (int num17 = 1; num17 <= F1_Hashira.coun; num17++)
 					{
 						x01 = F1_Yane.ichi[num, 1];
@@ -857,7 +858,11 @@ namespace dranevel
 				}
 				// A floor rectangle of type 1 or 2 counts as placed when it lies wholly inside,
 				// edges included, at least one block of type 1 to 4. Column 6 records this and is
-				// only ever set to 1 here.
+				// cleared first, as other checks set it too.
+				for (num = 1; num <= FB_Yane.coun; num++)
+				{
+					FB_Yane.ichi[num, 6] = 0;
+				}
 				for (num = 1; num <= F1_Yane.coun; num++)
 				{
 					x01 = F1_Yane.ichi[num, 1];

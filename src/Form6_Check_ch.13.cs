@@ -890,7 +890,11 @@ namespace dranevel
             }
             // Flags each foundation-level floor rectangle of kind 1 or 2 that lies completely
             // inside a first-floor block of kind 1 to 4, by setting column 6. Containment is
-            // inclusive on all four edges.
+            // inclusive on all four edges. The flags are cleared first, as other checks set them too.
+            for (int fe = 1; fe <= FB_Yane.coun; fe++)
+            {
+                FB_Yane.ichi[fe,6] = 0;
+            }
             for (int ff = 1; ff <= F1_Yane.coun; ff++)
             {
                 x01 = F1_Yane.ichi[ff,1];
@@ -932,6 +936,7 @@ namespace dranevel
             {
                 for (int fq = 1; fq <= GL_Beta.coun; fq++)
                 {
+                    GL_Beta.ichi[fq,7] = 0;
                     for (int fr = 1; fr <= F1_Yane.coun; fr++)
                     {
                         x01 = F1_Yane.ichi[fr,1];
@@ -959,6 +964,10 @@ namespace dranevel
                         textBox1.Text = textBox1.Text + "べた基礎底盤X" + c1 + ",Y" + d1 + "--X" + g1 + ",Y" + h1 + "と1階構造ブロックとが一致しません。\r\n";
                         err_kiso = 0;
                     }
+                }
+                for (int fx = 1; fx <= F1_Yane.coun; fx++)
+                {
+                    F1_Yane.ichi[fx,8] = 0;
                 }
                 for (int fy = 1; fy <= GL_Beta.coun; fy++)
                 {
@@ -2065,6 +2074,7 @@ namespace dranevel
                 this.button1.Enabled = false;
                 this.button2.Enabled = false;
                 Flag.Insatsu = 0;
+                Flag.Insatsu_2 = 0;
             }
             // With no errors, only the results button stays enabled. button1 is still disabled, so
             // the check cannot be run twice without leaving the screen.

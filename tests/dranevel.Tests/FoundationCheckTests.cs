@@ -107,13 +107,28 @@ namespace dranevel.Tests
             });
         }
 
+        /// <summary>A slab deleted after a passing check is refused by the next check, as a fresh session refuses it.</summary>
+        [Fact]
+        public void ASlabDeletedAfterAPassingCheckIsRefusedOnTheNextCheck()
+        {
+            Ui.Run(() =>
+            {
+                SmallHouse();
+                PressStart();
+                GL_Beta.coun = 0;
+                var f6 = PressStart();
+
+                Assert.Contains("べた基礎底盤X2,Y6--X8,Y2で入力忘れです。\r\n", Ui.Get<TextBox>(f6, "textBox1").Text);
+            });
+        }
+
         [Fact]
         public void BeamOffAPostIsCountedAndStopsTheCheck()
         {
             Ui.Run(() =>
             {
                 SmallHouse();
-                Flag.Insatsu = 3;
+                PressStart();                   // passes: the results print and export open
                 // The post at X8, Y6 is gone: one end of an X beam and of a Y beam is left bare.
                 Row(F1_Hashira.ichi, 2, 360, 936, 1); F1_Hashira.coun = 3;
                 var f6 = PressStart();
@@ -126,6 +141,7 @@ namespace dranevel.Tests
                     + "基礎の検定を中止します！", text);
                 Assert.False(Ui.Get<Button>(f6, "button2").Enabled);
                 Assert.Equal(0, Flag.Insatsu);
+                Assert.Equal(0, Flag.Insatsu_2);
             });
         }
 

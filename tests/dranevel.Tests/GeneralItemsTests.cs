@@ -49,7 +49,10 @@ namespace dranevel.Tests
                 Ui.Get<TextBox>(f1, "textBox84").Text = "30";
                 Ui.Get<TextBox>(f1, "textBox48").Text = "200";
                 Ui.Get<TextBox>(f1, "textBox49").Text = "150";
-                Assert.Equal(new[] { 2, 2, 985, 1158 }, new[] { Flag.Kaisuu, Flag.Kisokeishiki, Flag.Grid_1, Tani_Kaju.c[1] });
+                Ui.Get<TextBox>(f1, "textBox89").Text = "160";         // Ａ基礎: 2.304 kN/m, shown 2.3
+                Ui.Get<TextBox>(f1, "textBox90").Text = "480";
+                Ui.Get<TextBox>(f1, "textBox91").Text = "120";
+                Assert.Equal(new[] { 2, 2, 985, 1158, 230 }, new[] { Flag.Kaisuu, Flag.Kisokeishiki, Flag.Grid_1, Tani_Kaju.c[1], Tani_Kaju.c[13] });
 
                 Menu(main, "名前を付けて保存ToolStripMenuItem_Click", path);
                 var lines = File.ReadAllLines(path);
