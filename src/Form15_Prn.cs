@@ -167,9 +167,9 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			// The handler always advances P_1 once per page, so one Print() call yields exactly
-			// one page.
-			P_1++;
+			// The handler advances P_1 once the sheet's last page is drawn, so one Print() call
+			// prints one sheet.
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 12) e.HasMorePages = false;
 		}
 
@@ -189,7 +189,7 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 13) e.HasMorePages = false;
 		}
 
@@ -208,7 +208,7 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 14) e.HasMorePages = false;
 		}
 
@@ -227,7 +227,7 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 15) e.HasMorePages = false;
 		}
 
@@ -246,7 +246,7 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 16) e.HasMorePages = false;
 		}
 
@@ -265,7 +265,7 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 17) e.HasMorePages = false;
 		}
 
@@ -284,7 +284,7 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 18) e.HasMorePages = false;
 		}
 
@@ -303,7 +303,7 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 19) e.HasMorePages = false;
 		}
 
@@ -322,7 +322,7 @@ namespace dranevel
 				f12.Dispose();
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 20) e.HasMorePages = false;
 		}
 
@@ -342,7 +342,7 @@ namespace dranevel
 			}
 
 			// P_1 ends at 21 after the last sheet, whether or not anything was drawn.
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 21) e.HasMorePages = false;
 		}
 

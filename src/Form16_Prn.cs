@@ -151,9 +151,9 @@ namespace dranevel
 				Prn_Kiso(e, 51);
 			}
 
-			// The handler always advances P_1 once per page, so one Print() call yields exactly
-			// one page.
-			P_1++;
+			// The handler advances P_1 once the sheet's last page is drawn, so one Print() call
+			// prints one sheet.
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 22) e.HasMorePages = false;
 		}
 
@@ -170,7 +170,7 @@ namespace dranevel
 				Prn_Kiso(e, 52);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 23) e.HasMorePages = false;
 		}
 
@@ -195,7 +195,7 @@ namespace dranevel
 				Prn_Kiso(e, 53);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 24) e.HasMorePages = false;
 		}
 
@@ -213,7 +213,7 @@ namespace dranevel
 			}
 
 			// P_1 ends at 25 after the last sheet, whether or not anything was drawn.
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 25) e.HasMorePages = false;
 		}
 

@@ -215,9 +215,9 @@ namespace dranevel
 				Prn_Kekka(e, 1);
 			}
 
-			// The handler always advances P_1 once per page, so one Print() call yields exactly
-			// one page.
-			P_1++;
+			// The handler advances P_1 once the sheet's last page is drawn, so one Print() call
+			// prints one sheet.
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 26) e.HasMorePages = false;
 		}
 
@@ -234,7 +234,7 @@ namespace dranevel
 				Prn_Kekka(e, 2);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 27) e.HasMorePages = false;
 		}
 
@@ -251,7 +251,7 @@ namespace dranevel
 				Prn_Kekka(e, 3);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 28) e.HasMorePages = false;
 		}
 
@@ -268,7 +268,7 @@ namespace dranevel
 				Prn_Kekka(e, 5);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 29) e.HasMorePages = false;
 		}
 
@@ -285,7 +285,7 @@ namespace dranevel
 				Prn_Kekka(e, 6);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 30) e.HasMorePages = false;
 		}
 
@@ -302,7 +302,7 @@ namespace dranevel
 				Prn_Kekka(e, 7);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 31) e.HasMorePages = false;
 		}
 
@@ -319,7 +319,7 @@ namespace dranevel
 				Prn_Kekka(e, 8);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 32) e.HasMorePages = false;
 		}
 
@@ -336,7 +336,7 @@ namespace dranevel
 				Prn_Kekka(e, 9);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 33) e.HasMorePages = false;
 		}
 
@@ -353,7 +353,7 @@ namespace dranevel
 				Prn_Kekka(e, 10);
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 34) e.HasMorePages = false;
 		}
 
@@ -378,7 +378,7 @@ namespace dranevel
 				}
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 35) e.HasMorePages = false;
 		}
 
@@ -403,7 +403,7 @@ namespace dranevel
 				}
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 36) e.HasMorePages = false;
 		}
 
@@ -428,7 +428,7 @@ namespace dranevel
 				}
 			}
 
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 37) e.HasMorePages = false;
 		}
 
@@ -454,7 +454,7 @@ namespace dranevel
 			}
 
 			// P_1 ends at 38 after the last sheet, whether or not anything was drawn.
-			P_1++;
+			if (!e.HasMorePages) P_1++;
 			if (P_1 == 38) e.HasMorePages = false;
 		}
 

@@ -618,12 +618,16 @@ namespace dranevel
                         double WO = Kisohan.c[pan, 13] / 10000.0;
                         double LO = Kisohan.c[pan, 14] / 100.0;
 
-                        e.Graphics.FillRectangle(drawBrush3, (int)Kisohan.c[pan, 1] + 6, (int)Kisohan.c[pan + 1, 2] - 15, 24, 10);
-                        e.Graphics.DrawString("Fs" + panyo.ToString(), drawFont1, drawBrush1, (int)Kisohan.c[pan, 1] + 6, (int)Kisohan.c[pan + 1, 2] - 15);
-                        e.Graphics.FillRectangle(drawBrush3, (int)Kisohan.c[pan, 1] + 2, (int)Kisohan.c[pan + 1, 2] - ((int)Kisohan.c[pan + 1, 2] - (int)Kisohan.c[pan + 1, 4]) / 2 - 15, 44, 17);
-                        e.Graphics.DrawString(FA.ToString("0.#0"), drawFont2, drawBrush2, (int)Kisohan.c[pan, 1] + 2, (int)Kisohan.c[pan + 1, 2] - ((int)Kisohan.c[pan + 1, 2] - (int)Kisohan.c[pan + 1, 4]) / 2 - 15);
-                        e.Graphics.FillRectangle(drawBrush3, (int)Kisohan.c[pan, 1] + 2, (int)Kisohan.c[pan + 1, 2] - ((int)Kisohan.c[pan + 1, 2] - (int)Kisohan.c[pan + 1, 4]) / 2, 44, 17);
-                        e.Graphics.DrawString("(" + LO.ToString("0.#0") + ")", drawFont2, drawBrush2, (int)Kisohan.c[pan, 1] + 2, (int)Kisohan.c[pan + 1, 2] - ((int)Kisohan.c[pan + 1, 2] - (int)Kisohan.c[pan + 1, 4]) / 2);
+                        // Each slab takes four rows of Kisohan; the passes past the last slab find empty rows.
+                        if (FA > 0)
+                        {
+                            e.Graphics.FillRectangle(drawBrush3, (int)Kisohan.c[pan, 1] + 6, (int)Kisohan.c[pan + 1, 2] - 15, 24, 10);
+                            e.Graphics.DrawString("Fs" + panyo.ToString(), drawFont1, drawBrush1, (int)Kisohan.c[pan, 1] + 6, (int)Kisohan.c[pan + 1, 2] - 15);
+                            e.Graphics.FillRectangle(drawBrush3, (int)Kisohan.c[pan, 1] + 2, (int)Kisohan.c[pan + 1, 2] - ((int)Kisohan.c[pan + 1, 2] - (int)Kisohan.c[pan + 1, 4]) / 2 - 15, 44, 17);
+                            e.Graphics.DrawString(FA.ToString("0.#0"), drawFont2, drawBrush2, (int)Kisohan.c[pan, 1] + 2, (int)Kisohan.c[pan + 1, 2] - ((int)Kisohan.c[pan + 1, 2] - (int)Kisohan.c[pan + 1, 4]) / 2 - 15);
+                            e.Graphics.FillRectangle(drawBrush3, (int)Kisohan.c[pan, 1] + 2, (int)Kisohan.c[pan + 1, 2] - ((int)Kisohan.c[pan + 1, 2] - (int)Kisohan.c[pan + 1, 4]) / 2, 44, 17);
+                            e.Graphics.DrawString("(" + LO.ToString("0.#0") + ")", drawFont2, drawBrush2, (int)Kisohan.c[pan, 1] + 2, (int)Kisohan.c[pan + 1, 2] - ((int)Kisohan.c[pan + 1, 2] - (int)Kisohan.c[pan + 1, 4]) / 2);
+                        }
 
                         e.Graphics.DrawString("底盤記号", drawFont1, drawBrush1, 430, 1100);
                         e.Graphics.DrawString("基礎反力(kN)", drawFont1, drawBrush1, 502, 1100);

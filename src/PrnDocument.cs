@@ -17,7 +17,9 @@ namespace dranevel
         {
             if (mono)
             {
+                // Mono keeps the transform of the page before: the scale is set anew, not added to it.
                 e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ResetTransform();
                 e.Graphics.ScaleTransform(0.72f, 0.72f);
             }
             base.OnPrintPage(e);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
@@ -81,18 +82,45 @@ namespace dranevel.Tests
             return dialog;
         }
 
-        // One page of a report, printed as button1_Click prints it: P_1 set to the report's number.
+        // The pages of a report, printed as button1_Click prints it: P_1 set to the report's
+        // number, then one page more while the handler asks for it.
+        static List<Bitmap> Pages(Form dialog, int report)
+        {
+            var pages = new List<Bitmap>();
+            dialog.GetType().GetField("P_1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, report);
+            PrintPageEventArgs e;
+            do
+            {
+                var page = new Bitmap(850, 1100);
+                using (var g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    // The bottom margin falls through a row of 9-5's table.
+                    e = new PrintPageEventArgs(g, new Rectangle(0, 0, 850, 1080), new Rectangle(0, 0, 850, 1100), null);
+                    Ui.Call(dialog, "printDocument" + report + "_PrintPage", dialog, e);
+                }
+                pages.Add(page);
+            } while (e.HasMorePages);
+            return pages;
+        }
+
         static Bitmap Page(Form dialog, int report)
         {
-            var page = new Bitmap(850, 1100);
-            using (var g = Graphics.FromImage(page))
+            return Pages(dialog, report).Single();
+        }
+
+        // The lines of text in a strip of a page from y top down: runs of rows with ink.
+        static int Lines(Bitmap page, int x, int width, int top)
+        {
+            int lines = 0;
+            bool before = false;
+            for (int y = top; y < page.Height; y++)
             {
-                g.Clear(Color.White);
-                dialog.GetType().GetField("P_1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, report);
-                var r = new Rectangle(0, 0, 850, 1100);
-                Ui.Call(dialog, "printDocument" + report + "_PrintPage", dialog, new PrintPageEventArgs(g, r, r, null));
+                bool ink = Enumerable.Range(x, width).Any(i => page.GetPixel(i, y).ToArgb() != Color.White.ToArgb());
+                if (ink && !before) lines++;
+                before = ink;
             }
-            return page;
+            return lines;
         }
 
         // The screen's own paint handler on a page-sized bitmap, placed as the plan sheets place
@@ -226,11 +254,29 @@ namespace dranevel.Tests
                 F1.Ippan[3] = "試験";
                 // As a passing foundation check leaves it.
                 Flag.Insatsu_2 = 4;
+                // A first-floor load table of 60 rows, longer than a page holds.
+                for (int i = 1; i <= 60; i++)
+                {
+                    F1_Kaju.c[i, 4] = "8"; F1_Kaju.c[i, 5] = i.ToString();
+                    for (int j = 7; j <= 11; j++) F1_Kaju.c[i, j] = "1.00";
+                }
+                F1_Kaju.coun = 60;
                 var dialog = OpenByMenu<Form17_Prn>(main, "基礎検定結果印刷ToolStripMenuItem_Click");
                 var views = new[] { 1, 2, 3, 5, 6, 7, 8, 9, 10, 11, 12, 15, 16 };
                 for (int report = 25; report <= 37; report++)
                 {
                     Ui.Get<CheckBox>(dialog, "checkBox" + report).Checked = true;
+                    if (report == 29)
+                    {
+                        // 9-5 goes on over a second page under the sheet's header: the table's
+                        // heading and its 60 row numbers (x 126, y 1044 + 20i on the screen), each
+                        // whole on one page.
+                        var pages = Pages(dialog, report);
+                        Assert.Equal(2, pages.Count);
+                        Assert.All(pages, page => Assert.False(Blank(page, 0, 60)));
+                        Assert.Equal(61, Lines(pages[0], 128, 24, 760) + Lines(pages[1], 128, 24, 64));
+                        continue;
+                    }
                     int view = views[report - 25];
                     string paint = "pictureBox" + (view <= 3 ? 1 : view <= 7 ? 2 : view <= 10 ? 3 : view <= 14 ? 4 : 5) + "_Paint";
                     using (var page = Page(dialog, report))
