@@ -112,11 +112,12 @@ namespace dranevel.Tests
         // The lines of text in a strip of a page from y top down: runs of rows with ink.
         static int Lines(Bitmap page, int x, int width, int top)
         {
+            var pixels = Pixels(page, top, page.Height);
             int lines = 0;
             bool before = false;
-            for (int y = top; y < page.Height; y++)
+            for (int y = 0; y < page.Height - top; y++)
             {
-                bool ink = Enumerable.Range(x, width).Any(i => page.GetPixel(i, y).ToArgb() != Color.White.ToArgb());
+                bool ink = Enumerable.Range(x, width).Any(i => pixels[y * page.Width + i] != Color.White.ToArgb());
                 if (ink && !before) lines++;
                 before = ink;
             }
