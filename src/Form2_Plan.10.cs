@@ -721,6 +721,12 @@ namespace dranevel
 			listBox1.SelectedIndex = 0;
 			listBox1.BackColor = Color.White;
 			Flag.Drawpage = 0;
+			// Only pictureBox1 goes back to its start below, so the offsets restart with it only
+			// while its sheet is shown; another sheet keeps its box and its offsets.
+			if (this.tabControl1.SelectedIndex == 0) {
+				this.Draw_x = 0;
+				this.Draw_y = 0;
+			}
 			// -612 and 1152 x 828 match the size the paint code sets for scale 100.
 			this.pictureBox1.Top = -612;
 			this.pictureBox1.Left = 0;
