@@ -102,22 +102,20 @@ namespace dranevel {
             //下描き画面
             if (tabControl1.SelectedIndex == 0) {
                 Flag.Drawpage = 0;
-                // On the sketch sheet this branch sizes pictureBox2. pictureBox1 is sized by
-                // radioButton1_CheckedChanged and radioButton2_CheckedChanged when they switch to
-                // this tab.
+                // On the sketch sheet this branch sizes pictureBox1.
                 if (Flag.Hyouji_B == 100) {
-                    //設計図用フォームの大きさの更新
-                    pictureBox2.Top = -612;
-                    pictureBox2.Left = 0;
-                    pictureBox2.Height = 1152;
-                    pictureBox2.Width = 828;
+                    //下描き用フォームの大きさの更新
+                    pictureBox1.Top = -612;
+                    pictureBox1.Left = 0;
+                    pictureBox1.Height = 1152;
+                    pictureBox1.Width = 828;
                 }
                 if (Flag.Hyouji_B == 200) {
-                    //設計図用フォームの大きさの更新
-                    pictureBox2.Top = -1584;
-                    pictureBox2.Left = 0;
-                    pictureBox2.Height = 2304;
-                    pictureBox2.Width = 1980;
+                    //下描き用フォームの大きさの更新
+                    pictureBox1.Top = -1584;
+                    pictureBox1.Left = 0;
+                    pictureBox1.Height = 2304;
+                    pictureBox1.Width = 1980;
                 }
                 //コントロールの不使用化
                 if (radioButton4.Checked) {
@@ -437,8 +435,7 @@ namespace dranevel {
                     // the tab handler's events has already finished.
                     tabControl1.SelectedIndex = (0);
                     Flag.Drawpage = 0;
-                    // The tab handler's branch for index 0 sizes pictureBox2, so pictureBox1 is
-                    // sized here to the current scale.
+                    // pictureBox1 is also sized here to the current scale.
                     if (Flag.Hyouji_B == 100) {
                         //設計図用フォームの大きさの更新
                         pictureBox1.Top = -612;
@@ -533,8 +530,7 @@ namespace dranevel {
             //平面図が点吹画面にいる場合は、平面図画面に切り替える(操作説明が分かりにくいので)
             if (radioButton2.Checked) {
                 if (tabControl1.SelectedIndex == 2 || tabControl1.SelectedIndex == 3 || tabControl1.SelectedIndex == 4) {
-                    // The sketch box is sized here for the same reason as in
-                    // radioButton1_CheckedChanged.
+                    // The sketch box is sized here as in radioButton1_CheckedChanged.
                     tabControl1.SelectedIndex = (0);
                     Flag.Drawpage = 0;
                     if (Flag.Hyouji_B == 100) {
