@@ -179,7 +179,9 @@ namespace dranevel
             if ((e.Button == MouseButtons.Right) && (this.tabControl1.SelectedIndex == 0))
             {
                 // A right click deletes in the active mode at the converted point. It overwrites
-                // p.x1/p.y1, which also hold the pending start of an opening or wall.
+                // p.x1/p.y1, which also hold the pending start of an opening or wall, so that
+                // pending start is dropped and the next left click begins a new pair.
+                p.num = 0;
                 p.x1 = 0;
                 p.y1 = 0;
                 int x1 = 0;

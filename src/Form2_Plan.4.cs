@@ -40,7 +40,9 @@ namespace dranevel
             if (e.Button == MouseButtons.Right && tabControl1.SelectedIndex == 2)
             {
                 // A right click deletes. The point is converted the same way as a shape point and
-                // handed to the delete method for the selected layer.
+                // handed to the delete method for the selected layer. It overwrites a pending start,
+                // so that start is dropped.
+                p.num = 0;
                 p.x1 = 0;
                 p.y1 = 0;
                 x01 = 0;

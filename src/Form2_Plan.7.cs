@@ -47,6 +47,8 @@ namespace dranevel
             // selected. The point is worked out the same way as for a left click.
             if (e.Button == MouseButtons.Right && tabControl1.SelectedIndex == 1)
             {
+                // The click point below overwrites a pending start, so that start is dropped.
+                p.num = 0;
                 //クリック位置を０に設定
                 p.x1 = 0;
                 p.y1 = 0;

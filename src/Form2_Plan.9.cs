@@ -338,6 +338,7 @@ namespace dranevel {
 			#endregion
 			#region 右クリック正誤入力
 			if(e.Button == MouseButtons.Right && tabControl1.SelectedIndex == 4) {
+				p.num = 0; // the pending start is overwritten below, so it is dropped
 				p.x1 = 0; p.y1 = 0;
 				x01 = 0; y01 = 0;
 				if(Flag.Hyouji_B == 100) {

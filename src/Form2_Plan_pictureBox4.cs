@@ -29,6 +29,8 @@ namespace dranevel
             {
                 // The deletion point is scaled the same way as a left click, so it is compared in
                 // stored coordinates. With a display mode other than 100 or 200, it stays (0, 0).
+                // A pending start is overwritten here, so it is dropped.
+                p.num = 0;
                 p.x1 = p.y1 = x01 = y01 = 0;
                 if (Flag.Hyouji_B == 100)
                 {

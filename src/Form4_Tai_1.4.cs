@@ -27,8 +27,7 @@ namespace dranevel
 			if (e.Button==System.Windows.Forms.MouseButtons.Right)
 			{
 				// Reset to 0 first, so a Hyouji_B other than 100 or 200 gives the origin rather
-				// than a stale point. A right click overwrites p.x1/p.y1 even while a member is
-				// half drawn.
+				// than a stale point.
 				p.x1=0;
 				p.y1=0;
 				if (Flag.Hyouji_B==100)
@@ -64,6 +63,8 @@ namespace dranevel
 					if (radioButton3.Checked) Teisei_2F_Br(x01,y01);
 					if (radioButton4.Checked) Teisei_2F_Tsuchi(x01,y01);
 				}
+				// The right click also ends the rubber line, so a half-drawn member is dropped.
+				p.num=0;
 			}
 
 			#region マウスの左ボタン(pt_1.X、pt_1.Yの座標取得)のとき
