@@ -69,7 +69,7 @@ public partial class Form2_Plan : System.Windows.Forms.Form
 				}
 			}
 
-			for( int i = 1; i <= x1F_Kaiko.coun; i = i + 1)
+			for( int i = 1, n = x1F_Kaiko.coun; i <= n; i = i + 1)
 			{
 				// The new segment covers the whole stored segment. All seven columns are cleared
 				// so the compaction below drops the slot.
@@ -166,7 +166,7 @@ public partial class Form2_Plan : System.Windows.Forms.Form
 				}
 			}
 
-			for( int i = 1; i <= y1F_Kaiko.coun; i = i + 1)
+			for( int i = 1, n = y1F_Kaiko.coun; i <= n; i = i + 1)
 			{
 				// The new segment covers the whole stored Y segment, so the slot is cleared for
 				// compaction.
@@ -368,7 +368,7 @@ public partial class Form2_Plan : System.Windows.Forms.Form
 				}
 			}
 
-			for( int i = 1; i <= x1F_Kabe.coun; i = i + 1)
+			for( int i = 1, n = x1F_Kabe.coun; i <= n; i = i + 1)
 			{
 				if (x1 <= x1F_Kabe.ichi[i, 1] &&　y1 == x1F_Kabe.ichi[i, 2] && x2 >= x1F_Kabe.ichi[i, 3])
 				{
@@ -452,7 +452,7 @@ public partial class Form2_Plan : System.Windows.Forms.Form
 				}
 			}
 
-			for( int i = 1; i <= y1F_Kabe.coun; i = i + 1)
+			for( int i = 1, n = y1F_Kabe.coun; i <= n; i = i + 1)
 			{
 				if (x1 == y1F_Kabe.ichi[i, 1] &&　y1 >= y1F_Kabe.ichi[i, 2] && y2 <= y1F_Kabe.ichi[i, 4])
 				{
