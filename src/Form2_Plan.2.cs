@@ -120,7 +120,7 @@ namespace dranevel
 				
 				
 				// データを回しながら、描くべきdataとの完全な重複部分を探す。
-				for (int l=1;l<=x1F_Tsuma.coun;l++) {
+				for (int l=1, lEnd=x1F_Tsuma.coun;l<=lEnd;l++) {
 					
 					// 開始点が、終始点が入ってる（包含されている）
 					if (x1 <= x1F_Tsuma.ichi[l,1] &&
@@ -279,7 +279,7 @@ namespace dranevel
 				
 				
 				// データを回しながら、描こうとするデータと完全に重複している部分を探す。
-				for (int ad=1;ad<=y1F_Tsuma.coun;ad++) {
+				for (int ad=1, adEnd=y1F_Tsuma.coun;ad<=adEnd;ad++) {
 
 					// 開始点が、終始点が入ってる（包含されている）
 					if (x1 == y1F_Tsuma.ichi[ad,1] &&
