@@ -399,6 +399,7 @@ namespace dranevel
                                     break;
                             }
 
+                            if (Shubetsu == 0) goto X2F;
                             // Same limit as for roofs: the 21st wall is refused and the count
                             // restored, and the 20th is stored with a warning.
                             x2F_Tsuma.coun++;
@@ -535,6 +536,7 @@ namespace dranevel
                                         break;
                                 }
 
+                                if (Shubetsu == 0) goto X2F;
                                 y2F_Tsuma.coun++;
                                 if (y2F_Tsuma.coun == 21)
                                 {
