@@ -68,7 +68,7 @@ namespace dranevel
                     }
                 }
 
-                for (int a = 1; a <= x2F_Tsuma.coun; a++)
+                for (int a = 1, n = x2F_Tsuma.coun; a <= n; a++)
                 {
                     // Stored segment lies wholly within the input, so its row is zeroed and the
                     // count drops. The hole is closed by the pass below.
@@ -165,7 +165,7 @@ namespace dranevel
                     }
                 }
 
-                for (int a = 1; a <= y2F_Tsuma.coun; a++)
+                for (int a = 1, n = y2F_Tsuma.coun; a <= n; a++)
                 {
                     // Stored segment wholly covered, so the row is zeroed and the count drops.
                     if ((x1 - y2F_Tsuma.ichi[a, 1] == 0) && (y1 - y2F_Tsuma.ichi[a, 2] >= 0) && (y2 - y2F_Tsuma.ichi[a, 4] <= 0))
