@@ -329,7 +329,7 @@ public partial class Form2_Plan : System.Windows.Forms.Form
 			for (int i = 1; i <= x1F_Kabe.coun; i += 1) 
 			{
 				// Split case. The x1 != x2 guard and the order of the passes matter here as well.
-				if (x1 > x1F_Kabe.ichi[i, 1] && y1 == x1F_Kabe.ichi[i, 2] && x1 < x1F_Kabe.ichi[i, 3] && x2 < x1F_Kabe.ichi[i, 3] && x1 != x2)
+				if (x1 > x1F_Kabe.ichi[i, 1] && y1 == x1F_Kabe.ichi[i, 2] && x1 < x1F_Kabe.ichi[i, 3] && x2 < x1F_Kabe.ichi[i, 3] && x1 != x2 && x1F_Kabe.coun < 100)
 				//途中～終点が頭付け重複
 				{
 					MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
@@ -414,7 +414,7 @@ public partial class Form2_Plan : System.Windows.Forms.Form
 			//終点～途中が重複
 			for (int i = 1; i <= y1F_Kabe.coun; i += 1) 
 			{
-				if (x1 == y1F_Kabe.ichi[i, 1] &&y1 < y1F_Kabe.ichi[i, 2] && y1 > y1F_Kabe.ichi[i, 4] && y2 > y1F_Kabe.ichi[i, 4] && y1 != y2)
+				if (x1 == y1F_Kabe.ichi[i, 1] &&y1 < y1F_Kabe.ichi[i, 2] && y1 > y1F_Kabe.ichi[i, 4] && y2 > y1F_Kabe.ichi[i, 4] && y1 != y2 && y1F_Kabe.coun < 100)
 				{
 					MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
 					y1F_Kabe.ichi[y1F_Kabe.coun + 1, 1] = y1F_Kabe.ichi[i, 1];

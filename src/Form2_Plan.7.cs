@@ -935,9 +935,10 @@ namespace dranevel
                     // Case 1: the new wall lies strictly inside an X wall on the same y, so that
                     // wall is split in two. An existing 100..400 with a new 200..300 gives
                     // 100..200 and a new row 300..400. The x1 != x2 term stops a Y input, whose x1
-                    // equals x2, from splitting an X wall it crosses.
+                    // equals x2, from splitting an X wall it crosses. With 100 walls there is no row for the
+                    // split, so the input goes on to the limit test.
                     if (x1 > x2F_Kabe.ichi[i, 1] && y1 == x2F_Kabe.ichi[i, 2] && x1 < x2F_Kabe.ichi[i, 3] &&
-                        x2 < x2F_Kabe.ichi[i, 3] && x1 != x2)
+                        x2 < x2F_Kabe.ichi[i, 3] && x1 != x2 && x2F_Kabe.coun < 100)
                     {
                         System.Windows.Forms.MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
                         //末尾の壁を一つ延長させて、終端節点を入力部分の終端まで設定する。
@@ -991,7 +992,7 @@ namespace dranevel
                 }
 
 
-                for (int i = 1; i <= x2F_Kabe.coun; i++)
+                for (int i = x2F_Kabe.coun; i >= 1; i--)
                 {
                     // Case 4: the new wall covers an X wall fully, so the row is zeroed and coun
                     // lowered. The zeroed row may sit in the middle of the list, so the live rows
@@ -1062,7 +1063,7 @@ namespace dranevel
                     // 400..300 and a new row 200..100. The y1 != y2 term stops an X input, whose
                     // y1 equals y2, from splitting a Y wall it crosses.
                     if (x1 == y2F_Kabe.ichi[i, 1] && y1 < y2F_Kabe.ichi[i, 2] && y1 > y2F_Kabe.ichi[i, 4] &&
-                        y2 > y2F_Kabe.ichi[i, 4] && y1 != y2)
+                        y2 > y2F_Kabe.ichi[i, 4] && y1 != y2 && y2F_Kabe.coun < 100)
                     {
                         System.Windows.Forms.MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
                         //末尾の壁を一つ延長させて、終端節点を入力部分の終端まで設定する。
@@ -1114,7 +1115,7 @@ namespace dranevel
                     }
                 }
 
-                for (int i = 1; i <= y2F_Kabe.coun; i++)
+                for (int i = y2F_Kabe.coun; i >= 1; i--)
                 {
                     // Case 4: the new wall covers a Y wall fully, so the row is zeroed and coun
                     // lowered. This leaves a gap for the compaction below to close.
