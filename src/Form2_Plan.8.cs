@@ -193,7 +193,7 @@ namespace dranevel
                         Flag.D_check = false;
                     }
                 }
-                for (int c04 = 1; c04 <= x2F_Kaiko.coun; c04++)
+                for (int c04 = 1, n04 = x2F_Kaiko.coun; c04 <= n04; c04++)
                 {
                     // The new opening covers the whole old one, so the old row is cleared. The
                     // pack below closes the gap.
@@ -288,7 +288,7 @@ namespace dranevel
                         Flag.D_check = false;
                     }
                 }
-                for (int c04 = 1; c04 <= y2F_Kaiko.coun; c04++)
+                for (int c04 = 1, n04 = y2F_Kaiko.coun; c04 <= n04; c04++)
                 {
                     // The new opening covers the whole old vertical opening, so the row is
                     // cleared.
