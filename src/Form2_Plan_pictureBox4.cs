@@ -347,6 +347,7 @@ namespace dranevel
                                 // As with rectangles, the count is raised first and the row is
                                 // written at the raised index. A 21st entry is rolled back and
                                 // skipped through goto.
+                                if (Shubetsu == 0) { goto Exit; }
                                 y1F_Tsuma.coun++;
                                 if (y1F_Tsuma.coun == 21)
                                 {
@@ -454,6 +455,7 @@ namespace dranevel
                                     case 3: Shubetsu = 4; break;//　穴２
                                 }
                                 {
+                                    if (Shubetsu == 0) { goto Exit; }
                                     x1F_Tsuma.coun++;
                                     if (x1F_Tsuma.coun == 21)
                                     {
