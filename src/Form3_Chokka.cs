@@ -318,7 +318,7 @@ namespace dranevel
 
 			//  X方向線長
 
-			for(int aa= 1; aa<= 108; aa++)
+			for(int aa= 0; aa<= 108; aa++)
 			{
 				// Odd and even rows are 9 px apart, which is less than a text line, so their
 				// figures go in two staggered sub-columns to keep them from overlapping.
@@ -345,7 +345,7 @@ namespace dranevel
 				}
 			}
 
-			// Row 109 of Chokka_Lx holds the totals over rows 1 to 108. Column 11 is the total X
+			// Row 109 of Chokka_Lx holds the totals over rows 0 to 108. Column 11 is the total X
 			// line length, and column 10 is the total length with a support below.
 			x01= 847; y01= 1030;
 			if(Flag.Grid_1== 910 ){Naga_x = Chokka_Lx[109,11]*0.910/36;}
@@ -362,7 +362,7 @@ namespace dranevel
 			//  X方向2F重複
 
 
-			for(int aa= 1; aa<= 108; aa++)
+			for(int aa= 0; aa<= 108; aa++)
 			{
 				if(aa%2== 1){x01= 796;	}
 				if(aa%2== 0){x01= 820;	}
@@ -1178,7 +1178,7 @@ namespace dranevel
 
 				// 	Chokka (Lx)
 
-				for(Knt= 1; Knt<= 110; Knt++)
+				for(Knt= 0; Knt<= 110; Knt++)
 				{
 					for(Knt2= 2; Knt2<= 13; Knt2++)
 					{
@@ -1187,7 +1187,7 @@ namespace dranevel
 					}
 				}
 
-				for (Knt= 1; Knt<= 108; Knt++)
+				for (Knt= 0; Knt<= 108; Knt++)
 				{
 					for (Knt2= 1; Knt2<= 108; Knt2++)
 					{
@@ -1215,7 +1215,7 @@ namespace dranevel
 
 				k2=Chokka_Lx[108, 2];
 
-				for (Knt= 1; Knt<= 108; Knt++)
+				for (Knt= 0; Knt<= 108; Knt++)
 				{
 					if(Chokka_Lx[Knt,4]>0)
 					{
@@ -1228,13 +1228,13 @@ namespace dranevel
 
 				// Row 109 gathers the column totals. Its values are only valid because the
 				// clearing loop above runs first.
-				for (Knt= 1; Knt<= 108; Knt++)
+				for (Knt= 0; Knt<= 108; Knt++)
 				{
 					Chokka_Lx[109,10]=Chokka_Lx[109,10]+Chokka_Lx[Knt, 10];
 				}
 
 
-				for (Knt= 1; Knt<= 108; Knt++)
+				for (Knt= 0; Knt<= 108; Knt++)
 				{
 					if(Chokka_Lx[Knt,1]>0)
 					{
@@ -1242,7 +1242,7 @@ namespace dranevel
 					}
 				}
 				
-				for (Knt= 1; Knt<= 108; Knt++)
+				for (Knt= 0; Knt<= 108; Knt++)
 				{
 					Chokka_Lx[109,11]=Chokka_Lx[109,11]+Chokka_Lx[Knt, 11];
 				}
@@ -1566,7 +1566,7 @@ namespace dranevel
 
 					for( Knt2= 1; Knt2<= D_Wall_y_coun; Knt2++)
 					{
-						if(x01 == D_Wall_y[Knt2,1] && y01 < D_Wall_y[Knt2,2] && y02 > D_Wall_y[Knt2,2] && y02 > D_Wall_y[Knt2,3])
+						if(x01 == D_Wall_y[Knt2,1] && y01 > D_Wall_y[Knt2,2] && y02 < D_Wall_y[Knt2,2] && y02 > D_Wall_y[Knt2,3])
 						{
 							D_Wall_y[Knt2,4]=1;
 						}
@@ -1629,16 +1629,16 @@ namespace dranevel
 				//	Chokka (Ly)
 
 
-				for(Knt= 1; Knt<= 80; Knt++)
+				for(Knt= 0; Knt<= 80; Knt++)
 				{
 					for(Knt2= 2; Knt2<= 13; Knt2++)
 					{
-						Chokka_Ly[Knt,1] = 36+9*Knt;
+						Chokka_Ly[Knt,1] = 72+9*Knt;
 						Chokka_Ly[Knt,Knt2]=0;
 					}
 				}
 
-				for (Knt= 1; Knt<= 76; Knt++)
+				for (Knt= 0; Knt<= 76; Knt++)
 				{
 					for (Knt2= 1; Knt2<= 100; Knt2++)
 					{
@@ -1663,7 +1663,7 @@ namespace dranevel
 				}
 
 		
-				for (Knt= 1; Knt<= 76; Knt++)
+				for (Knt= 0; Knt<= 76; Knt++)
 				{
 					if(Chokka_Ly[Knt,4]>0)
 					{
@@ -1674,14 +1674,14 @@ namespace dranevel
 					}
 				}
 
-				for (Knt= 1; Knt<= 76; Knt++)
+				for (Knt= 0; Knt<= 76; Knt++)
 				{
 					Chokka_Ly[77,10]=Chokka_Ly[77,10]+Chokka_Ly[Knt, 10];
 				}
 
 				k2=Chokka_Ly[77,10];
 
-				for (Knt= 1; Knt<= 76; Knt++)
+				for (Knt= 0; Knt<= 76; Knt++)
 				{
 					if(Chokka_Ly[Knt,1]>0)
 					{
@@ -1689,7 +1689,7 @@ namespace dranevel
 					}
 				}
 				
-				for (Knt= 1; Knt<= 76; Knt++)
+				for (Knt= 0; Knt<= 76; Knt++)
 				{
 					Chokka_Ly[77,11]=Chokka_Ly[77,11]+Chokka_Ly[Knt, 11];
 				}
