@@ -76,7 +76,7 @@ namespace dranevel
                     }
                 }
                 //ｂ２
-                for (int i = 1; i <= x2F_Br.coun; i++)
+                for (int i = x2F_Br.coun; i >= 1; i--)
                 {
                     // New span covers the whole row. The row is zeroed in place and coun is
                     // decremented, which leaves a hole among rows 1..coun until the pass below
@@ -175,7 +175,7 @@ namespace dranevel
                     }
                 }
                 //３－４
-                for (int i = 1; i <= y2F_Br.coun; i++)
+                for (int i = y2F_Br.coun; i >= 1; i--)
                 {
                     // Input spans the whole row, so the row is zeroed and coun is decremented. The
                     // hole is closed by the compaction pass that follows.
@@ -266,7 +266,7 @@ namespace dranevel
                     }
                 }
                 //Ｂ２
-                for (int i = 1; i <= x2F_Tsuchi.coun; i++)
+                for (int i = x2F_Tsuchi.coun; i >= 1; i--)
                 {
                     if (x1 <= x2F_Tsuchi.ichi[i, 1] && y1 == x2F_Tsuchi.ichi[i, 2] && x2 >= x2F_Tsuchi.ichi[i, 3])
                     {
@@ -341,7 +341,7 @@ namespace dranevel
                     }
                 }
                 //３－４
-                for (int i = 1; i <= y2F_Tsuchi.coun; i++)
+                for (int i = y2F_Tsuchi.coun; i >= 1; i--)
                 {
                     if (x1 == y2F_Tsuchi.ichi[i, 1] && y1 >= y2F_Tsuchi.ichi[i, 2] && y2 <= y2F_Tsuchi.ichi[i, 4])
                     {
@@ -428,7 +428,7 @@ namespace dranevel
                     }
                 }
                 //Ｄ２
-                for (int i = 1; i <= x2F_Wall.coun; i++)
+                for (int i = x2F_Wall.coun; i >= 1; i--)
                 {
                     if (x1 <= x2F_Wall.ichi[i, 1] && y1 == x2F_Wall.ichi[i, 2] && x2 >= x2F_Wall.ichi[i, 3])
                     {
@@ -502,7 +502,7 @@ namespace dranevel
                     }
                 }
                 //３－４
-                for (int i = 1; i <= y2F_Wall.coun; i++)
+                for (int i = y2F_Wall.coun; i >= 1; i--)
                 {
                     if (x1 == y2F_Wall.ichi[i, 1] && y1 >= y2F_Wall.ichi[i, 2] && y2 <= y2F_Wall.ichi[i, 4])
                     {
