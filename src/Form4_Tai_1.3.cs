@@ -58,6 +58,11 @@ namespace dranevel
                 textBox4.Enabled = true;
                 textBox5.Enabled = true;
                 textBox6.Enabled = true;
+                if (textBox1.Modified || textBox2.Modified || textBox3.Modified ||
+                    textBox4.Modified || textBox5.Modified || textBox6.Modified)
+                {
+                    Tai_Hozon();
+                }
                 Tai_Yomikomu();
                 Text_ni_Henkan();//文字を入力表示
 
