@@ -574,7 +574,7 @@ namespace dranevel
                 // segment matches when y1 equals its y and x1 lies between its ends inclusive,
                 // which assumes x01 <= x02. Example: row (100,200,300,200) matches (150,200) but
                 // not (150,201).
-                for (int i = 1; i <= x1F_Br.coun; i++)
+                for (int i = x1F_Br.coun; i >= 1; i--)
                 {
                     x01 = x1F_Br.ichi[i, 1];
                     y01 = x1F_Br.ichi[i, 2];
@@ -632,7 +632,7 @@ namespace dranevel
                         }
                     }
                 }
-                for (int i = 1; i <= y1F_Br.coun; i++)
+                for (int i = y1F_Br.coun; i >= 1; i--)
                 {
                     x01 = y1F_Br.ichi[i, 1];
                     y01 = y1F_Br.ichi[i, 2];
@@ -702,7 +702,7 @@ namespace dranevel
 
             if (radioButton4.Checked)
             {
-                for (int i = 1; i <= x1F_Tsuchi.coun; i++)
+                for (int i = x1F_Tsuchi.coun; i >= 1; i--)
                 {
                     x01 = x1F_Tsuchi.ichi[i, 1];
                     y01 = x1F_Tsuchi.ichi[i, 2];
@@ -751,7 +751,7 @@ namespace dranevel
                         }
                     }
                 }
-                for (int i = 1; i <= y1F_Tsuchi.coun; i++)
+                for (int i = y1F_Tsuchi.coun; i >= 1; i--)
                 {
                     x01 = y1F_Tsuchi.ichi[i, 1];
                     y01 = y1F_Tsuchi.ichi[i, 2];
@@ -814,7 +814,7 @@ namespace dranevel
 
             if (radioButton2.Checked)
             {
-                for (int i = 1; i <= x1F_Wall.coun; i++)
+                for (int i = x1F_Wall.coun; i >= 1; i--)
                 {
                     x01 = x1F_Wall.ichi[i, 1];
                     y01 = x1F_Wall.ichi[i, 2];
@@ -863,7 +863,7 @@ namespace dranevel
                         }
                     }
                 }
-                for (int i = 1; i <= y1F_Wall.coun; i++)
+                for (int i = y1F_Wall.coun; i >= 1; i--)
                 {
                     x01 = y1F_Wall.ichi[i, 1];
                     y01 = y1F_Wall.ichi[i, 2];

@@ -271,7 +271,7 @@ namespace dranevel
         {
             if (this.radioButton22.Checked)
             {
-                for (int i = 1; i <= x1F_OObiki.coun; i++)
+                for (int i = x1F_OObiki.coun; i >= 1; i--)
                 {
                     this.x01 = x1F_OObiki.ichi[i, 1];
                     this.y01 = x1F_OObiki.ichi[i, 2];
@@ -321,7 +321,7 @@ namespace dranevel
                         }
                     }
                 }
-                for (int m = 1; m <= y1F_OObiki.coun; m++)
+                for (int m = y1F_OObiki.coun; m >= 1; m--)
                 {
                     this.x01 = y1F_OObiki.ichi[m, 1];
                     this.y01 = y1F_OObiki.ichi[m, 2];
@@ -379,7 +379,7 @@ namespace dranevel
         {
             if (this.radioButton21.Checked)
             {
-                for (int i = 1; i <= x1F_YukaBeam.coun; i++)
+                for (int i = x1F_YukaBeam.coun; i >= 1; i--)
                 {
                     this.x01 = x1F_YukaBeam.ichi[i, 1];
                     this.y01 = x1F_YukaBeam.ichi[i, 2];
@@ -424,7 +424,7 @@ namespace dranevel
                         }
                     }
                 }
-                for (int m = 1; m <= y1F_YukaBeam.coun; m++)
+                for (int m = y1F_YukaBeam.coun; m >= 1; m--)
                 {
                     this.x01 = y1F_YukaBeam.ichi[m, 1];
                     this.y01 = y1F_YukaBeam.ichi[m, 2];

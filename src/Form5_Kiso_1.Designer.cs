@@ -601,7 +601,7 @@ namespace dranevel
         {
             if (this.radioButton4.Checked)
             {
-                for (int i = 1; i <= xGL_Nuno.coun; i++)
+                for (int i = xGL_Nuno.coun; i >= 1; i--)
                 {
                     // 登録範囲を取得
                     this.x01 = xGL_Nuno.ichi[i, 1];
@@ -653,7 +653,7 @@ namespace dranevel
                     }
                 }
 
-                for (int i = 1; i <= yGL_Nuno.coun; i++)
+                for (int i = yGL_Nuno.coun; i >= 1; i--)
                 {
                     // 登録範囲を取得
                     this.x01 = yGL_Nuno.ichi[i, 1];
