@@ -1844,8 +1844,7 @@ namespace dranevel
 
 		/// <summary>
 		/// Copies roof entries of kinds 1 and 2 into F2_Block, packed from slot 1. For the lower
-		/// floor, kinds 1 to 4 keep their source index, so F1_Block can have gaps while
-		/// F1_Block.coun counts only the copied entries.
+		/// floor, kinds 1 to 4 are packed into F1_Block the same way.
 		/// </summary>
 		public void Yuka_ToBlock()
 		{
@@ -1872,12 +1871,12 @@ namespace dranevel
 			{
 				if(F1_Yane.ichi[Knt,5] == 1 ||F1_Yane.ichi[Knt,5] == 2 ||F1_Yane.ichi[Knt,5] == 3 ||F1_Yane.ichi[Knt,5] == 4)
 				{
-					F1_Block.ichi[Knt,1] = F1_Yane.ichi[Knt,1];
-					F1_Block.ichi[Knt,2] = F1_Yane.ichi[Knt,2];
-					F1_Block.ichi[Knt,3] = F1_Yane.ichi[Knt,3];
-					F1_Block.ichi[Knt,4] = F1_Yane.ichi[Knt,4];
-					F1_Block.ichi[Knt,5] = F1_Yane.ichi[Knt,5];
 					F1_Block.coun++;
+					F1_Block.ichi[F1_Block.coun,1] = F1_Yane.ichi[Knt,1];
+					F1_Block.ichi[F1_Block.coun,2] = F1_Yane.ichi[Knt,2];
+					F1_Block.ichi[F1_Block.coun,3] = F1_Yane.ichi[Knt,3];
+					F1_Block.ichi[F1_Block.coun,4] = F1_Yane.ichi[Knt,4];
+					F1_Block.ichi[F1_Block.coun,5] = F1_Yane.ichi[Knt,5];
 				}
 			}
 

@@ -126,7 +126,7 @@ namespace dranevel
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= x1F_Br.coun; i++)//横向き重複
+                for (int i = 1, n = x1F_Br.coun; i <= n; i++)//横向き重複
                 {
                     // The input covers the whole row, so it is zeroed and coun drops by one. The
                     // empty row stays in place until the compaction below closes the gap, so coun
@@ -215,7 +215,7 @@ namespace dranevel
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= y1F_Br.coun; i++)
+                for (int i = 1, n = y1F_Br.coun; i <= n; i++)
                 {
                     // The input covers the whole row, so it is zeroed and uncounted, then removed
                     // by the compaction below.
@@ -299,7 +299,7 @@ namespace dranevel
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= x1F_Tsuchi.coun; i++)//横向き重複
+                for (int i = 1, n = x1F_Tsuchi.coun; i <= n; i++)//横向き重複
                 {
                     if (x1 <= x1F_Tsuchi.ichi[i, 1] && y1 == x1F_Tsuchi.ichi[i, 2] && x2 >= x1F_Tsuchi.ichi[i, 3])
                     {
@@ -371,7 +371,7 @@ namespace dranevel
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= y1F_Tsuchi.coun; i++)
+                for (int i = 1, n = y1F_Tsuchi.coun; i <= n; i++)
                 {
                     if (x1 == y1F_Tsuchi.ichi[i, 1] && y1 >= y1F_Tsuchi.ichi[i, 2] && y2 <= y1F_Tsuchi.ichi[i, 4])
                     {
@@ -453,7 +453,7 @@ namespace dranevel
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= x1F_Wall.coun; i++)//横向き重複
+                for (int i = 1, n = x1F_Wall.coun; i <= n; i++)//横向き重複
                 {
                     if (x1 <= x1F_Wall.ichi[i, 1] && y1 == x1F_Wall.ichi[i, 2] && x2 >= x1F_Wall.ichi[i, 3])
                     {
@@ -525,7 +525,7 @@ namespace dranevel
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= y1F_Wall.coun; i++)
+                for (int i = 1, n = y1F_Wall.coun; i <= n; i++)
                 {
                     if (x1 == y1F_Wall.ichi[i, 1] && y1 >= y1F_Wall.ichi[i, 2] && y2 <= y1F_Wall.ichi[i, 4])
                     {
@@ -585,18 +585,17 @@ namespace dranevel
                 }
             }
             F1_Block.coun = 0;
-            // Unlike the F2 copy, rows keep their F1_Yane index and column 5 values 1 to 4
-            // qualify. Skipped rows leave gaps holding earlier contents, and F1_Block.coun counts
-            // copied rows, not the highest row used.
+            // Unlike the F2 copy, column 5 values 1 to 4 qualify. Rows are packed from row 1 in
+            // order, so F1_Block.coun is also the highest row used.
             for (int i = 1; i <= F1_Yane.coun; i++)
             {
                 if (F1_Yane.ichi[i, 5] == 1 || F1_Yane.ichi[i, 5] == 2 || F1_Yane.ichi[i, 5] == 3 || F1_Yane.ichi[i, 5] == 4)
                 {
-                    F1_Block.ichi[i, 1] = F1_Yane.ichi[i, 1];
-                    F1_Block.ichi[i, 2] = F1_Yane.ichi[i, 2];
-                    F1_Block.ichi[i, 3] = F1_Yane.ichi[i, 3];
-                    F1_Block.ichi[i, 4] = F1_Yane.ichi[i, 4];
-                    F1_Block.ichi[i, 5] = F1_Yane.ichi[i, 5];
+                    F1_Block.ichi[F1_Block.coun + 1, 1] = F1_Yane.ichi[i, 1];
+                    F1_Block.ichi[F1_Block.coun + 1, 2] = F1_Yane.ichi[i, 2];
+                    F1_Block.ichi[F1_Block.coun + 1, 3] = F1_Yane.ichi[i, 3];
+                    F1_Block.ichi[F1_Block.coun + 1, 4] = F1_Yane.ichi[i, 4];
+                    F1_Block.ichi[F1_Block.coun + 1, 5] = F1_Yane.ichi[i, 5];
                     F1_Block.coun ++;
                 }
             }
