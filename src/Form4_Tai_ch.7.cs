@@ -406,9 +406,9 @@ namespace dranevel
 				WE_down = double.Parse(Grid_Sokuhitsu.F1[4,5]);
 				Grid_Sokuhitsu.F1[5,5] = (WE_kei +WE_down).ToString("0.00");
 			}
-			// This has the same condition as the west/east branch just above and fills row 4's
-			// total from its own amount.
-			if (Grid_Sokuhitsu.F1[0,3]=="西1/4" && Grid_Sokuhitsu.F1[0,4]=="東1/4")
+			// When row 4 is a single east row with no east lean-to row after it, row 4's total
+			// is filled from its own amount.
+			if (Grid_Sokuhitsu.F1[0,3]=="西1/4" && Grid_Sokuhitsu.F1[0,4]=="東1/4" && Grid_Sokuhitsu.F1[0,5]!="東1/4")
 			{
 				WE_kei = double.Parse(Grid_Sokuhitsu.F1[4,4]);
 				Grid_Sokuhitsu.F1[5,4] = WE_kei.ToString("0.00");
