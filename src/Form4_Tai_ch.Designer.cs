@@ -918,15 +918,15 @@ namespace dranevel
                     {
                         if (x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2] & x2F_Kaiko.ichi[i, 3] < x2F_Taiyoso.c[j, 3] & x2F_Kaiko.ichi[i, 1] > 0)
                         {
-                            x2F_Taiyoso.c[i, 10] = 2;
+                            x2F_Taiyoso.c[j, 10] = 2;
                         }
                         if (x2F_Kaiko.ichi[i, 1] > x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 3] & x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2] & x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 3] & x2F_Kaiko.ichi[i, 1] > 0)
                         {
-                            x2F_Taiyoso.c[i, 10] = 2;
+                            x2F_Taiyoso.c[j, 10] = 2;
                         }
                         if (x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2] & x2F_Kaiko.ichi[i, 3] < x2F_Taiyoso.c[j, 3] & x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 1] > 0)
                         {
-                            x2F_Taiyoso.c[i, 10] = 2;
+                            x2F_Taiyoso.c[j, 10] = 2;
                         }
                     }
                 }
@@ -937,15 +937,15 @@ namespace dranevel
                     {
                         if (y2F_Kaiko.ichi[i, 2] < y2F_Taiyoso.c[j, 2] & y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 4] & y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3] & y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 4] & y2F_Kaiko.ichi[i, 4] > 0)
                         {
-                            y2F_Taiyoso.c[i, 10] = 2;
+                            y2F_Taiyoso.c[j, 10] = 2;
                         }
                         if (y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 2] & y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 2] & y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3] & y2F_Kaiko.ichi[i, 4] > y2F_Taiyoso.c[j, 4] & y2F_Kaiko.ichi[i, 4] > 0)
                         {
-                            y2F_Taiyoso.c[i, 10] = 2;
+                            y2F_Taiyoso.c[j, 10] = 2;
                         }
                         if (y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 2] & y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3] & y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 4] & y2F_Kaiko.ichi[i, 4] > 0)
                         {
-                            y2F_Taiyoso.c[i, 10] = 2;
+                            y2F_Taiyoso.c[j, 10] = 2;
                         }
                     }
                 }
