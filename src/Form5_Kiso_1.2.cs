@@ -14,7 +14,7 @@ namespace dranevel
 		/// p.num, the p.num == 1 blocks store the first point, and the p.num == 2 blocks finish the
 		/// entry, after which p.num goes back to 0. Support stones and anchor bolts are placed by
 		/// one left click at p.num == 0. A right click with no pending first click calls the
-		/// matching Teisei_ routine.
+		/// matching Teisei_ routine; a right click with one pending drops it.
 		/// </summary>
 		private void pictureBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
@@ -169,6 +169,9 @@ namespace dranevel
 				}
 				/*記号位置修正を入力画面上で使用できるようにしたため*/
 
+				// A right click also ends the rubber line below, so a pending first point is
+				// dropped and the next left click starts a new entry.
+				p.num = 0 ;
 			}
 
 			
@@ -1763,9 +1766,10 @@ namespace dranevel
 					}
 
 
-					// A mat slab is a rectangle given by two corners. p.x2 must exceed p.x1 by
-					// more than 11; for example, p.x1 = 100 needs p.x2 of 112 or more.
-					if(p.x2 > p.x1 + 11)			//幅を取る上でマウスを動かしていると200mmある幅が197になるので、
+					// A mat slab is a rectangle given by two corners. p.x2 must differ from p.x1 by
+					// more than 11; for example, p.x1 = 100 needs p.x2 of 112 or more, or 88 or less.
+					// A flat drag (p.y1 == p.y2) gives no rectangle.
+					if(Math.Abs(p.x2 - p.x1) > 11 && p.y1 != p.y2)			//幅を取る上でマウスを動かしていると200mmある幅が197になるので、
 					{						//パソコンの使いやすさへの配慮でこのような設定をしている。
 					
 						// The four cases order the corners so that (x01, y01) holds the smaller X
