@@ -723,6 +723,13 @@ namespace dranevel
 				radioButton54.Checked=false;
 
 				//拡大区分の初期設定
+				// Back from view 54 neither zoom option is checked, so the zoom handler run below
+				// zeroes Draw_x and Draw_y; Top and Left go back to the opening view with them.
+				if(!radioButton100.Checked && !radioButton200.Checked)
+				{
+					pictureBox1.Top=-612;
+					pictureBox1.Left=0;
+				}
 				if(Flag.Hyouji_B==100)
 				{
 					// Checking a zoom option raises its handler only if the option was off. That
@@ -852,6 +859,13 @@ namespace dranevel
 				radioButton8.Checked=true;
 
 				//拡大区分の初期設定
+				// Back from view 54 neither zoom option is checked, so the zoom handler run below
+				// zeroes Draw_x and Draw_y; Top and Left go back to the opening view with them.
+				if(!radioButton100.Checked && !radioButton200.Checked)
+				{
+					pictureBox1.Top=-612;
+					pictureBox1.Left=0;
+				}
 				if(Flag.Hyouji_B==100)
 				{
 					radioButton100.Checked=true;
@@ -981,6 +995,13 @@ namespace dranevel
 				radioButton54.Checked=false;
 
 				//拡大区分の初期設定
+				// Back from view 54 neither zoom option is checked, so the zoom handler run below
+				// zeroes Draw_x and Draw_y; Top and Left go back to the opening view with them.
+				if(!radioButton100.Checked && !radioButton200.Checked)
+				{
+					pictureBox1.Top=-612;
+					pictureBox1.Left=0;
+				}
 				if(Flag.Hyouji_B==100)
 				{
 					radioButton100.Checked=true;
@@ -1154,8 +1175,8 @@ namespace dranevel
 				radioButton200.Checked=false;
 
 				// A Top of -512 moves pictureBox1 up, so its row 512 sits at the top edge of its
-				// container. The other view handlers above change the size but do not set Top or
-				// Left.
+				// container. The other view handlers above change the size, and set Top and Left back
+				// only on the way back from this view.
 				pictureBox1.Top=-512 * 1;
 				pictureBox1.Left=0;
 				pictureBox1.Height=2070;
