@@ -578,7 +578,7 @@ namespace dranevel
                 }
                 // Input covering the whole row removes it. The hole is closed by the compaction
                 // below.
-                for (num = 1; num <= x1F_OObiki.coun; num++)
+                for (num = x1F_OObiki.coun; num >= 1; num--)
                 {
                     if (((x1 <= x1F_OObiki.ichi[num, 1]) && (y1 == x1F_OObiki.ichi[num, 2])) && (x2 >= x1F_OObiki.ichi[num, 3]))
                     {
@@ -663,7 +663,7 @@ namespace dranevel
                 }
                 // Input covering the whole row removes it, and the compaction below closes the
                 // hole.
-                for (num = 1; num <= y1F_OObiki.coun; num++)
+                for (num = y1F_OObiki.coun; num >= 1; num--)
                 {
                     if (((x1 == y1F_OObiki.ichi[num, 1]) && (y1 >= y1F_OObiki.ichi[num, 2])) && (y2 <= y1F_OObiki.ichi[num, 4]))
                     {

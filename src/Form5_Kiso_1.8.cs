@@ -13,7 +13,7 @@ namespace dranevel
 		{
 			if ( radioButton1.Checked == true)
 			{
-				for (int a = 1; a <= xGL_YukaBeam.coun; a ++)
+				for (int a = 1, n = xGL_YukaBeam.coun; a <= n; a ++)
 				{
 					x01 = xGL_YukaBeam.ichi[a, 1];
 					y01 = xGL_YukaBeam.ichi[a, 2];
@@ -76,7 +76,7 @@ namespace dranevel
 					}
 				}
 
-				for (int d = 1; d <= yGL_YukaBeam.coun; d ++)
+				for (int d = 1, n = yGL_YukaBeam.coun; d <= n; d ++)
 				{
 					x01 = yGL_YukaBeam.ichi[d, 1];
 					y01 = yGL_YukaBeam.ichi[d, 2];
@@ -330,7 +330,7 @@ namespace dranevel
 				}
 				// The new span covers the whole beam, so the row is zeroed and the compaction
 				// below removes it.
-				for (int a = 1; a <= xGL_YukaBeam.coun; a ++)
+				for (int a = 1, n = xGL_YukaBeam.coun; a <= n; a ++)
 				{
 					if( x1 <= xGL_YukaBeam.ichi[a, 1] 
 						&& y1 == xGL_YukaBeam.ichi[a, 2] 
@@ -435,7 +435,7 @@ namespace dranevel
 						Flag.D_check = true;
 					}
 				}
-				for (int a = 1; a <= yGL_YukaBeam.coun; a ++)
+				for (int a = 1, n = yGL_YukaBeam.coun; a <= n; a ++)
 				{
 					if( x1 == yGL_YukaBeam.ichi[a, 1] 
 						&& y1 >= yGL_YukaBeam.ichi[a, 2] 

@@ -48,7 +48,7 @@ namespace dranevel
                         Flag.D_check = true;
                     }
                 }
-                for (num = 1; num <= x1F_YukaBeam.coun; num++)
+                for (num = x1F_YukaBeam.coun; num >= 1; num--)
                 {
                     if (((x1 <= x1F_YukaBeam.ichi[num, 1]) && (y1 == x1F_YukaBeam.ichi[num, 2])) && (x2 >= x1F_YukaBeam.ichi[num, 3]))
                     {
@@ -118,7 +118,7 @@ namespace dranevel
                         Flag.D_check = true;
                     }
                 }
-                for (num = 1; num <= y1F_YukaBeam.coun; num++)
+                for (num = y1F_YukaBeam.coun; num >= 1; num--)
                 {
                     if (((x1 == y1F_YukaBeam.ichi[num, 1]) && (y1 >= y1F_YukaBeam.ichi[num, 2])) && (y2 <= y1F_YukaBeam.ichi[num, 4]))
                     {
