@@ -365,7 +365,8 @@ namespace dranevel
                 }
 
                 // 条件 9
-                for (int i = 1; i <= xGL_Nuno.coun; i++)
+                int xNunoCount = xGL_Nuno.coun;
+                for (int i = 1; i <= xNunoCount; i++)
                 {
                     if ((x1 <= xGL_Nuno.ichi[i, 1])
                         && (y1 == xGL_Nuno.ichi[i, 2])
@@ -473,7 +474,8 @@ namespace dranevel
                 }
 
                 // 条件 10
-                for (int i = 1; i <= yGL_Nuno.coun; i++)
+                int yNunoCount = yGL_Nuno.coun;
+                for (int i = 1; i <= yNunoCount; i++)
                 {
                     if ((x1 == yGL_Nuno.ichi[i, 1])
                         && (y1 >= yGL_Nuno.ichi[i, 2])
