@@ -380,28 +380,30 @@ namespace dranevel
           // also checked against later rows.
           if (x2F_jokai_2.c[i, 2] > 0 && x2F_jokai_2.c[i, 7] != x2F_jokai_2.c[j, 7] && x2F_jokai_2.c[i, 2] == x2F_jokai_2.c[j, 2] && x2F_jokai_2.c[i, 1] > x2F_jokai_2.c[j, 1] && x2F_jokai_2.c[i, 3] < x2F_jokai_2.c[j, 3])
           {
-            x2F_jokai_2.c[j, 3] = x2F_jokai_2.c[i, 1];
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 1] = x2F_jokai_2.c[i, 3];
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 2] = x2F_jokai_2.c[j, 2];
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 3] = x2F_jokai_2.c[j, 3];
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 4] = x2F_jokai_2.c[j, 4];
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 5] = x2F_jokai_2.c[j, 5];
-            // The appended tail keeps j's old length in column 6. Only the coordinates are
-            // updated.
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 6] = x2F_jokai_2.c[j, 6];
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 7] = x2F_jokai_2.c[j, 7];
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 8] = x2F_jokai_2.c[j, 8];
             x2F_jokai_2.c[x2F_jokai_2.coun + 1, 9] = x2F_jokai_2.c[j, 9];
+            x2F_jokai_2.c[j, 3] = x2F_jokai_2.c[i, 1];
             x2F_jokai_2.coun = x2F_jokai_2.coun + 1;
           }
         }
-      // Removes pieces that the trimming reduced to zero length.
+      // Removes pieces that the trimming reduced to zero length; the others take their trimmed
+      // length in column 6.
       for (int i = 1; i <= x2F_jokai_2.coun; i++)
+      {
+        x2F_jokai_2.c[i, 6] = x2F_jokai_2.c[i, 3] - x2F_jokai_2.c[i, 1];
         if (x2F_jokai_2.c[i, 1] > 0 && x2F_jokai_2.c[i, 2] > 0 && x2F_jokai_2.c[i, 1] == x2F_jokai_2.c[i, 3])
         {
           for (int j = 1; j <= 9; j++)
             x2F_jokai_2.c[i, j] = 0;
         }
+      }
       // Compacts again so the emptied rows no longer sit between filled ones.
       for (int i = 1; i <= 199; i++)
         for (int j = i + 1; j <= 200; j++)
@@ -452,7 +454,7 @@ namespace dranevel
           {
             // Line's upper end lies past the top limit and its lower end inside: only column 2 is
             // clipped.
-            if (y2F_jokai_1.c[i, 1] <= x01 && y2F_jokai_1.c[i, 1] > x03 && y2F_jokai_1.c[i, 2] > y01 - (x01 - y2F_jokai_1.c[i, 1]) && y2F_jokai_1.c[i, 4] < y02 + (x01 - y2F_jokai_1.c[i, 1]) && y2F_jokai_1.c[i, 4] > y01 - (x01 - y2F_jokai_1.c[i, 1]))
+            if (y2F_jokai_1.c[i, 1] <= x01 && y2F_jokai_1.c[i, 1] > x03 && y2F_jokai_1.c[i, 2] > y01 - (x01 - y2F_jokai_1.c[i, 1]) && y2F_jokai_1.c[i, 4] > y02 + (x01 - y2F_jokai_1.c[i, 1]) && y2F_jokai_1.c[i, 4] < y01 - (x01 - y2F_jokai_1.c[i, 1]))
             {
               d = d + 1;
               y2F_jokai_2.c[d, 1] = y2F_jokai_1.c[i, 1];
@@ -570,7 +572,7 @@ namespace dranevel
           // Code 10 bounds the band by x04 instead of x03.
           if (b == 10)
           {
-            if (y2F_jokai_1.c[i, 1] <= x01 && y2F_jokai_1.c[i, 1] > x04 && y2F_jokai_1.c[i, 2] > y01 - (x01 - y2F_jokai_1.c[i, 1]) && y2F_jokai_1.c[i, 4] < y02 + (x01 - y2F_jokai_1.c[i, 1]) && y2F_jokai_1.c[i, 4] > y01 - (x01 - y2F_jokai_1.c[i, 1]))
+            if (y2F_jokai_1.c[i, 1] <= x01 && y2F_jokai_1.c[i, 1] > x04 && y2F_jokai_1.c[i, 2] > y01 - (x01 - y2F_jokai_1.c[i, 1]) && y2F_jokai_1.c[i, 4] > y02 + (x01 - y2F_jokai_1.c[i, 1]) && y2F_jokai_1.c[i, 4] < y01 - (x01 - y2F_jokai_1.c[i, 1]))
             {
               d = d + 1;
               y2F_jokai_2.c[d, 1] = y2F_jokai_1.c[i, 1];
@@ -718,13 +720,16 @@ namespace dranevel
             y2F_jokai_2.coun = y2F_jokai_2.coun + 1;
           }
         }
-      // Removes vertical pieces reduced to zero length.
+      // Removes vertical pieces reduced to zero length; the others take their trimmed length.
       for (int i = 1; i <= y2F_jokai_2.coun; i++)
+      {
+        y2F_jokai_2.c[i, 6] = System.Math.Abs(y2F_jokai_2.c[i, 2] - y2F_jokai_2.c[i, 4]);
         if (y2F_jokai_2.c[i, 1] > 0 && y2F_jokai_2.c[i, 2] > 0 && y2F_jokai_2.c[i, 2] == y2F_jokai_2.c[i, 4])
         {
           for (int j = 1; j <= 9; j++)
             y2F_jokai_2.c[i, j] = 0;
         }
+      }
       for (int i = 1; i <= 199; i++)
         for (int j = i + 1; j <= 200; j++)
         {

@@ -1495,7 +1495,7 @@ namespace dranevel
 					// of 200 to 800 and a piece of length 600.
 					if (num2 == 2)
 					{
-						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x03 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
+						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x03 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
@@ -1854,7 +1854,7 @@ namespace dranevel
 					// Type 6, vertical, uses the tests of type 2.
 					if (num2 == 6)
 					{
-						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x03 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
+						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x03 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
@@ -2210,7 +2210,7 @@ namespace dranevel
 					// right of x04 up to x01 instead of from x03.
 					if (num2 == 10)
 					{
-						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x04 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
+						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x04 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
