@@ -1451,9 +1451,9 @@ namespace dranevel
                     if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
                     {
                         l++;
-                        zwari = (FB_Tachi.c[i, 1] - 72) / 36;
-                        zwari_mu = (1008 - FB_Tachi.c[i, 2]) / 36.0;
-                        zwari_ue = (1008 - FB_Tachi.c[i, 4]) / 36.0;
+                        zwari = (1008 - FB_Tachi.c[i, 2]) / 36;
+                        zwari_mu = (FB_Tachi.c[i, 1] - 72) / 36.0;
+                        zwari_ue = (FB_Tachi.c[i, 3] - 72) / 36.0;
                         roofbuka = FB_Tachi.c[i, 7];
                         kaisu_num = FB_Tachi.c[i, 8];
                         if (FB_Tachi.c[i, 5] == 1.0) tani = Tani_Kaju.c[13] / 100.0;
@@ -1546,9 +1546,9 @@ namespace dranevel
                     if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
                     {
                         l++;
-                        zwari = (FB_Tachi.c[i, 1] - 72) / 36;
-                        zwari_mu = (1008 - FB_Tachi.c[i, 2]) / 36.0;
-                        zwari_ue = (1008 - FB_Tachi.c[i, 4]) / 36.0;
+                        zwari = (1008 - FB_Tachi.c[i, 2]) / 36;
+                        zwari_mu = (FB_Tachi.c[i, 1] - 72) / 36.0;
+                        zwari_ue = (FB_Tachi.c[i, 3] - 72) / 36.0;
                         roofbuka = FB_Tachi.c[i, 7];
                         kaisu_num = FB_Tachi.c[i, 8];
                         if (FB_Tachi.c[i, 5] == 1.0) tani = Tani_Kaju.c[13] / 100.0;
@@ -1639,9 +1639,9 @@ namespace dranevel
                     if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
                     {
                         l++;
-                        zwari = (FB_Tachi.c[i, 1] - 72) / 36;
-                        zwari_mu = (1008 - FB_Tachi.c[i, 2]) / 36.0;
-                        zwari_ue = (1008 - FB_Tachi.c[i, 4]) / 36.0;
+                        zwari = (1008 - FB_Tachi.c[i, 2]) / 36;
+                        zwari_mu = (FB_Tachi.c[i, 1] - 72) / 36.0;
+                        zwari_ue = (FB_Tachi.c[i, 3] - 72) / 36.0;
                         roofbuka = FB_Tachi.c[i, 7];
                         kaisu_num = FB_Tachi.c[i, 8];
                         if (FB_Tachi.c[i, 5] == 1.0) tani = Tani_Kaju.c[13] / 100.0;
@@ -1732,9 +1732,9 @@ namespace dranevel
                     if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
                     {
                         l++;
-                        zwari = (FB_Tachi.c[i, 1] - 72) / 36;
-                        zwari_mu = (1008 - FB_Tachi.c[i, 2]) / 36.0;
-                        zwari_ue = (1008 - FB_Tachi.c[i, 4]) / 36.0;
+                        zwari = (1008 - FB_Tachi.c[i, 2]) / 36;
+                        zwari_mu = (FB_Tachi.c[i, 1] - 72) / 36.0;
+                        zwari_ue = (FB_Tachi.c[i, 3] - 72) / 36.0;
                         roofbuka = FB_Tachi.c[i, 7];
                         kaisu_num = FB_Tachi.c[i, 8];
                         if (FB_Tachi.c[i, 5] == 1.0) tani = Tani_Kaju.c[13] / 100.0;
