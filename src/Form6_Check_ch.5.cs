@@ -642,7 +642,7 @@ namespace dranevel
 							xBF_Tachi_2.c[num, 7] = num3;
 							xBF_Tachi_2.c[num, 8] = num2;
 						}
-						if (xBF_Tachi_1.c[num20, 2] > y02 && xBF_Tachi_1.c[num20, 2] <= y03 && xBF_Tachi_1.c[num20, 1] < x02 - (xBF_Tachi_1.c[num20, 2] - y02) && xBF_Tachi_1.c[num20, 1] < x02 && xBF_Tachi_1.c[num20, 3] > x02)
+						if (xBF_Tachi_1.c[num20, 2] > y02 && xBF_Tachi_1.c[num20, 2] <= y03 && xBF_Tachi_1.c[num20, 1] > x02 - (xBF_Tachi_1.c[num20, 2] - y02) && xBF_Tachi_1.c[num20, 1] < x02 && xBF_Tachi_1.c[num20, 3] > x02)
 						{
 							num++;
 							xBF_Tachi_2.c[num, 1] = xBF_Tachi_1.c[num20, 1];
@@ -871,7 +871,7 @@ namespace dranevel
 						if (xBF_Tachi_1.c[num20, 2] < y01 && y03 > 0 && xBF_Tachi_1.c[num20, 2] >= y03 && xBF_Tachi_1.c[num20, 1] < x01 - (y01 - xBF_Tachi_1.c[num20, 2]) && xBF_Tachi_1.c[num20, 3] < x01 && xBF_Tachi_1.c[num20, 3] > x01 - (y01 - xBF_Tachi_1.c[num20, 2]))
 						{
 							num++;
-							xBF_Tachi_2.c[num, 1] = x01 + (y01 - xBF_Tachi_1.c[num20, 2]);
+							xBF_Tachi_2.c[num, 1] = x01 - (y01 - xBF_Tachi_1.c[num20, 2]);
 							xBF_Tachi_2.c[num, 2] = xBF_Tachi_1.c[num20, 2];
 							xBF_Tachi_2.c[num, 3] = xBF_Tachi_1.c[num20, 3];
 							xBF_Tachi_2.c[num, 4] = xBF_Tachi_1.c[num20, 4];
@@ -880,7 +880,7 @@ namespace dranevel
 							xBF_Tachi_2.c[num, 7] = num3;
 							xBF_Tachi_2.c[num, 8] = num2;
 						}
-						if (xBF_Tachi_1.c[num20, 2] < y01 && y03 > 0 && xBF_Tachi_1.c[num20, 2] >= y03 && xBF_Tachi_1.c[num20, 1] < x01 - (y01 - xBF_Tachi_1.c[num20, 2]) && xBF_Tachi_1.c[num20, 3] > x01)
+						if (xBF_Tachi_1.c[num20, 2] < y01 && y03 > 0 && xBF_Tachi_1.c[num20, 2] >= y03 && xBF_Tachi_1.c[num20, 1] >= x01 - (y01 - xBF_Tachi_1.c[num20, 2]) && xBF_Tachi_1.c[num20, 3] <= x01)
 						{
 							num++;
 							xBF_Tachi_2.c[num, 1] = xBF_Tachi_1.c[num20, 1];
@@ -1679,9 +1679,9 @@ namespace dranevel
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
-							yBF_Tachi_2.c[num, 2] = y02 - (yBF_Tachi_1.c[num39, 1] - x02);
+							yBF_Tachi_2.c[num, 2] = y01 - (yBF_Tachi_1.c[num39, 1] - x02);
 							yBF_Tachi_2.c[num, 3] = yBF_Tachi_1.c[num39, 3];
-							yBF_Tachi_2.c[num, 4] = y01 + (yBF_Tachi_1.c[num39, 1] - x02);
+							yBF_Tachi_2.c[num, 4] = y02 + (yBF_Tachi_1.c[num39, 1] - x02);
 							yBF_Tachi_2.c[num, 5] = yBF_Tachi_1.c[num39, 5];
 							yBF_Tachi_2.c[num, 6] = Math.Abs(yBF_Tachi_2.c[num, 2] - yBF_Tachi_2.c[num, 4]);
 							yBF_Tachi_2.c[num, 7] = num3;
@@ -2137,8 +2137,8 @@ namespace dranevel
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
-							yBF_Tachi_2.c[num, 2] = yBF_Tachi_1.c[num39, 2];
-							yBF_Tachi_2.c[num, 3] = y01;
+							yBF_Tachi_2.c[num, 2] = y01;
+							yBF_Tachi_2.c[num, 3] = yBF_Tachi_1.c[num39, 3];
 							yBF_Tachi_2.c[num, 4] = y01 - (yBF_Tachi_1.c[num39, 1] - x01);
 							yBF_Tachi_2.c[num, 5] = yBF_Tachi_1.c[num39, 5];
 							yBF_Tachi_2.c[num, 6] = Math.Abs(yBF_Tachi_2.c[num, 2] - yBF_Tachi_2.c[num, 4]);
