@@ -286,7 +286,7 @@ namespace dranevel
 
             //初期化しておく
             d = 1; e = 0;
-            for (int q = 1; q <= Kisohan.coun; q++)
+            for (int q = 1; q <= Kisohan.coun / 4; q++)
             {
                 // Column 9 is summed over four consecutive rows starting at d. Only the first row
                 // of each block, rows 1, 5, 9 and so on, receives column 13.

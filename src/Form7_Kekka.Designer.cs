@@ -607,7 +607,7 @@ namespace dranevel
                     int pan = 1;
                     int panyo = 1;
 
-                    for (int fff = 1; fff <= Kisohan.coun; fff++)
+                    for (int fff = 1; fff <= Kisohan.coun / 4; fff++)
                     {
 
                         x01 = (int)Kisohan.c[pan, 1];
@@ -618,7 +618,7 @@ namespace dranevel
                         double WO = Kisohan.c[pan, 13] / 10000.0;
                         double LO = Kisohan.c[pan, 14] / 100.0;
 
-                        // Each slab takes four rows of Kisohan; the passes past the last slab find empty rows.
+                        // Each slab takes four rows of Kisohan, so the loop runs once a slab.
                         if (FA > 0)
                         {
                             e.Graphics.FillRectangle(drawBrush3, (int)Kisohan.c[pan, 1] + 6, (int)Kisohan.c[pan + 1, 2] - 15, 24, 10);
