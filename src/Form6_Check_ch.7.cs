@@ -219,7 +219,7 @@ namespace dranevel
 				while (ba <= yBF_Chokko.coun)
 				{
 					//もし土台が、土台データベースにもあるなら
-					if (yBF_Chokko.c[ba, 1] >= x01 && yBF_Chokko.c[ba, 3] <= x02 && yBF_Chokko.c[ba, 2] == y01 && yBF_Chokko.c[ba, 4] == y02 && x01 > 0)
+					if (yBF_Chokko.c[ba, 1] == x01 && yBF_Chokko.c[ba, 3] == x02 && yBF_Chokko.c[ba, 2] <= y01 && yBF_Chokko.c[ba, 4] >= y02 && x01 > 0)
 					{
 						yBF_Chokko.c[ba, 12] = 1;
 					}
@@ -333,9 +333,7 @@ namespace dranevel
 				bt = 1;
 				while (bt <= xBF_Nejiri.coun)
 				{
-					// The test reads KisoHari[bt], but the bt loop is bounded by xBF_Nejiri.coun,
-					// and the result is written into xBF_Nejiri[bt].
-					if (KisoHari.c[bt, 1] <= x01 && KisoHari.c[bt, 3] >= x02 && KisoHari.c[bt, 2] == y01 && KisoHari.c[bt, 4] == y02 && x01 > 0)
+					if (xBF_Nejiri.c[bt, 1] <= x01 && xBF_Nejiri.c[bt, 3] >= x02 && xBF_Nejiri.c[bt, 2] == y01 && xBF_Nejiri.c[bt, 4] == y02 && x01 > 0)
 					{
 						bv = KisoHari.c[bs, 9];
 						xBF_Nejiri.c[bt, 11] = bv;
@@ -394,6 +392,10 @@ namespace dranevel
 			int cp, cq, cr, cs, ct;
 			while (co <= xBF_Nejiri.coun)
 			{
+				c = 0;
+				d = 0;
+				e = 0;
+				g = 0;
 				x01 = xBF_Nejiri.c[co, 1];
 				y01 = xBF_Nejiri.c[co, 2];
 				x02 = xBF_Nejiri.c[co, 3];
@@ -461,8 +463,8 @@ namespace dranevel
 				cr = xBF_Nejiri.c[co, 7];
 				b = xBF_Nejiri.c[co, 8];
 				// Takes the effective length b and subtracts the two end values c and d, plus half
-				// of each end width e and g. c, d, e and g are reset only once, before this loop,
-				// so a beam with no matching cross sill keeps the values of the previous beam.
+				// of each end width e and g. c, d, e and g are reset for each beam, so a beam
+				// with no matching cross sill deducts nothing at its ends.
 				cs = b - c - d - e / 2 - g / 2;
 				xBF_Nejiri.c[co, 9] = cs;
 				// Columns 6 and 7, times the effective length, halved and scaled by 1/10000, then
@@ -526,7 +528,7 @@ namespace dranevel
 				du = 1;
 				while (du <= yBF_Nejiri.coun)
 				{
-					if (KisoHari.c[du, 1] == x01 && KisoHari.c[du, 3] == x02 && KisoHari.c[du, 2] <= y01 && KisoHari.c[du, 4] >= y02 && x01 > 0)
+					if (yBF_Nejiri.c[du, 1] == x01 && yBF_Nejiri.c[du, 3] == x02 && yBF_Nejiri.c[du, 2] >= y01 && yBF_Nejiri.c[du, 4] <= y02 && x01 > 0)
 					{
 						dw = KisoHari.c[dt, 9];
 						yBF_Nejiri.c[du, 11] = dw;
@@ -582,6 +584,10 @@ namespace dranevel
 			int eq, er, es, et, eu;
 			while (ep <= yBF_Nejiri.coun)
 			{
+				c = 0;
+				d = 0;
+				e = 0;
+				g = 0;
 				x01 = yBF_Nejiri.c[ep, 1];
 				y01 = yBF_Nejiri.c[ep, 2];
 				x02 = yBF_Nejiri.c[ep, 3];
@@ -666,11 +672,11 @@ namespace dranevel
 				{
 					if (xBF_Chokko.c[fk, 1] == x01 && xBF_Chokko.c[fk, 2] == y01)
 						xBF_Chokko.c[fk, 10] = yBF_Nejiri.c[fj, 10];
-					if (xBF_Chokko.c[fk, 1] == x02 && xBF_Chokko.c[fk, 2] == y01)
+					if (xBF_Chokko.c[fk, 1] == x01 && xBF_Chokko.c[fk, 2] == y02)
 						xBF_Chokko.c[fk, 11] = yBF_Nejiri.c[fj, 10];
-					if (xBF_Chokko.c[fk, 1] == x01 && xBF_Chokko.c[fk, 4] == y01)
+					if (xBF_Chokko.c[fk, 3] == x01 && xBF_Chokko.c[fk, 2] == y01)
 						xBF_Chokko.c[fk, 10] = yBF_Nejiri.c[fj, 10];
-					if (xBF_Chokko.c[fk, 1] == x02 && xBF_Chokko.c[fk, 4] == y01)
+					if (xBF_Chokko.c[fk, 3] == x01 && xBF_Chokko.c[fk, 2] == y02)
 						xBF_Chokko.c[fk, 11] = yBF_Nejiri.c[fj, 10];
 					fk++;
 				}
