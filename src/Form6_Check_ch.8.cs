@@ -672,10 +672,11 @@ namespace dranevel
             int j;
             int k;
 
-            // Only the columns copied below are cleared. Column 5 keeps its old value when no slab
-            // line matches.
+            // The columns copied below and the slab width in column 5 are cleared. Column 5 stays 0
+            // when no slab line matches.
             for (i = 1; i <= 50; i++) {
                 Slab_N.c[i,1] = 0;
+                Slab_N.c[i,5] = 0;
                 Slab_N.c[i,2] = 0;
                 Slab_N.c[i,3] = 0;
                 Slab_N.c[i,4] = 0;
@@ -712,7 +713,7 @@ namespace dranevel
                         if (Slab_N.c[i,1] >= x01 && Slab_N.c[i,3] <= x02) {
                             Slab_N.c[i,5] = k;
                         }
-                        if (Slab_N.c[i,1] < x01 && Slab_N.c[i,3] > x02) {
+                        if (Slab_N.c[i,1] <= x01 && Slab_N.c[i,3] >= x02) {
                             Slab_N.c[i,5] = k;
                         }
                         if (Slab_N.c[i,1] > x01 && Slab_N.c[i,1] < x02 && Slab_N.c[i,3] > x02) {
@@ -735,7 +736,7 @@ namespace dranevel
                         if (Slab_N.c[i,2] <= y01 && Slab_N.c[i,4] >= y02) {
                             Slab_N.c[i,5] = k;
                         }
-                        if (Slab_N.c[i,2] > y01 && Slab_N.c[i,4] < y02) {
+                        if (Slab_N.c[i,2] >= y01 && Slab_N.c[i,4] <= y02) {
                             Slab_N.c[i,5] = k;
                         }
                         if (Slab_N.c[i,2] < y01 && Slab_N.c[i,2] > y02 && Slab_N.c[i,4] < y02) {
