@@ -396,7 +396,7 @@ namespace dranevel
 
 			//---- X方向　直下壁長印刷 ----
 
-			for (int   i0=1; i0<=108; i0++)
+			for (int   i0=0; i0<=108; i0++)
 			{
 				// Table rows are only 9 plan units (6 print units) apart. Odd and even rows
 				// alternate between two x positions so that neighbouring numbers do not overlap.
@@ -431,7 +431,7 @@ namespace dranevel
 			y001 = 1024;
 			x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 			y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
-			// Row 109 of Chokka_Lx holds the sum of rows 1 to 108, filled in Kabe_Cho_x.
+			// Row 109 of Chokka_Lx holds the sum of rows 0 to 108, filled in Kabe_Cho_x.
 			lenX = (double)Chokka_Lx[109, 11] * 0.910 / 36;		//	単位換算 0.910(m)
 			sLenX = lenX.ToString("0.00");
 			if (lenX > 0)
@@ -439,7 +439,7 @@ namespace dranevel
 				e.Graphics.DrawString(sLenX, fnt2, blueBrush, x01, y01);
 			}
 
-			for (int   i0=1; i0<=108; i0++)
+			for (int   i0=0; i0<=108; i0++)
 			{
 				if (i0 % 2 == 1)
 				{
@@ -557,7 +557,7 @@ namespace dranevel
 			y001 = 1048;
 			x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 			y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
-			// Row 77 of Chokka_Ly holds the sum of rows 1 to 76, filled in Kabe_Cho_y.
+			// Row 77 of Chokka_Ly holds the sum of rows 0 to 76, filled in Kabe_Cho_y.
 			dupY = (double)Chokka_Ly[77, 10] * 0.910 / 36;		//	単位換算 0.910(m)
 			sDupY = dupY.ToString("0.00");
 			if (dupY > 0)
@@ -1480,7 +1480,7 @@ namespace dranevel
 
 				//---------------
 
-				for (int  i0=1; i0<=110; i0++)
+				for (int  i0=0; i0<=110; i0++)
 				{
 					for (int  j0=2; j0<=13; j0++)
 					{
@@ -1489,7 +1489,7 @@ namespace dranevel
 					}
 				}
 
-				for (int   i0=1; i0<=108; i0++)
+				for (int   i0=0; i0<=108; i0++)
 				{
 					for (int   j0=1; j0<=108; j0++)
 					{
@@ -1519,7 +1519,7 @@ namespace dranevel
 
 				// Column 10 is the supported length per line, shown as the duplicated length on
 				// the sheet.
-				for (int   i0=1; i0<=108; i0++)
+				for (int   i0=0; i0<=108; i0++)
 				{
 					if (Chokka_Lx[i0, 4] > 0)
 					{
@@ -1532,14 +1532,14 @@ namespace dranevel
 
 				// Row 109 collects the supported totals. It starts from 0 because it was cleared
 				// above.
-				for (int  i0=1; i0<=108; i0++)
+				for (int  i0=0; i0<=108; i0++)
 				{
 					Chokka_Lx[109, 10] = Chokka_Lx[109, 10] + Chokka_Lx[i0, 10];
 				}
 
 				// Column 11 copies column 2 so that the printed total length per line can be read
 				// from a fixed column.
-				for (int   i0=1; i0<=108; i0++)
+				for (int   i0=0; i0<=108; i0++)
 				{
 					if (Chokka_Lx[i0, 1] > 0)
 					{
@@ -1547,7 +1547,7 @@ namespace dranevel
 					}
 				}
 
-				for (int  i0=1; i0<=108; i0++)
+				for (int  i0=0; i0<=108; i0++)
 				{
 					Chokka_Lx[109, 11] = Chokka_Lx[109, 11] + Chokka_Lx[i0, 11];
 				}
@@ -1910,7 +1910,7 @@ namespace dranevel
 
 					for (int j0=1; j0<=D_Wall_y_coun; j0++)
 					{
-						if (x01 == D_Wall_y[j0, 1] && y01 < D_Wall_y[j0, 2] && y02 > D_Wall_y[j0, 2] && y02 > D_Wall_y[j0, 3])
+						if (x01 == D_Wall_y[j0, 1] && y01 > D_Wall_y[j0, 2] && y02 < D_Wall_y[j0, 2] && y02 > D_Wall_y[j0, 3])
 						{
 							D_Wall_y[j0, 4] = 1;
 						}
@@ -1973,16 +1973,16 @@ namespace dranevel
 
 				//---------------
 
-				for (int  i0=1; i0<=80; i0++)
+				for (int  i0=0; i0<=80; i0++)
 				{
 					for (int  j0=2; j0<=13; j0++)
 					{
-						Chokka_Ly[i0, 1] = 36 + 9 * i0;
+						Chokka_Ly[i0, 1] = 72 + 9 * i0;
 						Chokka_Ly[i0, j0] = 0;
 					}
 				}
 
-				for (int   i0=1; i0<=76; i0++)
+				for (int   i0=0; i0<=76; i0++)
 				{
 					for (int   j0=1; j0<=100; j0++)
 					{
@@ -2008,7 +2008,7 @@ namespace dranevel
 					}
 				}
 
-				for (int   i0=1; i0<=76; i0++)
+				for (int   i0=0; i0<=76; i0++)
 				{
 					if (Chokka_Ly[i0, 4] > 0)
 					{
@@ -2019,13 +2019,13 @@ namespace dranevel
 					}
 				}
 
-				for (int  i0=1; i0<=76; i0++)
+				for (int  i0=0; i0<=76; i0++)
 				{
 					Chokka_Ly[77, 10] = Chokka_Ly[77, 10] + Chokka_Ly[i0, 10];
 				}
 				k2 = Chokka_Ly[77, 10];
 
-				for (int   i0=1; i0<=76; i0++)
+				for (int   i0=0; i0<=76; i0++)
 				{
 					if (Chokka_Ly[i0, 1] > 0)
 					{
@@ -2033,7 +2033,7 @@ namespace dranevel
 					}
 				}
 
-				for (int  i0=1; i0<=76; i0++)
+				for (int  i0=0; i0<=76; i0++)
 				{
 					Chokka_Ly[77, 11] = Chokka_Ly[77, 11] + Chokka_Ly[i0, 11];
 				}
