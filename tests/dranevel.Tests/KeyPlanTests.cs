@@ -151,6 +151,81 @@ namespace dranevel.Tests
             });
         }
 
+        /// <summary>Two walls are drawn on one line, then a longer wall over both: both go, in X and Y, on 1F and 2F.</summary>
+        [Fact]
+        public void AWallCoveringTwoStoredWallsRemovesBoth()
+        {
+            Ui.Run(() =>
+            {
+                var f2 = Open();
+                x2F_Kabe.coun = 0; y2F_Kabe.coun = 0;
+                using (Ui.Answer(d => DialogResult.OK))
+                    for (int box = 1; box <= 2; box++)
+                    {
+                        C<TabControl>(f2, "tabControl1").SelectedIndex = box - 1;
+                        Tool(f2, "radioButton3", "listBox3", 0);
+                        Click(f2, box, 144, 936); Click(f2, box, 216, 936);
+                        Click(f2, box, 288, 936); Click(f2, box, 360, 936);
+                        Click(f2, box, 108, 936); Click(f2, box, 396, 936);
+                        Click(f2, box, 468, 900); Click(f2, box, 468, 828);
+                        Click(f2, box, 468, 792); Click(f2, box, 468, 720);
+                        Click(f2, box, 468, 936); Click(f2, box, 468, 684);
+                    }
+                Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { x1F_Kabe.coun, y1F_Kabe.coun, x2F_Kabe.coun, y2F_Kabe.coun });
+                Assert.Equal(new[] { 108, 936, 396, 936 }, Row(x1F_Kabe.ichi, 1, 4));
+                Assert.Equal(new[] { 468, 936, 468, 684 }, Row(y1F_Kabe.ichi, 1, 4));
+                Assert.Equal(new[] { 108, 936, 396, 936 }, Row(x2F_Kabe.ichi, 1, 4));
+                Assert.Equal(new[] { 468, 936, 468, 684 }, Row(y2F_Kabe.ichi, 1, 4));
+            });
+        }
+
+        /// <summary>A wall start is clicked, a right click falls where nothing is, then a new pair is clicked:
+        /// only the new pair's wall is stored, on 1F and 2F.</summary>
+        [Fact]
+        public void ARightClickBetweenWallClicksDropsThePendingStart()
+        {
+            Ui.Run(() =>
+            {
+                var f2 = Open();
+                x2F_Kabe.coun = 0; y2F_Kabe.coun = 0;
+                using (Ui.Answer(d => DialogResult.OK))
+                    for (int box = 1; box <= 2; box++)
+                    {
+                        C<TabControl>(f2, "tabControl1").SelectedIndex = box - 1;
+                        Tool(f2, "radioButton3", "listBox3", 0);
+                        Click(f2, box, 144, 936);
+                        Click(f2, box, 600, 600, MouseButtons.Right);
+                        Click(f2, box, 432, 936); Click(f2, box, 432, 720);
+                    }
+                Assert.Equal(new[] { 432, 936, 432, 720 }, Row(y1F_Kabe.ichi, 1, 4));
+                Assert.Equal(new[] { 432, 936, 432, 720 }, Row(y2F_Kabe.ichi, 1, 4));
+                Assert.Equal(new[] { 0, 1, 0, 1 }, new[] { x1F_Kabe.coun, y1F_Kabe.coun, x2F_Kabe.coun, y2F_Kabe.coun });
+            });
+        }
+
+        /// <summary>With 100 X walls stored, a wall drawn inside one of them is refused and leaves it whole, on 1F and 2F.</summary>
+        [Fact]
+        public void AWallInsideAStoredWallIsRefusedWhen100AreStored()
+        {
+            Ui.Run(() =>
+            {
+                var f2 = Open();
+                using (Ui.Answer(d => DialogResult.OK))
+                    for (int box = 1; box <= 2; box++)
+                    {
+                        var w = box == 1 ? x1F_Kabe.ichi : x2F_Kabe.ichi;
+                        for (int i = 1; i <= 100; i++)                              // walls 144-432 on lines 45..936
+                            for (int j = 1; j <= 5; j++) w[i, j] = new[] { 0, 144, 36 + 9 * i, 432, 36 + 9 * i, 1 }[j];
+                        if (box == 1) x1F_Kabe.coun = 100; else x2F_Kabe.coun = 100;
+                        C<TabControl>(f2, "tabControl1").SelectedIndex = box - 1;
+                        Tool(f2, "radioButton3", "listBox3", 0);
+                        Click(f2, box, 216, 936); Click(f2, box, 288, 936);   // inside the last one
+                        Assert.Equal(100, box == 1 ? x1F_Kabe.coun : x2F_Kabe.coun);
+                        Assert.Equal(new[] { 144, 936, 432, 936, 1 }, Row(w, 100, 5));
+                    }
+            });
+        }
+
         [Fact]
         public void ShortLinesLimitsAndCancelledDialogsStoreNothing()
         {
