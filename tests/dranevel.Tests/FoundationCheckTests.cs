@@ -176,6 +176,52 @@ namespace dranevel.Tests
         }
 
         /// <summary>
+        /// Two storeys: the second-floor block X2-X10, Y4-Y10 stands on a first-floor block of the
+        /// same size, with a porch roof X5-X7, Y1-Y4 against its south side. The second floor's
+        /// south line on Y4 goes to the porch piece between X5 and X7 and to the block's piece on
+        /// either side of it, each with its own length.
+        /// </summary>
+        [Fact]
+        public void ASecondFloorLineOverALongFootingAndAShortOneIsSplitAroundTheShortOne()
+        {
+            Ui.Run(() =>
+            {
+                Start(2);
+                Row(F2_Yane.ichi, 1, 144, 648, 432, 864, 1); F2_Yane.coun = 1;
+                Row(F1_Yane.ichi, 1, 252, 864, 324, 972, 1); Row(F1_Yane.ichi, 2, 144, 648, 432, 864, 3); F1_Yane.coun = 2;
+                PressStart();
+
+                // (start, end, length) of the pieces on Y4.
+                Assert.Equal(new[] { new[] { 252, 324, 72 }, new[] { 144, 252, 108 }, new[] { 324, 432, 108 } },
+                    Rows(x2F_jokai_2.c, x2F_jokai_2.coun, 2, 1, 3, 6).Where(r => r[0] == 864).Select(r => r.Skip(1).ToArray()));
+            });
+        }
+
+        /// <summary>
+        /// First floor: a tall block X2-X4, Y2-Y8 and a wide one X4-X8, Y2-Y4 beside it, with a
+        /// foundation beam on Y3 from X2 to X8. Of the tall block's right-hand piece the beam
+        /// runs only through its corner between X3 and X4.
+        /// </summary>
+        [Fact]
+        public void AFoundationBeamLeavingATallBlockCountsOnlyItsPartInsideTheBlocksEndPiece()
+        {
+            Ui.Run(() =>
+            {
+                Start(1);
+                Row(F1_Yane.ichi, 1, 144, 720, 216, 936, 1); Row(F1_Yane.ichi, 2, 216, 864, 360, 936, 1); F1_Yane.coun = 2;
+                Row(xGL_YukaBeam.ichi, 1, 144, 900, 360, 900, 1, 2); xGL_YukaBeam.coun = 1;
+                PressStart();
+
+                // Pieces as (start, end, length, piece type): type 10 is the tall block's right
+                // piece, type 8 the wide block's left one.
+                var pieces = Rows(xBF_Tachi_2.c, xBF_Tachi_2.coun, 1, 3, 6, 8);
+                Assert.Equal(new[] { new[] { 180, 216, 36, 10 } }, pieces.Where(r => r[3] == 10));
+                Assert.Contains(new[] { 216, 252, 36, 8 }, pieces);
+                Assert.Equal(new[] { 36 }, Rows(FB_Tachi.c, FB_Tachi.coun, 8, 6).Where(r => r[0] == 10).Select(r => r[1]));
+            });
+        }
+
+        /// <summary>
         /// First floor: the second-floor block X2-X6, Y2-Y4 and a roof X2-X7, Y0-Y2 along its
         /// south side; loft storage and a living floor over the left half of the second-floor
         /// block, an earth floor over its right half.

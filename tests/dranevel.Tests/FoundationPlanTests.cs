@@ -138,6 +138,40 @@ namespace dranevel.Tests
             });
         }
 
+        /// <summary>A mat slab dragged from its south-east corner to its north-west one is stored with its corners in order.</summary>
+        [Fact]
+        public void AMatSlabDrawnFromRightToLeftIsStoredWithOrderedCorners()
+        {
+            Ui.Run(() =>
+            {
+                var f5 = Open(Ui.StartMain(), 1);
+                GL_Beta.coun = 0;              // Open leaves the slab count as it was
+                Choose(f5, "radioButton53");
+                Choose(f5, "radioButton5");
+                Press(f5, MouseButtons.Left, 360, 936);
+                Press(f5, MouseButtons.Left, 144, 792);
+                Assert.Equal(1, GL_Beta.coun);
+                Assert.Equal(new[] { 144, 792, 360, 936 }, Row(GL_Beta.ichi, 1, 4));
+            });
+        }
+
+        /// <summary>A right click after the first point of a foundation beam drops that point: the next two clicks make the beam.</summary>
+        [Fact]
+        public void ARightClickDropsAHalfEnteredFoundationBeam()
+        {
+            Ui.Run(() =>
+            {
+                var f5 = Open(Ui.StartMain(), 1);
+                Press(f5, MouseButtons.Left, 144, 792);
+                Press(f5, MouseButtons.Right, 288, 792);
+                Press(f5, MouseButtons.Left, 432, 792);
+                Press(f5, MouseButtons.Left, 432, 1008);
+                Assert.Equal(0, xGL_YukaBeam.coun);
+                Assert.Equal(1, yGL_YukaBeam.coun);
+                Assert.Equal(new[] { 432, 1008, 432, 792 }, Row(yGL_YukaBeam.ichi, 1, 4));
+            });
+        }
+
         [Fact]
         public void SectionViewDrawsTheSectionsOfEitherFoundationType()
         {
