@@ -21,6 +21,18 @@ namespace dranevel.Tests
             return (Form3_Chokka)main.MdiChildren.Single();
         }
 
+        // The plan painted once, as the screen paints it; the figures it drew, by field name.
+        static string[] Drawn(Form3_Chokka screen, params string[] fields)
+        {
+            using (var b = new Bitmap(950, 1200))
+            using (var g = Graphics.FromImage(b))
+            {
+                var r = new Rectangle(0, 0, 950, 1200);
+                Ui.Call(screen, "pictureBox1_Paint", screen, new PaintEventArgs(g, r));
+            }
+            return fields.Select(f => Ui.Get<string>(screen, f)).ToArray();
+        }
+
         // The dialog a print menu opens, closed again at once.
         static T OpenByMenu<T>(Form_Main main, string menu) where T : Form
         {
@@ -145,6 +157,47 @@ namespace dranevel.Tests
                     Assert.Equal(Color.LightGray.ToArgb(), page.GetPixel(239, 647).ToArgb()); // post X6 Y4, none below
                     Assert.Equal(Color.Navy.ToArgb(), page.GetPixel(288, 645).ToArgb());      // post X8 Y4 on a 1F post
                 }
+            });
+        }
+
+        [Fact]
+        public void A1FWallFromBeyondA2FWallsStartIntoItSupportsIt()
+        {
+            Ui.Run(() =>
+            {
+                var main = Sample.Open();
+                // A 1F wall on X6 from Y6 to Y8, with posts at both ends: it runs from below the
+                // start of the 2F X6 partition (Y7 to Y10) into it, so the partition now stands on
+                // a wall and all 15 of the 2F Y lines are supported.
+                int n = ++y1F_Kabe.coun;
+                y1F_Kabe.ichi[n, 1] = 288; y1F_Kabe.ichi[n, 2] = 792; y1F_Kabe.ichi[n, 3] = 288; y1F_Kabe.ichi[n, 4] = 720; y1F_Kabe.ichi[n, 5] = 1;
+                foreach (int y in new[] { 792, 720 })
+                {
+                    n = ++F1_Hashira.coun;
+                    F1_Hashira.ichi[n, 1] = 288; F1_Hashira.ichi[n, 2] = y;
+                }
+                Assert.Equal(new[] { "13.65", "13.65", "1.00" }, Drawn(Chokka(main), "Str_Jufu_y", "Str_Naga_y", "Str_Kabe_Chokka"));
+            });
+        }
+
+        [Fact]
+        public void WallLinesOnTheGridsTopAndRightEdgesAreCounted()
+        {
+            Ui.Run(() =>
+            {
+                var main = Sample.Open();
+                // 2F walls two modules long, with posts at their ends, on the grid's top line (Y27,
+                // X0 to X2) and on its right line (X19, Y0 to Y2): each adds 1.82 m.
+                int n = ++x2F_Kabe.coun;
+                x2F_Kabe.ichi[n, 1] = 72; x2F_Kabe.ichi[n, 2] = 36; x2F_Kabe.ichi[n, 3] = 144; x2F_Kabe.ichi[n, 4] = 36; x2F_Kabe.ichi[n, 5] = 1;
+                n = ++y2F_Kabe.coun;
+                y2F_Kabe.ichi[n, 1] = 756; y2F_Kabe.ichi[n, 2] = 1008; y2F_Kabe.ichi[n, 3] = 756; y2F_Kabe.ichi[n, 4] = 936; y2F_Kabe.ichi[n, 5] = 1;
+                foreach (var p in new[] { new[] { 72, 36 }, new[] { 144, 36 }, new[] { 756, 1008 }, new[] { 756, 936 } })
+                {
+                    n = ++F2_Hashira.coun;
+                    F2_Hashira.ichi[n, 1] = p[0]; F2_Hashira.ichi[n, 2] = p[1];
+                }
+                Assert.Equal(new[] { "23.66", "15.47" }, Drawn(Chokka(main), "Str_Naga_x", "Str_Naga_y"));
             });
         }
     }

@@ -104,6 +104,23 @@ namespace dranevel.Tests
         }
 
         [Fact]
+        public void EastLeanToCountsInTheEastBand()
+        {
+            Ui.Run(() =>
+            {
+                House();
+                Block(F1_Yane.ichi, 3, 576, 360, 648, 504, 1);
+                F1_Yane.coun = 3;
+                Ui.Click(Open(), "button1_Click");
+
+                // A lean-to east of A, x 576..648, y 360..504, moves the E quarter line to x 522:
+                // A's strip 1.37 × 7.28 = 9.97 m² × 0.29 = 2.89 and the lean-to's 1.82 × 3.64 =
+                // 6.62 m² × 0.11 = 0.73.
+                Assert.Equal("3.62", Grid_Kaberitsu.Hi[3, 8]);
+            });
+        }
+
+        [Fact]
         public void RoofOfKindTwoAndOneCountsAsUpperFloor()
         {
             Ui.Run(() =>
@@ -220,6 +237,27 @@ namespace dranevel.Tests
                     Assert.Equal(new[] { "面材は600mm以上必要です。" }, a.Seen);
                 }
                 Assert.Equal(1, x1F_Wall.coun);
+            });
+        }
+
+        [Fact]
+        public void AMultiplierTypedIntoItsBoxSurvivesTheWindowsActivation()
+        {
+            Ui.Run(() =>
+            {
+                var main = Fresh();
+                Flag.Shinki = false; Flag.Kizon = true;
+                Ui.Click(main, "耐力壁配置ToolStripMenuItem_Click");
+                var f4 = main.MdiChildren.OfType<Form4_Tai_1>().Single();
+                // 3.5 typed over the box's 0, the pointer never leaving it; then the window is
+                // activated again (another window was used in between).
+                var t = Ui.Get<TextBox>(f4, "textBox1");
+                t.SelectAll();
+                foreach (char c in "3.5")
+                    Ui.Call(t, "WndProc", Message.Create(t.Handle, 0x0102 /* WM_CHAR */, (IntPtr)c, IntPtr.Zero));
+                Ui.Click(f4, "Form4_Tairyoku_Activated");
+                Assert.Equal("3.5", t.Text);
+                Assert.Equal(3.5, Flag.Menzai[1]);
             });
         }
     }
