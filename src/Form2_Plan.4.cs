@@ -40,7 +40,9 @@ namespace dranevel
             if (e.Button == MouseButtons.Right && tabControl1.SelectedIndex == 2)
             {
                 // A right click deletes. The point is converted the same way as a shape point and
-                // handed to the delete method for the selected layer.
+                // handed to the delete method for the selected layer. It overwrites a pending start,
+                // so that start is dropped.
+                p.num = 0;
                 p.x1 = 0;
                 p.y1 = 0;
                 x01 = 0;
@@ -397,6 +399,7 @@ namespace dranevel
                                     break;
                             }
 
+                            if (Shubetsu == 0) goto X2F;
                             // Same limit as for roofs: the 21st wall is refused and the count
                             // restored, and the 20th is stored with a warning.
                             x2F_Tsuma.coun++;
@@ -533,6 +536,7 @@ namespace dranevel
                                         break;
                                 }
 
+                                if (Shubetsu == 0) goto X2F;
                                 y2F_Tsuma.coun++;
                                 if (y2F_Tsuma.coun == 21)
                                 {

@@ -29,6 +29,8 @@ namespace dranevel
             {
                 // The deletion point is scaled the same way as a left click, so it is compared in
                 // stored coordinates. With a display mode other than 100 or 200, it stays (0, 0).
+                // A pending start is overwritten here, so it is dropped.
+                p.num = 0;
                 p.x1 = p.y1 = x01 = y01 = 0;
                 if (Flag.Hyouji_B == 100)
                 {
@@ -345,6 +347,7 @@ namespace dranevel
                                 // As with rectangles, the count is raised first and the row is
                                 // written at the raised index. A 21st entry is rolled back and
                                 // skipped through goto.
+                                if (Shubetsu == 0) { goto Exit; }
                                 y1F_Tsuma.coun++;
                                 if (y1F_Tsuma.coun == 21)
                                 {
@@ -452,6 +455,7 @@ namespace dranevel
                                     case 3: Shubetsu = 4; break;//　穴２
                                 }
                                 {
+                                    if (Shubetsu == 0) { goto Exit; }
                                     x1F_Tsuma.coun++;
                                     if (x1F_Tsuma.coun == 21)
                                     {

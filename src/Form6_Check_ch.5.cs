@@ -642,7 +642,7 @@ namespace dranevel
 							xBF_Tachi_2.c[num, 7] = num3;
 							xBF_Tachi_2.c[num, 8] = num2;
 						}
-						if (xBF_Tachi_1.c[num20, 2] > y02 && xBF_Tachi_1.c[num20, 2] <= y03 && xBF_Tachi_1.c[num20, 1] < x02 - (xBF_Tachi_1.c[num20, 2] - y02) && xBF_Tachi_1.c[num20, 1] < x02 && xBF_Tachi_1.c[num20, 3] > x02)
+						if (xBF_Tachi_1.c[num20, 2] > y02 && xBF_Tachi_1.c[num20, 2] <= y03 && xBF_Tachi_1.c[num20, 1] > x02 - (xBF_Tachi_1.c[num20, 2] - y02) && xBF_Tachi_1.c[num20, 1] < x02 && xBF_Tachi_1.c[num20, 3] > x02)
 						{
 							num++;
 							xBF_Tachi_2.c[num, 1] = xBF_Tachi_1.c[num20, 1];
@@ -871,7 +871,7 @@ namespace dranevel
 						if (xBF_Tachi_1.c[num20, 2] < y01 && y03 > 0 && xBF_Tachi_1.c[num20, 2] >= y03 && xBF_Tachi_1.c[num20, 1] < x01 - (y01 - xBF_Tachi_1.c[num20, 2]) && xBF_Tachi_1.c[num20, 3] < x01 && xBF_Tachi_1.c[num20, 3] > x01 - (y01 - xBF_Tachi_1.c[num20, 2]))
 						{
 							num++;
-							xBF_Tachi_2.c[num, 1] = x01 + (y01 - xBF_Tachi_1.c[num20, 2]);
+							xBF_Tachi_2.c[num, 1] = x01 - (y01 - xBF_Tachi_1.c[num20, 2]);
 							xBF_Tachi_2.c[num, 2] = xBF_Tachi_1.c[num20, 2];
 							xBF_Tachi_2.c[num, 3] = xBF_Tachi_1.c[num20, 3];
 							xBF_Tachi_2.c[num, 4] = xBF_Tachi_1.c[num20, 4];
@@ -880,7 +880,7 @@ namespace dranevel
 							xBF_Tachi_2.c[num, 7] = num3;
 							xBF_Tachi_2.c[num, 8] = num2;
 						}
-						if (xBF_Tachi_1.c[num20, 2] < y01 && y03 > 0 && xBF_Tachi_1.c[num20, 2] >= y03 && xBF_Tachi_1.c[num20, 1] < x01 - (y01 - xBF_Tachi_1.c[num20, 2]) && xBF_Tachi_1.c[num20, 3] > x01)
+						if (xBF_Tachi_1.c[num20, 2] < y01 && y03 > 0 && xBF_Tachi_1.c[num20, 2] >= y03 && xBF_Tachi_1.c[num20, 1] >= x01 - (y01 - xBF_Tachi_1.c[num20, 2]) && xBF_Tachi_1.c[num20, 3] <= x01)
 						{
 							num++;
 							xBF_Tachi_2.c[num, 1] = xBF_Tachi_1.c[num20, 1];
@@ -1495,7 +1495,7 @@ namespace dranevel
 					// of 200 to 800 and a piece of length 600.
 					if (num2 == 2)
 					{
-						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x03 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
+						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x03 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
@@ -1679,9 +1679,9 @@ namespace dranevel
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
-							yBF_Tachi_2.c[num, 2] = y02 - (yBF_Tachi_1.c[num39, 1] - x02);
+							yBF_Tachi_2.c[num, 2] = y01 - (yBF_Tachi_1.c[num39, 1] - x02);
 							yBF_Tachi_2.c[num, 3] = yBF_Tachi_1.c[num39, 3];
-							yBF_Tachi_2.c[num, 4] = y01 + (yBF_Tachi_1.c[num39, 1] - x02);
+							yBF_Tachi_2.c[num, 4] = y02 + (yBF_Tachi_1.c[num39, 1] - x02);
 							yBF_Tachi_2.c[num, 5] = yBF_Tachi_1.c[num39, 5];
 							yBF_Tachi_2.c[num, 6] = Math.Abs(yBF_Tachi_2.c[num, 2] - yBF_Tachi_2.c[num, 4]);
 							yBF_Tachi_2.c[num, 7] = num3;
@@ -1854,7 +1854,7 @@ namespace dranevel
 					// Type 6, vertical, uses the tests of type 2.
 					if (num2 == 6)
 					{
-						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x03 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
+						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x03 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
@@ -2137,8 +2137,8 @@ namespace dranevel
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
-							yBF_Tachi_2.c[num, 2] = yBF_Tachi_1.c[num39, 2];
-							yBF_Tachi_2.c[num, 3] = y01;
+							yBF_Tachi_2.c[num, 2] = y01;
+							yBF_Tachi_2.c[num, 3] = yBF_Tachi_1.c[num39, 3];
 							yBF_Tachi_2.c[num, 4] = y01 - (yBF_Tachi_1.c[num39, 1] - x01);
 							yBF_Tachi_2.c[num, 5] = yBF_Tachi_1.c[num39, 5];
 							yBF_Tachi_2.c[num, 6] = Math.Abs(yBF_Tachi_2.c[num, 2] - yBF_Tachi_2.c[num, 4]);
@@ -2210,7 +2210,7 @@ namespace dranevel
 					// right of x04 up to x01 instead of from x03.
 					if (num2 == 10)
 					{
-						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x04 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
+						if (yBF_Tachi_1.c[num39, 1] <= x01 && yBF_Tachi_1.c[num39, 1] > x04 && yBF_Tachi_1.c[num39, 2] > y01 - (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] > y02 + (x01 - yBF_Tachi_1.c[num39, 1]) && yBF_Tachi_1.c[num39, 4] < y01 - (x01 - yBF_Tachi_1.c[num39, 1]))
 						{
 							num++;
 							yBF_Tachi_2.c[num, 1] = yBF_Tachi_1.c[num39, 1];
