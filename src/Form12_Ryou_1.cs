@@ -2685,7 +2685,7 @@ namespace dranevel
                     //中間
 			        if(Ly_Goukei.W_2F[80, 1] > 0)
 			        {
-                        e.Graphics.DrawString(Ly_Goukei.W_2F[80, 1].ToString("0.00"),  drawFont1, drawBrush1, (int)Bunkatsu.W_2F[1],  1082);
+                        e.Graphics.DrawString(Ly_Goukei.W_2F[80, 1].ToString("0.00"),  drawFont1, drawBrush1, Bunkatsu.W_2F[1],  1082);
 			        }
 
 			        //東側壁量
@@ -2720,7 +2720,7 @@ namespace dranevel
                     //中間
 			        if(Ly_Goukei.E_2F[80, 1] > 0)
 			        {
-                        e.Graphics.DrawString(Ly_Goukei.E_2F[80, 1].ToString("0.00"),  drawFont1, drawBrush1, (int)Bunkatsu.E_2F[1],  1082);
+                        e.Graphics.DrawString(Ly_Goukei.E_2F[80, 1].ToString("0.00"),  drawFont1, drawBrush1, Bunkatsu.E_2F[1],  1082);
 			        }
                 }
             }
@@ -3495,7 +3495,7 @@ namespace dranevel
                 //中間
 			    if(Ly_Goukei.W_1F[80, 1] > 0)
 			    {
-                    e.Graphics.DrawString(Ly_Goukei.W_1F[80, 1].ToString("0.00"),drawFont1 ,drawBrush1, (int)Bunkatsu.W[1],  1082);
+                    e.Graphics.DrawString(Ly_Goukei.W_1F[80, 1].ToString("0.00"),drawFont1 ,drawBrush1, Bunkatsu.W[1],  1082);
 			    }
 
 			    //東側壁量
@@ -3530,7 +3530,7 @@ namespace dranevel
                 //中間
 			    if(Ly_Goukei.E_1F[80, 1] > 0)
 			    {
-                    e.Graphics.DrawString(Ly_Goukei.E_1F[80, 1].ToString("0.00"),drawFont1 ,drawBrush1, (int)Bunkatsu.E[1],  1082);
+                    e.Graphics.DrawString(Ly_Goukei.E_1F[80, 1].ToString("0.00"),drawFont1 ,drawBrush1, Bunkatsu.E[1],  1082);
 			    }
             }
         }

@@ -95,33 +95,33 @@ namespace dranevel
                     // 744, the bottom grid line. The y axis is flipped, so larger source y prints
                     // higher. For example, 108 maps to 120, because 36 units become one 24-pixel
                     // cell (36 * 0.667 = 24.012, rounded to 24).
-                    x01 = (int)Math.Floor((double)(x001 - 72) * 0.667 + 0.5) + 96;
-                    y01 = 744 - (int)Math.Floor((double)(1008 - y001) * 0.667 + 0.5);
-                    x02 = (int)Math.Floor((double)(x002 - 72) * 0.667 + 0.5) + 96;
-                    y02 = 744 - (int)Math.Floor((double)(1008 - y002) * 0.667 + 0.5);
+                    x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
+                    y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
+                    x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
+                    y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
                     Rectangle wr = new Rectangle();
                     // The four branches put the top-left corner in wr whichever diagonal the two
                     // stored corners describe. The tests are strict. If the corners share an x or
                     // a y, no branch runs, so X and Y keep their defaults of 0, and the width or
                     // height is 0.
                     if (x01 < x02 && y01 > y02)
-                    { wr.X = (int)x01; wr.Y = (int)y02; }
+                    { wr.X = x01; wr.Y = y02; }
                     if (x01 > x02 && y01 < y02)
-                    { wr.X = (int)x02; wr.Y = (int)y01; }
+                    { wr.X = x02; wr.Y = y01; }
                     if (x01 < x02 && y01 < y02)
-                    { wr.X = (int)x01; wr.Y = (int)y01; }
+                    { wr.X = x01; wr.Y = y01; }
                     if (x01 > x02 && y01 > y02)
-                    { wr.X = (int)x02; wr.Y = (int)y02; }
-                    wr.Width = (int)Math.Abs((double)x01 - (double)x02);
-                    wr.Height = (int)Math.Abs((double)y01 - (double)y02);
+                    { wr.X = x02; wr.Y = y02; }
+                    wr.Width = (int)Math.Abs(x01 - (double)x02);
+                    wr.Height = (int)Math.Abs(y01 - (double)y02);
                     // The kind number is printed 2 pixels inside the top-left corner.
-                    Point pnt2 = new Point((int)(wr.X + 2), (int)(wr.Y + 2));
+                    Point pnt2 = new Point(wr.X + 2, wr.Y + 2);
                     // Kinds 1 to 5 get a silver fill with an olive outline. Any other kind is
                     // skipped in this pass.
                     if (1 <= figure && figure <= 5)
                     {
-                        e.Graphics.FillRectangle(sr4, (int)wr.X, (int)wr.Y, (int)wr.Width, (int)wr.Height);
-                        e.Graphics.DrawRectangle(p02, (int)wr.X, (int)wr.Y, (int)wr.Width, (int)wr.Height);
+                        e.Graphics.FillRectangle(sr4, wr.X, wr.Y, wr.Width, wr.Height);
+                        e.Graphics.DrawRectangle(p02, wr.X, wr.Y, wr.Width, wr.Height);
                         e.Graphics.DrawString(figure.ToString(), f_MSP1, sr3, pnt2);
                     }
                 }
@@ -140,26 +140,26 @@ namespace dranevel
                     y002 = F1_Yane.ichi[ip, 4];
                     figure = F1_Yane.ichi[ip, 5];
 
-                    x01 = (int)Math.Floor((double)(x001 - 72) * 0.667 + 0.5) + 96;
-                    y01 = 744 - (int)Math.Floor((double)(1008 - y001) * 0.667 + 0.5);
-                    x02 = (int)Math.Floor((double)(x002 - 72) * 0.667 + 0.5) + 96;
-                    y02 = 744 - (int)Math.Floor((double)(1008 - y002) * 0.667 + 0.5);
+                    x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
+                    y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
+                    x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
+                    y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
                     Rectangle wr = new Rectangle();
                     if (x01 < x02 && y01 > y02)
-                    { wr.X = (int)x01; wr.Y = (int)y02; }
+                    { wr.X = x01; wr.Y = y02; }
                     if (x01 > x02 && y01 < y02)
-                    { wr.X = (int)x02; wr.Y = (int)y01; }
+                    { wr.X = x02; wr.Y = y01; }
                     if (x01 < x02 && y01 < y02)
-                    { wr.X = (int)x01; wr.Y = (int)y01; }
+                    { wr.X = x01; wr.Y = y01; }
                     if (x01 > x02 && y01 > y02)
-                    { wr.X = (int)x02; wr.Y = (int)y02; }
-                    wr.Width = (int)Math.Abs((double)x01 - (double)x02);
-                    wr.Height = (int)Math.Abs((double)y01 - (double)y02);
-                    Point pnt2 = new Point((int)(wr.X + 2), (int)(wr.Y + 2));
+                    { wr.X = x02; wr.Y = y02; }
+                    wr.Width = (int)Math.Abs(x01 - (double)x02);
+                    wr.Height = (int)Math.Abs(y01 - (double)y02);
+                    Point pnt2 = new Point(wr.X + 2, wr.Y + 2);
                     if (figure == 6 || figure == 7)
                     {
-                        e.Graphics.FillRectangle(sr5, (int)wr.X, (int)wr.Y, (int)wr.Width, (int)wr.Height);
-                        e.Graphics.DrawRectangle(p05, (int)wr.X, (int)wr.Y, (int)wr.Width, (int)wr.Height);
+                        e.Graphics.FillRectangle(sr5, wr.X, wr.Y, wr.Width, wr.Height);
+                        e.Graphics.DrawRectangle(p05, wr.X, wr.Y, wr.Width, wr.Height);
                         e.Graphics.DrawString(figure.ToString(), f_MSP1, sr3, pnt2);
                     }
                 }
@@ -297,27 +297,27 @@ namespace dranevel
                     y002 = FB_Yane.ichi[ip, 4];
                     figure = FB_Yane.ichi[ip, 5];
 
-                    x01 = (int)Math.Floor((double)(x001 - 72) * 0.667 + 0.5) + 96;
-                    y01 = 744 - (int)Math.Floor((double)(1008 - y001) * 0.667 + 0.5);
-                    x02 = (int)Math.Floor((double)(x002 - 72) * 0.667 + 0.5) + 96;
-                    y02 = 744 - (int)Math.Floor((double)(1008 - y002) * 0.667 + 0.5);
+                    x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
+                    y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
+                    x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
+                    y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
                     Rectangle wr = new Rectangle();
                     if (x01 < x02 && y01 > y02)
-                    { wr.X = (int)x01; wr.Y = (int)y02; }
+                    { wr.X = x01; wr.Y = y02; }
                     if (x01 > x02 && y01 < y02)
-                    { wr.X = (int)x02; wr.Y = (int)y01; }
+                    { wr.X = x02; wr.Y = y01; }
                     if (x01 < x02 && y01 < y02)
-                    { wr.X = (int)x01; wr.Y = (int)y01; }
+                    { wr.X = x01; wr.Y = y01; }
                     if (x01 > x02 && y01 > y02)
-                    { wr.X = (int)x02; wr.Y = (int)y02; }
-                    wr.Width = (int)Math.Abs((double)x01 - (double)x02);
-                    wr.Height = (int)Math.Abs((double)y01 - (double)y02);
-                    Point pnt2 = new Point((int)(wr.X + 2), (int)(wr.Y + 2));
+                    { wr.X = x02; wr.Y = y02; }
+                    wr.Width = (int)Math.Abs(x01 - (double)x02);
+                    wr.Height = (int)Math.Abs(y01 - (double)y02);
+                    Point pnt2 = new Point(wr.X + 2, wr.Y + 2);
                     // On the floor sheet, kinds 1 to 4 get a silver fill with a purple outline.
                     if (1 <= figure && figure <= 4)
                     {
-                        e.Graphics.FillRectangle(sr4, (int)wr.X, (int)wr.Y, (int)wr.Width, (int)wr.Height);
-                        e.Graphics.DrawRectangle(p04, (int)wr.X, (int)wr.Y, (int)wr.Width, (int)wr.Height);
+                        e.Graphics.FillRectangle(sr4, wr.X, wr.Y, wr.Width, wr.Height);
+                        e.Graphics.DrawRectangle(p04, wr.X, wr.Y, wr.Width, wr.Height);
                         e.Graphics.DrawString(figure.ToString(), f_MSP1, sr3, pnt2);
                     }
                 }
@@ -335,26 +335,26 @@ namespace dranevel
                     y002 = FB_Yane.ichi[ip, 4];
                     figure = FB_Yane.ichi[ip, 5];
 
-                    x01 = (int)Math.Floor((double)(x001 - 72) * 0.667 + 0.5) + 96;
-                    y01 = 744 - (int)Math.Floor((double)(1008 - y001) * 0.667 + 0.5);
-                    x02 = (int)Math.Floor((double)(x002 - 72) * 0.667 + 0.5) + 96;
-                    y02 = 744 - (int)Math.Floor((double)(1008 - y002) * 0.667 + 0.5);
+                    x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
+                    y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
+                    x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
+                    y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
                     Rectangle wr = new Rectangle();
                     if (x01 < x02 && y01 > y02)
-                    { wr.X = (int)x01; wr.Y = (int)y02; }
+                    { wr.X = x01; wr.Y = y02; }
                     if (x01 > x02 && y01 < y02)
-                    { wr.X = (int)x02; wr.Y = (int)y01; }
+                    { wr.X = x02; wr.Y = y01; }
                     if (x01 < x02 && y01 < y02)
-                    { wr.X = (int)x01; wr.Y = (int)y01; }
+                    { wr.X = x01; wr.Y = y01; }
                     if (x01 > x02 && y01 > y02)
-                    { wr.X = (int)x02; wr.Y = (int)y02; }
-                    wr.Width = (int)Math.Abs((double)x01 - (double)x02);
-                    wr.Height = (int)Math.Abs((double)y01 - (double)y02);
-                    Point pnt2 = new Point((int)(wr.X + 2), (int)(wr.Y + 2));
+                    { wr.X = x02; wr.Y = y02; }
+                    wr.Width = (int)Math.Abs(x01 - (double)x02);
+                    wr.Height = (int)Math.Abs(y01 - (double)y02);
+                    Point pnt2 = new Point(wr.X + 2, wr.Y + 2);
                     if (figure == 5)
                     {
-                        e.Graphics.FillRectangle(sr5, (int)wr.X, (int)wr.Y, (int)wr.Width, (int)wr.Height);
-                        e.Graphics.DrawRectangle(p05, (int)wr.X, (int)wr.Y, (int)wr.Width, (int)wr.Height);
+                        e.Graphics.FillRectangle(sr5, wr.X, wr.Y, wr.Width, wr.Height);
+                        e.Graphics.DrawRectangle(p05, wr.X, wr.Y, wr.Width, wr.Height);
                         e.Graphics.DrawString(figure.ToString(), f_MSP1, sr3, pnt2);
                     }
                 }

@@ -375,7 +375,7 @@ namespace dranevel
                 // The longer axis of the drag picks the direction. When |dx| >= |dy|, a horizontal
                 // X segment is stored with both ends at the first click's Y. Example: (100,200) to
                 // (180,230) gives dx 80 and dy 30, so it becomes (100,200)-(180,200).
-                if (Math.Abs((int) (p.x2 - p.x1)) >= Math.Abs((int) (p.y2 - p.y1)))
+                if (Math.Abs(p.x2 - p.x1) >= Math.Abs(p.y2 - p.y1))
                 {
                     p.y2 = p.y1;
                     // X segments are stored with the smaller X first. x01 serves as scratch for
@@ -498,7 +498,7 @@ namespace dranevel
                 // This test runs after the X branch above has set p.y2 = p.y1. That makes the Y
                 // difference zero and this test false, so one click pair never stores both an X
                 // and a Y segment. A tie in the first test goes to the X branch.
-                if (Math.Abs((int) (p.x2 - p.x1)) < Math.Abs((int) (p.y2 - p.y1)))
+                if (Math.Abs(p.x2 - p.x1) < Math.Abs(p.y2 - p.y1))
                 {
                     p.x2 = p.x1;
                     // Y segments are stored with the larger Y first, the reverse of the X order.
@@ -647,7 +647,7 @@ namespace dranevel
                     p.x2 /= 2;
                     p.y2 /= 2;
                 }
-                if (Math.Abs((int) (p.x2 - p.x1)) >= Math.Abs((int) (p.y2 - p.y1)))
+                if (Math.Abs(p.x2 - p.x1) >= Math.Abs(p.y2 - p.y1))
                 {
                     p.y2 = p.y1;
                     if (p.x1 >= p.x2)
@@ -761,7 +761,7 @@ namespace dranevel
                     }
                     this.pictureBox1.Refresh();
                 }
-                if (Math.Abs((int) (p.x2 - p.x1)) < Math.Abs((int) (p.y2 - p.y1)))
+                if (Math.Abs(p.x2 - p.x1) < Math.Abs(p.y2 - p.y1))
                 {
                     p.x2 = p.x1;
                     if (p.y1 <= p.y2)

@@ -27,8 +27,8 @@ namespace dranevel
 
           if (Flag.Hyouji_B == 100)
             {
-              ((Control) pictureBox3).Height = 1152;
-              ((Control) pictureBox3).Width = 828;
+                pictureBox3.Height = 1152;
+                pictureBox3.Width = 828;
               i = 0;
               while (i <= 27)
               {
@@ -64,7 +64,7 @@ namespace dranevel
                   // X labels sit 12 px left of their line, and Draw_y is subtracted from their
                   // height.
                   Point pt = new Point(60 + 36 * i, 624 - Draw_y);
-                  TextRenderer.DrawText((IDeviceContext) e.Graphics, "X" + i.ToString(), font, pt, Color.Blue);
+                  TextRenderer.DrawText(e.Graphics, "X" + i.ToString(), font, pt, Color.Blue);
                   checked { ++i; }
                 }
                 i = 0;
@@ -73,7 +73,7 @@ namespace dranevel
                   // Y labels count upward. Y0 sits beside the bottom line at 1008 and Y27 beside
                   // the top line at 36.
                   Point pt = new Point(771 - Draw_x, 996 - 36 * i);
-                  TextRenderer.DrawText((IDeviceContext) e.Graphics, "Y" + i.ToString(), font, pt, Color.Blue);
+                  TextRenderer.DrawText(e.Graphics, "Y" + i.ToString(), font, pt, Color.Blue);
                   checked { ++i; }
                 }
                 i = 0;
@@ -92,13 +92,13 @@ namespace dranevel
                 }
 
                 // The note is printed only at scale 100, below the grid.
-                e.Graphics.DrawString("注）小屋裏収納は構造ブロックごとに分解して入力。", noteFont, (Brush) noteBrush, 72f, 1080f);
+                e.Graphics.DrawString("注）小屋裏収納は構造ブロックごとに分解して入力。", noteFont, noteBrush, 72f, 1080f);
               }
             }
           if (Flag.Hyouji_B == 200)
             {
-              ((Control) pictureBox3).Height = 2304;
-              ((Control) pictureBox3).Width = 1980;
+                pictureBox3.Height = 2304;
+                pictureBox3.Width = 1980;
               i = 0;
               while (i <= 27)
               {
@@ -132,14 +132,14 @@ namespace dranevel
                 while (i <= 19)
                 {
                   Point pt = new Point(132 + 72 * i, 1602 - Draw_y);
-                  TextRenderer.DrawText((IDeviceContext) e.Graphics, "X" + i.ToString(), font, pt, Color.Blue);
+                  TextRenderer.DrawText(e.Graphics, "X" + i.ToString(), font, pt, Color.Blue);
                   checked { ++i; }
                 }
                 i = 0;
                 while (i <= 27)
                 {
                   Point pt = new Point(768 - Draw_x, 2008 - 72 * i);
-                  TextRenderer.DrawText((IDeviceContext) e.Graphics, "Y" + i.ToString(), font, pt, Color.Blue);
+                  TextRenderer.DrawText(e.Graphics, "Y" + i.ToString(), font, pt, Color.Blue);
                   checked { ++i; }
                 }
                 i = 0;
@@ -324,7 +324,7 @@ namespace dranevel
                   {
                     e.Graphics.FillRectangle(SystemBrushes.ButtonFace, rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
                     e.Graphics.DrawRectangle(yanePen, rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
-                    TextRenderer.DrawText((IDeviceContext) e.Graphics, Shubetsu.ToString(), font, pt, Color.Black);
+                    TextRenderer.DrawText(e.Graphics, Shubetsu.ToString(), font, pt, Color.Black);
                   }
                 }
               if (Flag.Hyouji_B == 200)
@@ -361,7 +361,7 @@ namespace dranevel
                 {
                   e.Graphics.FillRectangle(SystemBrushes.ButtonFace, rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
                   e.Graphics.DrawRectangle(yanePen, rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
-                  TextRenderer.DrawText((IDeviceContext) e.Graphics, Shubetsu.ToString(), font, pt, Color.Black);
+                  TextRenderer.DrawText(e.Graphics, Shubetsu.ToString(), font, pt, Color.Black);
                 }
               }
                 }
@@ -409,7 +409,7 @@ namespace dranevel
                   {
                     e.Graphics.FillRectangle(SystemBrushes.ScrollBar, rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
                     e.Graphics.DrawRectangle(yaneGrayPen, rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
-                    TextRenderer.DrawText((IDeviceContext) e.Graphics, Shubetsu.ToString(), font, pt, Color.Black);
+                    TextRenderer.DrawText(e.Graphics, Shubetsu.ToString(), font, pt, Color.Black);
                   }
                 }
               if (Flag.Hyouji_B == 200)
@@ -446,7 +446,7 @@ namespace dranevel
                 {
                   e.Graphics.FillRectangle(SystemBrushes.ScrollBar, rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
                   e.Graphics.DrawRectangle(yaneGrayPen, rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
-                  TextRenderer.DrawText((IDeviceContext) e.Graphics, Shubetsu.ToString(), font, pt, Color.Black);
+                  TextRenderer.DrawText(e.Graphics, Shubetsu.ToString(), font, pt, Color.Black);
                 }
               }
                 }
@@ -503,7 +503,7 @@ namespace dranevel
                   points[1] = new Point(x03, y02 - 18);
                   points[2] = new Point(x02, y02);
                   // The white fill blanks what lies under the gable before the outline is drawn.
-                  e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                  e.Graphics.FillPolygon(whiteBrush, points);
                   e.Graphics.DrawLine(tsumaPen, x01, y01, x03, y02 - 18);
                   e.Graphics.DrawLine(tsumaPen, x03, y02 - 18, x02, y02);
                   e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -518,7 +518,7 @@ namespace dranevel
                     points[0] = new Point(x01, y01);
                     points[1] = new Point(x02, y02 - 18);
                     points[2] = new Point(x02, y02);
-                    e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                    e.Graphics.FillPolygon(whiteBrush, points);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02 - 18);
                     e.Graphics.DrawLine(tsumaPen, x02, y02 - 18, x02, y01);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -529,7 +529,7 @@ namespace dranevel
                     points[0] = new Point(x01, y01);
                     points[1] = new Point(x01, y02 - 18);
                     points[2] = new Point(x02, y02);
-                    e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                    e.Graphics.FillPolygon(whiteBrush, points);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x01, y02 - 18);
                     e.Graphics.DrawLine(tsumaPen, x01, y02 - 18, x02, y02);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -539,12 +539,12 @@ namespace dranevel
                 {
                   // Types 3 and 4 draw the same band 18 px above the line. Its width x02 - x01 is
                   // positive only when x02 > x01.
-                  e.Graphics.FillRectangle((Brush) whiteBrush, x01, y01 - 18, x02 - x01, 18);
+                  e.Graphics.FillRectangle(whiteBrush, x01, y01 - 18, x02 - x01, 18);
                   e.Graphics.DrawRectangle(tsumaPen, x01, y01 - 18, x02 - x01, 18);
                 }
                 if (Shubetsu == 4)
                 {
-                  e.Graphics.FillRectangle((Brush) whiteBrush, x01, y01 - 18, x02 - x01, 18);
+                  e.Graphics.FillRectangle(whiteBrush, x01, y01 - 18, x02 - x01, 18);
                   e.Graphics.DrawRectangle(tsumaPen, x01, y01 - 18, x02 - x01, 18);
                 }
               }
@@ -570,7 +570,7 @@ namespace dranevel
                   points[0] = new Point(x01, y01);
                   points[1] = new Point(x03, y02 - 18);
                   points[2] = new Point(x02, y02);
-                  e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                  e.Graphics.FillPolygon(whiteBrush, points);
                   e.Graphics.DrawLine(tsumaPen, x01, y01, x03, y02 - 18);
                   e.Graphics.DrawLine(tsumaPen, x03, y02 - 18, x02, y02);
                   e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -583,7 +583,7 @@ namespace dranevel
                     points[0] = new Point(x01, y01);
                     points[1] = new Point(x02, y02 - 18);
                     points[2] = new Point(x02, y02);
-                    e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                    e.Graphics.FillPolygon(whiteBrush, points);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02 - 18);
                     e.Graphics.DrawLine(tsumaPen, x02, y02 - 18, x02, y01);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -594,7 +594,7 @@ namespace dranevel
                     points[0] = new Point(x01, y01);
                     points[1] = new Point(x01, y02 - 18);
                     points[2] = new Point(x02, y02);
-                    e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                    e.Graphics.FillPolygon(whiteBrush, points);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x01, y02 - 18);
                     e.Graphics.DrawLine(tsumaPen, x01, y02 - 18, x02, y02);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -602,12 +602,12 @@ namespace dranevel
                 }
                 if (Shubetsu == 3)
                 {
-                  e.Graphics.FillRectangle((Brush) whiteBrush, x01, y01 - 18, x02 - x01, 18);
+                  e.Graphics.FillRectangle(whiteBrush, x01, y01 - 18, x02 - x01, 18);
                   e.Graphics.DrawRectangle(tsumaPen, x01, y01 - 18, x02 - x01, 18);
                 }
                 if (Shubetsu == 4)
                 {
-                  e.Graphics.FillRectangle((Brush) whiteBrush, x01, y01 - 18, x02 - x01, 18);
+                  e.Graphics.FillRectangle(whiteBrush, x01, y01 - 18, x02 - x01, 18);
                   e.Graphics.DrawRectangle(tsumaPen, x01, y01 - 18, x02 - x01, 18);
                 }
               }
@@ -650,7 +650,7 @@ namespace dranevel
                   points[0] = new Point(x01, y01);
                   points[1] = new Point(x01 - 18, y03);
                   points[2] = new Point(x02, y02);
-                  e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                  e.Graphics.FillPolygon(whiteBrush, points);
                   e.Graphics.DrawLine(tsumaPen, x01, y01, x01 - 18, y03);
                   e.Graphics.DrawLine(tsumaPen, x01 - 18, y03, x02, y02);
                   e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -664,7 +664,7 @@ namespace dranevel
                     points[0] = new Point(x01, y01);
                     points[1] = new Point(x01 - 18, y02);
                     points[2] = new Point(x02, y02);
-                    e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                    e.Graphics.FillPolygon(whiteBrush, points);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x01 - 18, y02);
                     e.Graphics.DrawLine(tsumaPen, x01 - 18, y02, x02, y02);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -675,7 +675,7 @@ namespace dranevel
                     points[0] = new Point(x02, y02);
                     points[1] = new Point(x01 - 18, y01);
                     points[2] = new Point(x01, y01);
-                    e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                    e.Graphics.FillPolygon(whiteBrush, points);
                     e.Graphics.DrawLine(tsumaPen, x02, y02, x01 - 18, y01);
                     e.Graphics.DrawLine(tsumaPen, x01 - 18, y01, x01, y01);
                     e.Graphics.DrawLine(tsumaPen, x02, y02, x01, y01);
@@ -685,12 +685,12 @@ namespace dranevel
                 {
                   // The band sits 18 px left of x01. Its height y01 - y02 is positive only when
                   // y01 > y02.
-                  e.Graphics.FillRectangle((Brush) whiteBrush, x01 - 18, y02, 18, y01 - y02);
+                  e.Graphics.FillRectangle(whiteBrush, x01 - 18, y02, 18, y01 - y02);
                   e.Graphics.DrawRectangle(tsumaPen, x01 - 18, y02, 18, y01 - y02);
                 }
                 if (Shubetsu == 4)
                 {
-                  e.Graphics.FillRectangle((Brush) whiteBrush, x01 - 18, y02, 18, y01 - y02);
+                  e.Graphics.FillRectangle(whiteBrush, x01 - 18, y02, 18, y01 - y02);
                   e.Graphics.DrawRectangle(tsumaPen, x01 - 18, y02, 18, y01 - y02);
                 }
               }
@@ -714,7 +714,7 @@ namespace dranevel
                   points[0] = new Point(x01, y01);
                   points[1] = new Point(x01 - 18, y03);
                   points[2] = new Point(x02, y02);
-                  e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                  e.Graphics.FillPolygon(whiteBrush, points);
                   e.Graphics.DrawLine(tsumaPen, x01, y01, x01 - 18, y03);
                   e.Graphics.DrawLine(tsumaPen, x01 - 18, y03, x02, y02);
                   e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -727,7 +727,7 @@ namespace dranevel
                     points[0] = new Point(x01, y01);
                     points[1] = new Point(x01 - 18, y02);
                     points[2] = new Point(x02, y02);
-                    e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                    e.Graphics.FillPolygon(whiteBrush, points);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x01 - 18, y02);
                     e.Graphics.DrawLine(tsumaPen, x01 - 18, y02, x02, y02);
                     e.Graphics.DrawLine(tsumaPen, x01, y01, x02, y02);
@@ -738,7 +738,7 @@ namespace dranevel
                     points[0] = new Point(x02, y02);
                     points[1] = new Point(x01 - 18, y01);
                     points[2] = new Point(x01, y01);
-                    e.Graphics.FillPolygon((Brush) whiteBrush, points);
+                    e.Graphics.FillPolygon(whiteBrush, points);
                     e.Graphics.DrawLine(tsumaPen, x02, y02, x01 - 18, y01);
                     e.Graphics.DrawLine(tsumaPen, x01 - 18, y01, x01, y01);
                     e.Graphics.DrawLine(tsumaPen, x02, y02, x01, y01);
@@ -746,12 +746,12 @@ namespace dranevel
                 }
                 if (Shubetsu == 3)
                 {
-                  e.Graphics.FillRectangle((Brush) whiteBrush, x01 - 18, y02, 18, y01 - y02);
+                  e.Graphics.FillRectangle(whiteBrush, x01 - 18, y02, 18, y01 - y02);
                   e.Graphics.DrawRectangle(tsumaPen, x01 - 18, y02, 18, y01 - y02);
                 }
                 if (Shubetsu == 4)
                 {
-                  e.Graphics.FillRectangle((Brush) whiteBrush, x01 - 18, y02, 18, y01 - y02);
+                  e.Graphics.FillRectangle(whiteBrush, x01 - 18, y02, 18, y01 - y02);
                   e.Graphics.DrawRectangle(tsumaPen, x01 - 18, y02, 18, y01 - y02);
                 }
               }

@@ -342,12 +342,12 @@ namespace dranevel {
 				p.x1 = 0; p.y1 = 0;
 				x01 = 0; y01 = 0;
 				if(Flag.Hyouji_B == 100) {
-					p.x1 = s100.x((int)(e.X));
-					p.y1 = s100.y((int)(e.Y));
+					p.x1 = s100.x(e.X);
+					p.y1 = s100.y(e.Y);
 				}
 				if(Flag.Hyouji_B == 200) {
-					p.x1 = s200.x((int)(e.X));
-					p.y1 = s200.y((int)(e.Y));
+					p.x1 = s200.x(e.X);
+					p.y1 = s200.y(e.Y);
 					// At the 200 display, snapped pixels are halved so every stored value stays in
 					// 100-display units. Paint doubles them back, so a snapped 288 is stored as
 					// 144 and drawn at 288.
@@ -367,25 +367,25 @@ namespace dranevel {
 						// MouseMove knows there is no frame to erase yet. Any other press, of any
 						// button, ends the band.
 						if(e.Button == MouseButtons.Left && drawFlag == false) {
-							pt_1.X = s100.x((int)(e.X));
-							pt_1.Y = s100.y((int)(e.Y));
+							pt_1.X = s100.x(e.X);
+							pt_1.Y = s100.y(e.Y);
 							drawFlag = true;
 							pt_2.X = -1; pt_2.Y = -1;
 						} else {
-							pt_2.X = s100.x((int)(e.X));
-							pt_2.Y = s100.y((int)(e.Y));
+							pt_2.X = s100.x(e.X);
+							pt_2.Y = s100.y(e.Y);
 							drawFlag = false;
 						}
 					}
 					if(Flag.Hyouji_B == 200) {
 						if(e.Button == MouseButtons.Left && drawFlag == false) {
-							pt_1.X = s200.x((int)(e.X));
-							pt_1.Y = s200.y((int)(e.Y));
+							pt_1.X = s200.x(e.X);
+							pt_1.Y = s200.y(e.Y);
 							drawFlag = true;
 							pt_2.X = -1; pt_2.Y = -1;
 						} else {
-							pt_2.X = s200.x((int)(e.X));
-							pt_2.Y = s200.y((int)(e.Y));
+							pt_2.X = s200.x(e.X);
+							pt_2.Y = s200.y(e.Y);
 							drawFlag = false;
 						}
 					}
@@ -401,14 +401,14 @@ namespace dranevel {
 					Str_1 = "";
 					#region 1通常
 					if(Flag.Hyouji_B == 100) {
-						p.x2 = s100.x((int)(e.X));
-						p.y2 = s100.y((int)(e.Y));
+						p.x2 = s100.x(e.X);
+						p.y2 = s100.y(e.Y);
 					}
 					#endregion
 					#region 2拡大
 					if(Flag.Hyouji_B == 200) {
-						p.x2 = s200.x((int)(e.X));
-						p.y2 = s200.y((int)(e.Y));
+						p.x2 = s200.x(e.X);
+						p.y2 = s200.y(e.Y);
 						p.x2 = p.x2 / 2; p.y2 = p.y2 / 2;
 					}
 					#endregion
@@ -534,14 +534,14 @@ namespace dranevel {
 					p.x1 = 0; p.y1 = 0;
 					#region 1通常
 					if(Flag.Hyouji_B == 100) {
-						p.x1 = s100.x((int)(e.X));
-						p.y1 = s100.y((int)(e.Y));
+						p.x1 = s100.x(e.X);
+						p.y1 = s100.y(e.Y);
 					}
 					#endregion
 					#region 2拡大
 					if(Flag.Hyouji_B == 200) {
-						p.x1 = s200.x((int)(e.X));
-						p.y1 = s200.y((int)(e.Y));
+						p.x1 = s200.x(e.X);
+						p.y1 = s200.y(e.Y);
 						p.x1 = p.x1 / 2; p.y1 = p.y1 / 2;
 					}
 					#endregion
@@ -572,12 +572,12 @@ namespace dranevel {
 				}
 			}
 			if(Flag.Hyouji_B == 100) {
-				pt_2.X = s100.x((int)(e.X));
-				pt_2.Y = s100.y((int)(e.Y));
+				pt_2.X = s100.x(e.X);
+				pt_2.Y = s100.y(e.Y);
 			}
 			if(Flag.Hyouji_B == 200) {
-				pt_2.X = s200.x((int)(e.X));
-				pt_2.Y = s200.y((int)(e.Y));
+				pt_2.X = s200.x(e.X);
+				pt_2.Y = s200.y(e.Y);
 			}
 			DrawRubberRect_5(pt_1, pt_2);
 		}

@@ -757,7 +757,7 @@ namespace dranevel
 			// value is kept, and it starts at 0.
 			if(Col_Hon!= 0)
 			{
-				Col_Chokkaritsu = (double)Jufu_Hon/(double)Col_Hon;
+				Col_Chokkaritsu = Jufu_Hon / (double)Col_Hon;
 			}
 			Str_Col_Chokkaritsu = Col_Chokkaritsu.ToString("0.00");
 

@@ -465,7 +465,7 @@ namespace dranevel
                         y01 = x2F_Br.ichi[k, 2];
                         x02 = x2F_Br.ichi[k, 3];
                         y02 = x2F_Br.ichi[k, 4];
-                        k3 = (int)x2F_Br.ichi[k, 5];
+                        k3 = x2F_Br.ichi[k, 5];
                         // A horizontal member matches only when the point is exactly on its y
                         // (column 4) and between columns 1 and 3, so the left end must be in
                         // column 1. The test is exact equality, so the point must land on the very
@@ -545,7 +545,7 @@ namespace dranevel
                         y01 = y2F_Br.ichi[k, 2];
                         x02 = y2F_Br.ichi[k, 3];
                         y02 = y2F_Br.ichi[k, 4];
-                        k3 = (int)y2F_Br.ichi[k, 5];
+                        k3 = y2F_Br.ichi[k, 5];
                         // A vertical member matches only when the point is exactly on its x and
                         // between its ends. Column 2 must hold the larger y and column 4 the
                         // smaller; a member stored with its ends the other way round is never
@@ -628,7 +628,7 @@ namespace dranevel
                         y01 = x2F_Tsuchi.ichi[k, 2];
                         x02 = x2F_Tsuchi.ichi[k, 3];
                         y02 = x2F_Tsuchi.ichi[k, 4];
-                        k3 = (int)x2F_Tsuchi.ichi[k, 5];
+                        k3 = x2F_Tsuchi.ichi[k, 5];
                         // Left end in column 1, exact match on y, as in Teisei_2F_Br.
                         if ((x1 >= x01 && x1 <= x02 && y1 == y02))
                         {
@@ -697,7 +697,7 @@ namespace dranevel
                         y01 = y2F_Tsuchi.ichi[k, 2];
                         x02 = y2F_Tsuchi.ichi[k, 3];
                         y02 = y2F_Tsuchi.ichi[k, 4];
-                        k3 = (int)y2F_Tsuchi.ichi[k, 5];
+                        k3 = y2F_Tsuchi.ichi[k, 5];
                         // Column 2 must hold the larger y of a vertical member for it to match.
                         if ((x1 == x01 && y1 <= y01 && y1 >= y02))
                         {
@@ -775,7 +775,7 @@ namespace dranevel
                         y01 = x2F_Wall.ichi[k, 2];
                         x02 = x2F_Wall.ichi[k, 3];
                         y02 = x2F_Wall.ichi[k, 4];
-                        k3 = (int)x2F_Wall.ichi[k, 5];
+                        k3 = x2F_Wall.ichi[k, 5];
                         // Left end in column 1, exact match on y, as in Teisei_2F_Br.
                         if ((x1 >= x01 && x1 <= x02 && y1 == y02))
                         {
@@ -845,7 +845,7 @@ namespace dranevel
                         y01 = y2F_Wall.ichi[k, 2];
                         x02 = y2F_Wall.ichi[k, 3];
                         y02 = y2F_Wall.ichi[k, 4];
-                        k3 = (int)y2F_Wall.ichi[k, 5];
+                        k3 = y2F_Wall.ichi[k, 5];
                         // Column 2 must hold the larger y of a vertical member for it to match.
                         if ((x1 == x01 && y1 <= y01 && y1 >= y02))
                         {

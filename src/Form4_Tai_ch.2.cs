@@ -417,9 +417,9 @@ namespace dranevel
 						// example, x = 144 gives (144 - 72) / 36 = 2, and y = 936 gives (1008 -
 						// 936) / 36 = 2, so the message reads "Y2通 X2". Values off the grid give
 						// fractions such as 2.5.
-						num2 = (double)((int)x2F_Kabe.ichi[num, 1] - 72) / 36.0;
+						num2 = (x2F_Kabe.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x2F_Kabe.ichi[num, 2]) / 36.0;
+						num2 = (1008 - x2F_Kabe.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox36 = textBox1;
 						textBox36.Text = textBox36.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向壁が柱に接続していません。\r\n";
@@ -430,9 +430,9 @@ namespace dranevel
 				{
 					if (y2F_Kabe.ichi[num, 1] > 0 && y2F_Kabe.ichi[num, 2] > 0 && y2F_Kabe.ichi[num, 6] < 2)
 					{
-						num2 = (double)((int)y2F_Kabe.ichi[num, 1] - 72) / 36.0;
+						num2 = (y2F_Kabe.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y2F_Kabe.ichi[num, 2]) / 36.0;
+						num2 = (1008 - y2F_Kabe.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox37 = textBox1;
 						textBox37.Text = textBox37.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向壁が柱に接続していません。\r\n";
@@ -443,9 +443,9 @@ namespace dranevel
 				{
 					if (x2F_Kaiko.ichi[num, 1] > 0 && x2F_Kaiko.ichi[num, 2] > 0 && x2F_Kaiko.ichi[num, 6] < 2)
 					{
-						num2 = (double)((int)x2F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						num2 = (x2F_Kaiko.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x2F_Kaiko.ichi[num, 2]) / 36.0;
+						num2 = (1008 - x2F_Kaiko.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox38 = textBox1;
 						textBox38.Text = textBox38.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が柱に接続していません。\r\n";
@@ -456,9 +456,9 @@ namespace dranevel
 				{
 					if (y2F_Kaiko.ichi[num, 1] > 0 && y2F_Kaiko.ichi[num, 2] > 0 && y2F_Kaiko.ichi[num, 6] < 2)
 					{
-						num2 = (double)((int)y2F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						num2 = (y2F_Kaiko.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y2F_Kaiko.ichi[num, 2]) / 36.0;
+						num2 = (1008 - y2F_Kaiko.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox39 = textBox1;
 						textBox39.Text = textBox39.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が柱に接続していません。\r\n";
@@ -469,9 +469,9 @@ namespace dranevel
 				{
 					if (x2F_Kaiko.ichi[num, 1] > 0 && x2F_Kaiko.ichi[num, 2] > 0 && x2F_Kaiko.ichi[num, 7] == 2)
 					{
-						num2 = (double)((int)x2F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						num2 = (x2F_Kaiko.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x2F_Kaiko.ichi[num, 2]) / 36.0;
+						num2 = (1008 - x2F_Kaiko.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox40 = textBox1;
 						textBox40.Text = textBox40.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が壁と重複しています。\r\n";
@@ -482,9 +482,9 @@ namespace dranevel
 				{
 					if (y2F_Kaiko.ichi[num, 1] > 0 && y2F_Kaiko.ichi[num, 2] > 0 && y2F_Kaiko.ichi[num, 7] == 2)
 					{
-						num2 = (double)((int)y2F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						num2 = (y2F_Kaiko.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y2F_Kaiko.ichi[num, 2]) / 36.0;
+						num2 = (1008 - y2F_Kaiko.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox41 = textBox1;
 						textBox41.Text = textBox41.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が壁と重複しています。\r\n";
@@ -648,9 +648,9 @@ namespace dranevel
 				{
 					if (x1F_Kabe.ichi[num, 1] > 0 && x1F_Kabe.ichi[num, 2] > 0 && x1F_Kabe.ichi[num, 6] < 2)
 					{
-						num2 = (double)((int)x1F_Kabe.ichi[num, 1] - 72) / 36.0;
+						num2 = (x1F_Kabe.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x1F_Kabe.ichi[num, 2]) / 36.0;
+						num2 = (1008 - x1F_Kabe.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox43 = textBox1;
 						textBox43.Text = textBox43.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向壁が柱に接続していません。\r\n";
@@ -661,9 +661,9 @@ namespace dranevel
 				{
 					if (y1F_Kabe.ichi[num, 1] > 0 && y1F_Kabe.ichi[num, 2] > 0 && y1F_Kabe.ichi[num, 6] < 2)
 					{
-						num2 = (double)((int)y1F_Kabe.ichi[num, 1] - 72) / 36.0;
+						num2 = (y1F_Kabe.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y1F_Kabe.ichi[num, 2]) / 36.0;
+						num2 = (1008 - y1F_Kabe.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox44 = textBox1;
 						textBox44.Text = textBox44.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向壁が柱に接続していません。\r\n";
@@ -674,9 +674,9 @@ namespace dranevel
 				{
 					if (x1F_Kaiko.ichi[num, 1] > 0 && x1F_Kaiko.ichi[num, 2] > 0 && x1F_Kaiko.ichi[num, 6] < 2)
 					{
-						num2 = (double)((int)x1F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						num2 = (x1F_Kaiko.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x1F_Kaiko.ichi[num, 2]) / 36.0;
+						num2 = (1008 - x1F_Kaiko.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox45 = textBox1;
 						textBox45.Text = textBox45.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が柱に接続していません。\r\n";
@@ -687,9 +687,9 @@ namespace dranevel
 				{
 					if (y1F_Kaiko.ichi[num, 1] > 0 && y1F_Kaiko.ichi[num, 2] > 0 && y1F_Kaiko.ichi[num, 6] < 2)
 					{
-						num2 = (double)((int)y1F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						num2 = (y1F_Kaiko.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y1F_Kaiko.ichi[num, 2]) / 36.0;
+						num2 = (1008 - y1F_Kaiko.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox46 = textBox1;
 						textBox46.Text = textBox46.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が柱に接続していません。\r\n";
@@ -700,9 +700,9 @@ namespace dranevel
 				{
 					if (x1F_Kaiko.ichi[num, 1] > 0 && x1F_Kaiko.ichi[num, 2] > 0 && x1F_Kaiko.ichi[num, 7] == 2)
 					{
-						num2 = (double)((int)x1F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						num2 = (x1F_Kaiko.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x1F_Kaiko.ichi[num, 2]) / 36.0;
+						num2 = (1008 - x1F_Kaiko.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox47 = textBox1;
 						textBox47.Text = textBox47.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が壁と重複しています。\r\n";
@@ -713,9 +713,9 @@ namespace dranevel
 				{
 					if (y1F_Kaiko.ichi[num, 1] > 0 && y1F_Kaiko.ichi[num, 2] > 0 && y1F_Kaiko.ichi[num, 7] == 2)
 					{
-						num2 = (double)((int)y1F_Kaiko.ichi[num, 1] - 72) / 36.0;
+						num2 = (y1F_Kaiko.ichi[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y1F_Kaiko.ichi[num, 2]) / 36.0;
+						num2 = (1008 - y1F_Kaiko.ichi[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox48 = textBox1;
 						textBox48.Text = textBox48.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が壁と重複しています。\r\n";
@@ -781,15 +781,15 @@ namespace dranevel
 						y01 = F1_Yane.ichi[num, 2];
 						x02 = F1_Yane.ichi[num, 3];
 						y02 = F1_Yane.ichi[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text3 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text4 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text5 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text6 = num2.ToString();
 						TextBox textBox50 = textBox1;
 						textBox50.Text = textBox50.Text + "1階構造ブロックX" + text3 + ",Y" + text4 + "の隅部に柱がありません。\r\n";
@@ -801,15 +801,15 @@ namespace dranevel
 						y01 = F1_Yane.ichi[num, 2];
 						x02 = F1_Yane.ichi[num, 3];
 						y02 = F1_Yane.ichi[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text3 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text4 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text5 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text6 = num2.ToString();
 						TextBox textBox51 = textBox1;
 						textBox51.Text = textBox51.Text + "1階構造ブロックX" + text3 + ",Y" + text6 + "の隅部に柱がありません。\r\n";
@@ -821,15 +821,15 @@ namespace dranevel
 						y01 = F1_Yane.ichi[num, 2];
 						x02 = F1_Yane.ichi[num, 3];
 						y02 = F1_Yane.ichi[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text3 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text4 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text5 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text6 = num2.ToString();
 						TextBox textBox52 = textBox1;
 						textBox52.Text = textBox52.Text + "1階構造ブロックX" + text5 + ",Y" + text6 + "の隅部に柱がありません。\r\n";
@@ -841,15 +841,15 @@ namespace dranevel
 						y01 = F1_Yane.ichi[num, 2];
 						x02 = F1_Yane.ichi[num, 3];
 						y02 = F1_Yane.ichi[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text3 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text4 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text5 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text6 = num2.ToString();
 						TextBox textBox53 = textBox1;
 						textBox53.Text = textBox53.Text + "1階構造ブロックX" + text5 + ",Y" + text4 + "の隅部に柱がありません。\r\n";
@@ -887,15 +887,15 @@ namespace dranevel
 						y01 = FB_Yane.ichi[num, 2];
 						x02 = FB_Yane.ichi[num, 3];
 						y02 = FB_Yane.ichi[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text3 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text4 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text5 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text6 = num2.ToString();
 						TextBox textBox54 = textBox1;
 						textBox54.Text = textBox54.Text + "1階床矩形X" + text3 + ",Y" + text4 + "--X" + text5 + ",Y" + text6 + "が1階構造ブロックの枠内に納まっていません。\r\n";
@@ -914,9 +914,9 @@ namespace dranevel
 				{
 					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] == 0 && x2F_Taiyoso.c[num, 7] == 0 && x2F_Taiyoso.c[num, 8] == 0 && x2F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)x2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (x2F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x2F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - x2F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox55 = textBox1;
 						textBox55.Text = textBox55.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向面材壁が柱に接続していません。\r\n";
@@ -927,9 +927,9 @@ namespace dranevel
 				{
 					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] == 0 && y2F_Taiyoso.c[num, 7] == 0 && y2F_Taiyoso.c[num, 8] == 0 && y2F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)y2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (y2F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y2F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - y2F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox56 = textBox1;
 						textBox56.Text = textBox56.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向面材壁が柱に接続していません。\r\n";
@@ -940,9 +940,9 @@ namespace dranevel
 				{
 					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] > 0 && x2F_Taiyoso.c[num, 7] > 0 && x2F_Taiyoso.c[num, 8] == 0 && x2F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)x2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (x2F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x2F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - x2F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox57 = textBox1;
 						textBox57.Text = textBox57.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向筋カイが柱に接続していません。\r\n";
@@ -953,9 +953,9 @@ namespace dranevel
 				{
 					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] > 0 && y2F_Taiyoso.c[num, 7] > 0 && y2F_Taiyoso.c[num, 8] == 0 && y2F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)y2F_Taiyoso.c[num, 1] - 64) / 36.0;
+						num2 = (y2F_Taiyoso.c[num, 1] - 64) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y2F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - y2F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox58 = textBox1;
 						textBox58.Text = textBox58.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向筋カイが柱に接続していません。\r\n";
@@ -966,9 +966,9 @@ namespace dranevel
 				{
 					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] == 0 && x2F_Taiyoso.c[num, 7] == 0 && x2F_Taiyoso.c[num, 8] > 0 && x2F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)x2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (x2F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x2F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - x2F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox59 = textBox1;
 						textBox59.Text = textBox59.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向土壁が柱に接続していません。\r\n";
@@ -979,9 +979,9 @@ namespace dranevel
 				{
 					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] == 0 && y2F_Taiyoso.c[num, 7] == 0 && y2F_Taiyoso.c[num, 8] > 0 && y2F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)y2F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (y2F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y2F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - y2F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox60 = textBox1;
 						textBox60.Text = textBox60.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向土壁が柱に接続していません。\r\n";
@@ -1024,9 +1024,9 @@ namespace dranevel
 					{
 						if (x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] < x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 1] > 0)
 						{
-							num2 = (double)((int)x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
+							num2 = (x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
 							text = num2.ToString();
-							num2 = (double)(1008 - (int)x2F_Taiyoso.c[num19, 2]) / 36.0;
+							num2 = (1008 - x2F_Taiyoso.c[num19, 2]) / 36.0;
 							text2 = num2.ToString();
 							TextBox textBox65 = textBox1;
 							textBox65.Text = textBox65.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
@@ -1034,9 +1034,9 @@ namespace dranevel
 						}
 						if (x2F_Kaiko.ichi[num, 1] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 1] > 0)
 						{
-							num2 = (double)((int)x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
+							num2 = (x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
 							text = num2.ToString();
-							num2 = (double)(1008 - (int)x2F_Taiyoso.c[num19, 2]) / 36.0;
+							num2 = (1008 - x2F_Taiyoso.c[num19, 2]) / 36.0;
 							text2 = num2.ToString();
 							TextBox textBox66 = textBox1;
 							textBox66.Text = textBox66.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
@@ -1044,9 +1044,9 @@ namespace dranevel
 						}
 						if (x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 1] > 0)
 						{
-							num2 = (double)((int)x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
+							num2 = (x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
 							text = num2.ToString();
-							num2 = (double)(1008 - (int)x2F_Taiyoso.c[num19, 2]) / 36.0;
+							num2 = (1008 - x2F_Taiyoso.c[num19, 2]) / 36.0;
 							text2 = num2.ToString();
 							TextBox textBox67 = textBox1;
 							textBox67.Text = textBox67.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
@@ -1060,9 +1060,9 @@ namespace dranevel
 					{
 						if (y2F_Kaiko.ichi[num, 2] < y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
 						{
-							num2 = (double)((int)y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
+							num2 = (y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
 							text = num2.ToString();
-							num2 = (double)(1008 - (int)y2F_Taiyoso.c[num20, 2]) / 36.0;
+							num2 = (1008 - y2F_Taiyoso.c[num20, 2]) / 36.0;
 							text2 = num2.ToString();
 							TextBox textBox68 = textBox1;
 							textBox68.Text = textBox68.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
@@ -1070,9 +1070,9 @@ namespace dranevel
 						}
 						if (y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] > y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
 						{
-							num2 = (double)((int)y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
+							num2 = (y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
 							text = num2.ToString();
-							num2 = (double)(1008 - (int)y2F_Taiyoso.c[num20, 2]) / 36.0;
+							num2 = (1008 - y2F_Taiyoso.c[num20, 2]) / 36.0;
 							text2 = num2.ToString();
 							TextBox textBox69 = textBox1;
 							textBox69.Text = textBox69.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
@@ -1080,9 +1080,9 @@ namespace dranevel
 						}
 						if (y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
 						{
-							num2 = (double)((int)y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
+							num2 = (y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
 							text = num2.ToString();
-							num2 = (double)(1008 - (int)y2F_Taiyoso.c[num20, 2]) / 36.0;
+							num2 = (1008 - y2F_Taiyoso.c[num20, 2]) / 36.0;
 							text2 = num2.ToString();
 							TextBox textBox70 = textBox1;
 							textBox70.Text = textBox70.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
@@ -1097,9 +1097,9 @@ namespace dranevel
 				{
 					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] == 0 && x1F_Taiyoso.c[num, 7] == 0 && x1F_Taiyoso.c[num, 8] == 0 && x1F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)x1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (x1F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x1F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - x1F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox71 = textBox1;
 						textBox71.Text = textBox71.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向面材壁が柱に接続していません。\r\n";
@@ -1110,9 +1110,9 @@ namespace dranevel
 				{
 					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] == 0 && y1F_Taiyoso.c[num, 7] == 0 && y1F_Taiyoso.c[num, 8] == 0 && y1F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)y1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (y1F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y1F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - y1F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox72 = textBox1;
 						textBox72.Text = textBox72.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向面材壁が柱に接続していません。\r\n";
@@ -1123,9 +1123,9 @@ namespace dranevel
 				{
 					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] > 0 && x1F_Taiyoso.c[num, 7] > 0 && x1F_Taiyoso.c[num, 8] == 0 && x1F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)x1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (x1F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x1F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - x1F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox73 = textBox1;
 						textBox73.Text = textBox73.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向筋カイが柱に接続していません。\r\n";
@@ -1136,9 +1136,9 @@ namespace dranevel
 				{
 					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] > 0 && y1F_Taiyoso.c[num, 7] > 0 && y1F_Taiyoso.c[num, 8] == 0 && y1F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)y1F_Taiyoso.c[num, 1] - 64) / 36.0;
+						num2 = (y1F_Taiyoso.c[num, 1] - 64) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y1F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - y1F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox74 = textBox1;
 						textBox74.Text = textBox74.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向筋カイが柱に接続していません。\r\n";
@@ -1149,9 +1149,9 @@ namespace dranevel
 				{
 					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] == 0 && x1F_Taiyoso.c[num, 7] == 0 && x1F_Taiyoso.c[num, 8] > 0 && x1F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)x1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (x1F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)x1F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - x1F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox75 = textBox1;
 						textBox75.Text = textBox75.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向土壁が柱に接続していません。\r\n";
@@ -1162,9 +1162,9 @@ namespace dranevel
 				{
 					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] == 0 && y1F_Taiyoso.c[num, 7] == 0 && y1F_Taiyoso.c[num, 8] > 0 && y1F_Taiyoso.c[num, 9] < 2)
 					{
-						num2 = (double)((int)y1F_Taiyoso.c[num, 1] - 72) / 36.0;
+						num2 = (y1F_Taiyoso.c[num, 1] - 72) / 36.0;
 						text = num2.ToString();
-						num2 = (double)(1008 - (int)y1F_Taiyoso.c[num, 2]) / 36.0;
+						num2 = (1008 - y1F_Taiyoso.c[num, 2]) / 36.0;
 						text2 = num2.ToString();
 						TextBox textBox76 = textBox1;
 						textBox76.Text = textBox76.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向土壁が柱に接続していません。\r\n";
@@ -1418,15 +1418,15 @@ namespace dranevel
 						y01 = F1x_Oobari.c[num, 2];
 						x02 = F1x_Oobari.c[num, 3];
 						y02 = F1x_Oobari.c[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text7 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text8 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text9 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text10 = num2.ToString();
 						TextBox textBox81 = textBox1;
 						textBox81.Text = textBox81.Text + "1階X方向壁または開口がX" + text7 + ",Y" + text8 + "でつながっていません。\r\n";
@@ -1438,15 +1438,15 @@ namespace dranevel
 						y01 = F1x_Oobari.c[num, 2];
 						x02 = F1x_Oobari.c[num, 3];
 						y02 = F1x_Oobari.c[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text7 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text8 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text9 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text10 = num2.ToString();
 						TextBox textBox82 = textBox1;
 						textBox82.Text = textBox82.Text + "1階X方向壁または開口がX" + text9 + ",Y" + text10 + "でつながっていません。\r\n";
@@ -1637,15 +1637,15 @@ namespace dranevel
 						y01 = F1y_Oobari.c[num, 2];
 						x02 = F1y_Oobari.c[num, 3];
 						y02 = F1y_Oobari.c[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text7 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text8 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text9 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text10 = num2.ToString();
 						TextBox textBox83 = textBox1;
 						textBox83.Text = textBox83.Text + "1階Y方向壁または開口がX" + text7 + ",Y" + text8 + "でつながっていません。\r\n";
@@ -1657,15 +1657,15 @@ namespace dranevel
 						y01 = F1y_Oobari.c[num, 2];
 						x02 = F1y_Oobari.c[num, 3];
 						y02 = F1y_Oobari.c[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text7 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text8 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text9 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text10 = num2.ToString();
 						TextBox textBox84 = textBox1;
 						textBox84.Text = textBox84.Text + "1階Y方向壁または開口がX" + text9 + ",Y" + text10 + "でつながっていません。\r\n";
@@ -1754,15 +1754,15 @@ namespace dranevel
 						y01 = array2[num, 2];
 						x02 = array2[num, 3];
 						y02 = array2[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text11 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text12 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text13 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text14 = num2.ToString();
 						TextBox textBox85 = textBox1;
 						textBox85.Text = textBox85.Text + "Ｘ方向耐力壁がX" + text11 + ",Y" + text12 + "で構造ブロックの外周辺にありません。\r\n";
@@ -1834,15 +1834,15 @@ namespace dranevel
 						y01 = array3[num, 2];
 						x02 = array3[num, 3];
 						y02 = array3[num, 4];
-						num2 = (double)x01 - 72.0;
+						num2 = x01 - 72.0;
 						num2 /= 36.0;
 						text11 = num2.ToString();
-						num2 = (double)(1008 - y01) / 36.0;
+						num2 = (1008 - y01) / 36.0;
 						text12 = num2.ToString();
-						num2 = (double)x02 - 72.0;
+						num2 = x02 - 72.0;
 						num2 /= 36.0;
 						text13 = num2.ToString();
-						num2 = (double)(1008 - y02) / 36.0;
+						num2 = (1008 - y02) / 36.0;
 						text14 = num2.ToString();
 						TextBox textBox86 = textBox1;
 						textBox86.Text = textBox86.Text + "Ｙ方向耐力壁がX" + text11 + ",Y" + text12 + "で構造ブロックの外周辺にありません。\r\n";

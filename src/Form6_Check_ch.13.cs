@@ -530,9 +530,9 @@ namespace dranevel
                     // example, x=144 gives (144-72)/36 = 2, and y=936 gives (1008-936)/36 = 2.
                     // Off-grid points print as fractions.
                     c1 = (((double)x01 - 72) / 36).ToString();
-                    d1 = (((double)1008 - (double)y01) / 36).ToString();
+                    d1 = ((1008 - (double)y01) / 36).ToString();
                     g1 = (((double)x02 - 72) / 36).ToString();
-                    h1 = (((double)1008 - (double)y02) / 36).ToString();
+                    h1 = ((1008 - (double)y02) / 36).ToString();
                     textBox1.Text = textBox1.Text + "Y" + d1 + "通り,X" + c1 + "--X" + g1 + "基礎梁が柱と柱間にありません。\r\n";
                     err_kiso = 0;
                 }
@@ -546,9 +546,9 @@ namespace dranevel
                     x02 = y1F_Kenteihari.c[ck,3];
                     y02 = y1F_Kenteihari.c[ck,4];
                     c1 = (((double)x01 - 72) / 36).ToString();
-                    d1 = (((double)1008 - (double)y01) / 36).ToString();
+                    d1 = ((1008 - (double)y01) / 36).ToString();
                     g1 = (((double)x02 - 72) / 36).ToString();
-                    h1 = (((double)1008 - (double)y02) / 36).ToString();
+                    h1 = ((1008 - (double)y02) / 36).ToString();
                     textBox1.Text = textBox1.Text + "X" + c1 + "通り,Y" + d1 + "--Y" + h1 + "基礎梁が柱と柱間にありません。\r\n";
                     err_kiso = 0;
                 }
@@ -564,7 +564,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 3)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ａ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -574,7 +574,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 4)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ａ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -584,7 +584,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 5)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ａ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -594,7 +594,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 3)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｂ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -604,7 +604,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 4)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｂ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -614,7 +614,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 5)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｂ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -624,7 +624,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 3)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｃ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -634,7 +634,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 4)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｃ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -644,7 +644,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 5)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｃ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -654,7 +654,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 3)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｄ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -664,7 +664,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 4)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｄ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -674,7 +674,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 5)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｄ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -684,7 +684,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 3)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｅ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -694,7 +694,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 4)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｅ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -704,7 +704,7 @@ namespace dranevel
                     if (xGL_YukaBeam.ichi[cn,6] >= 5)
                     {
                         x0 = (((double)xGL_YukaBeam.ichi[cn,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
+                        y0 = ((1008 - (double)xGL_YukaBeam.ichi[cn,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向Ｅ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -719,7 +719,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 3)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ａ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -729,7 +729,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 4)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ａ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -739,7 +739,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 5)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ａ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -749,7 +749,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 3)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｂ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -759,7 +759,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 4)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｂ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -769,7 +769,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 5)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｂ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -779,7 +779,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 3)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｃ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -789,7 +789,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 4)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｃ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -799,7 +799,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 5)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｃ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -809,7 +809,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 3)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｄ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -819,7 +819,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 4)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｄ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -829,7 +829,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 5)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｄ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -839,7 +839,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 3)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｅ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -849,7 +849,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 4)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｅ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -859,7 +859,7 @@ namespace dranevel
                     if (yGL_YukaBeam.ichi[dt,6] >= 5)
                     {
                         x0 = (((double)yGL_YukaBeam.ichi[dt,1] - 72) / 36).ToString();
-                        y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
+                        y0 = ((1008 - (double)yGL_YukaBeam.ichi[dt,2]) / 36).ToString();
                         textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向Ｅ基礎、梁巾に比して鉄筋が多すぎます。\r\n";
                         err_kiso = 0;
                     }
@@ -873,7 +873,7 @@ namespace dranevel
                 if ((xGL_YukaBeam.ichi[ez,1] >= 72) && (xGL_YukaBeam.ichi[ez,8] < 2))
                 {
                     x0 = (((double)xGL_YukaBeam.ichi[ez,1] - 72) / 36).ToString();
-                    y0 = (((double)1008 - (double)xGL_YukaBeam.ichi[ez,2]) / 36).ToString();
+                    y0 = ((1008 - (double)xGL_YukaBeam.ichi[ez,2]) / 36).ToString();
                     textBox1.Text = textBox1.Text + "Y" + y0 + "通 X" + x0 + "を始点とするX方向基礎梁が柱間からずれています。\r\n";
                     err_kiso = 0;
                 }
@@ -883,7 +883,7 @@ namespace dranevel
                 if ((yGL_YukaBeam.ichi[fc,1] >= 72) && (yGL_YukaBeam.ichi[fc,8] < 2))
                 {
                     x0 = (((double)yGL_YukaBeam.ichi[fc,1] - 72) / 36).ToString();
-                    y0 = (((double)1008 - (double)yGL_YukaBeam.ichi[fc,2]) / 36).ToString();
+                    y0 = ((1008 - (double)yGL_YukaBeam.ichi[fc,2]) / 36).ToString();
                     textBox1.Text = textBox1.Text + "X" + x0 + "通 Y" + y0 + "を始点とするY方向基礎梁が柱間からずれています。\r\n";
                     err_kiso = 0;
                 }
@@ -922,9 +922,9 @@ namespace dranevel
                     x02 = FB_Yane.ichi[fm,3];
                     y02 = FB_Yane.ichi[fm,4];
                     c1 = (((double)x01 - 72) / 36).ToString();
-                    d1 = (((double)1008 - (double)y01) / 36).ToString();
+                    d1 = ((1008 - (double)y01) / 36).ToString();
                     g1 = (((double)x02 - 72) / 36).ToString();
-                    h1 = (((double)1008 - (double)y02) / 36).ToString();
+                    h1 = ((1008 - (double)y02) / 36).ToString();
                     textBox1.Text = textBox1.Text + "1階床矩形X" + c1 + ",Y" + d1 + "--X" + g1 + ",Y" + h1 + "が1階構造ブロックの枠内に納まっていません。\r\n";
                     err_kiso = 0;
                 }
@@ -958,9 +958,9 @@ namespace dranevel
                         x02 = GL_Beta.ichi[fv,3];
                         y02 = GL_Beta.ichi[fv,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "べた基礎底盤X" + c1 + ",Y" + d1 + "--X" + g1 + ",Y" + h1 + "と1階構造ブロックとが一致しません。\r\n";
                         err_kiso = 0;
                     }
@@ -992,9 +992,9 @@ namespace dranevel
                         x02 = F1_Yane.ichi[gd,3];
                         y02 = F1_Yane.ichi[gd,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "べた基礎底盤X" + c1 + ",Y" + d1 + "--X" + g1 + ",Y" + h1 + "で入力忘れです。\r\n";
                         err_kiso = 0;
                     }
@@ -1218,9 +1218,9 @@ namespace dranevel
                         x02 = F1x_Oobari.c[ik,3];
                         y02 = F1x_Oobari.c[ik,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "1階X方向壁または開口がX" + c1 + ",Y" + d1 + "でつながっていません。\r\n";
                         err_kiso = 0;
                     }
@@ -1231,9 +1231,9 @@ namespace dranevel
                         x02 = F1x_Oobari.c[ik,3];
                         y02 = F1x_Oobari.c[ik,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "1階X方向壁または開口がX" + g1 + ",Y" + h1 + "でつながっていません。\r\n";
                         err_kiso = 0;
                     }
@@ -1403,9 +1403,9 @@ namespace dranevel
                         x02 = F1y_Oobari.c[kg,3];
                         y02 = F1y_Oobari.c[kg,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "1階Y方向壁または開口がX" + c1 + ",Y" + d1 + "でつながっていません。\r\n";
                         err_kiso = 0;
                     }
@@ -1416,9 +1416,9 @@ namespace dranevel
                         x02 = F1y_Oobari.c[kg,3];
                         y02 = F1y_Oobari.c[kg,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "1階Y方向壁または開口がX" + g1 + ",Y" + h1 + "でつながっていません。\r\n";
                         err_kiso = 0;
                     }
@@ -1598,9 +1598,9 @@ namespace dranevel
                         x02 = FBx_Oobari.c[mi,3];
                         y02 = FBx_Oobari.c[mi,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "基礎梁がX" + c1 + ",Y" + d1 + "でつながっていません。\r\n";
                         err_kiso = 0;
                     }
@@ -1611,9 +1611,9 @@ namespace dranevel
                         x02 = FBx_Oobari.c[mi,3];
                         y02 = FBx_Oobari.c[mi,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "基礎梁がX" + g1 + ",Y" + h1 + "でつながっていません。\r\n";
                         err_kiso = 0;
                     }
@@ -1770,9 +1770,9 @@ namespace dranevel
                         x02 = FBy_Oobari.c[oc,3];
                         y02 = FBy_Oobari.c[oc,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "基礎梁がX" + c1 + ",Y" + d1 + "でつながっていません。\r\n";
                         err_kiso = 0;
                     }
@@ -1783,9 +1783,9 @@ namespace dranevel
                         x02 = FBy_Oobari.c[oc,3];
                         y02 = FBy_Oobari.c[oc,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "基礎梁がX" + g1 + ",Y" + h1 + "でつながっていません。\r\n";
                         err_kiso = 0;
                     }
@@ -1840,9 +1840,9 @@ namespace dranevel
                         x02 = oh[ow,3];
                         y02 = oh[ow,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Ｘ方向布基礎X" + c1 + ",Y" + d1 + "と底盤が一致していません。\r\n";
                         err_kiso = 0;
                     }
@@ -1881,9 +1881,9 @@ namespace dranevel
                         x02 = oi[pg,3];
                         y02 = oi[pg,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Ｙ方向布基礎X" + c1 + ",Y" + d1 + "と底盤が一致していません。\r\n";
                         err_kiso = 0;
                     }
@@ -1963,9 +1963,9 @@ namespace dranevel
                         x02 = pk[qj,3];
                         y02 = pk[qj,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Ｘ方向耐力壁がX" + c1 + ",Y" + d1 + "で構造ブロックの外周辺にありません。\r\n";
                         err_kiso = 0;
                     }
@@ -2030,9 +2030,9 @@ namespace dranevel
                         x02 = pl[re,3];
                         y02 = pl[re,4];
                         c1 = (((double)x01 - 72) / 36).ToString();
-                        d1 = (((double)1008 - (double)y01) / 36).ToString();
+                        d1 = ((1008 - (double)y01) / 36).ToString();
                         g1 = (((double)x02 - 72) / 36).ToString();
-                        h1 = (((double)1008 - (double)y02) / 36).ToString();
+                        h1 = ((1008 - (double)y02) / 36).ToString();
                         textBox1.Text = textBox1.Text + "Ｙ方向耐力壁がX" + c1 + ",Y" + d1 + "で構造ブロックの外周辺にありません。\r\n";
                         err_kiso = 0;
                     }

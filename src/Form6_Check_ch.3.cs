@@ -45,7 +45,7 @@ namespace dranevel
                 //□□Ｙ軸増ｨ□□
                 if (y02 - y01 > 0)
                 {
-                    keisa = (int)(x02 - x01) / (double)(y02 - y01);
+                    keisa = (x02 - x01) / (double)(y02 - y01);
                 }
                 // The three branches, keisa == 1, > 1 and < 1, are exclusive because keisa is
                 // recomputed from the same block each time. Each block therefore adds exactly four
@@ -200,7 +200,7 @@ namespace dranevel
                 //□□Ｙ軸増ｫ□□
                 if (y02 - y01 > 0)
                 {
-                    keisa = (int)(x02 - x01) / (double)(y02 - y01);
+                    keisa = (x02 - x01) / (double)(y02 - y01);
                 }
                 if (keisa > 1)
                 {
@@ -346,7 +346,7 @@ namespace dranevel
                 {
                     // This is the same test as above. Because the block has not changed, keisa is
                     // the same as for the earlier branches.
-                    keisa = (int)(x02 - x01) / (double)(y02 - y01);
+                    keisa = (x02 - x01) / (double)(y02 - y01);
                 }
                 if (keisa < 1)
                 {

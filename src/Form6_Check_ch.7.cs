@@ -361,7 +361,7 @@ namespace dranevel
 					{
 						cb = xGL_Nuno.ichi[bz, 5];
 						cc = xGL_Nuno.ichi[bz, 6];
-						cd = (int)System.Math.Abs(xGL_Nuno.ichi[bz, 3] - xGL_Nuno.ichi[bz, 1]);
+						cd = System.Math.Abs(xGL_Nuno.ichi[bz, 3] - xGL_Nuno.ichi[bz, 1]);
 						if (Flag.Grid_1 == 910)
 							b = (int)System.Math.Floor(cd / 36.0 * 910.0 + 0.5);
 						if (Flag.Grid_1 == 940)
@@ -553,7 +553,7 @@ namespace dranevel
 					{
 						ec = yGL_Nuno.ichi[ea, 5];
 						ed = yGL_Nuno.ichi[ea, 6];
-						ee = (int)System.Math.Abs(yGL_Nuno.ichi[ea, 2] - yGL_Nuno.ichi[ea, 4]);
+						ee = System.Math.Abs(yGL_Nuno.ichi[ea, 2] - yGL_Nuno.ichi[ea, 4]);
 						if (Flag.Grid_1 == 910)
 							b = (int)System.Math.Floor(ee / 36.0 * 910.0 + 0.5);
 						if (Flag.Grid_1 == 940)

@@ -321,19 +321,19 @@ namespace dranevel
 					// the module length. For example, 72 units on a 910 module come to 72 / 36 *
 					// 910 = 1820. If Grid_1 is any other value, column 17 keeps its earlier
 					// content.
-					KisoHari.c[num37, 17] = (int)Math.Floor((double)num39 / 36.0 * 910.0 + 0.5);
+					KisoHari.c[num37, 17] = (int)Math.Floor(num39 / 36.0 * 910.0 + 0.5);
 				}
 				if (Flag.Grid_1 == 940)
 				{
-					KisoHari.c[num37, 17] = (int)Math.Floor((double)num39 / 36.0 * 940.0 + 0.5);
+					KisoHari.c[num37, 17] = (int)Math.Floor(num39 / 36.0 * 940.0 + 0.5);
 				}
 				if (Flag.Grid_1 == 985)
 				{
-					KisoHari.c[num37, 17] = (int)Math.Floor((double)num39 / 36.0 * 985.0 + 0.5);
+					KisoHari.c[num37, 17] = (int)Math.Floor(num39 / 36.0 * 985.0 + 0.5);
 				}
 				if (Flag.Grid_1 == 1000)
 				{
-					KisoHari.c[num37, 17] = (int)Math.Floor((double)num39 / 36.0 * 1000.0 + 0.5);
+					KisoHari.c[num37, 17] = (int)Math.Floor(num39 / 36.0 * 1000.0 + 0.5);
 				}
 				KisoHari.c[num37, 14] = 0;
 			}
@@ -463,19 +463,19 @@ namespace dranevel
 				{
 					// Same conversion as for the x lines, but the length comes from the y
 					// coordinates because these lines run along y.
-					KisoHari.c[num42, 17] = (int)Math.Floor((double)num44 / 36.0 * 910.0 + 0.5);
+					KisoHari.c[num42, 17] = (int)Math.Floor(num44 / 36.0 * 910.0 + 0.5);
 				}
 				if (Flag.Grid_1 == 940)
 				{
-					KisoHari.c[num42, 17] = (int)Math.Floor((double)num44 / 36.0 * 940.0 + 0.5);
+					KisoHari.c[num42, 17] = (int)Math.Floor(num44 / 36.0 * 940.0 + 0.5);
 				}
 				if (Flag.Grid_1 == 985)
 				{
-					KisoHari.c[num42, 17] = (int)Math.Floor((double)num44 / 36.0 * 985.0 + 0.5);
+					KisoHari.c[num42, 17] = (int)Math.Floor(num44 / 36.0 * 985.0 + 0.5);
 				}
 				if (Flag.Grid_1 == 1000)
 				{
-					KisoHari.c[num42, 17] = (int)Math.Floor((double)num44 / 36.0 * 1000.0 + 0.5);
+					KisoHari.c[num42, 17] = (int)Math.Floor(num44 / 36.0 * 1000.0 + 0.5);
 				}
 				KisoHari.c[num42, 14] = 0;
 			}
@@ -580,9 +580,9 @@ namespace dranevel
 			{
 				// Column 16 is the net load: the summed load in column 14 minus the value in
 				// column 15. Both are held at 100 times their value, so the result is too.
-				KisoHari.c[num58, 16] = (int)Math.Floor((double)KisoHari.c[num58, 14] - (double)KisoHari.c[num58, 15] + 0.5);
-				double d = (double)KisoHari.c[num58, 16] / 100.0;
-				double num59 = (double)KisoHari.c[num58, 17] / 1000.0;
+				KisoHari.c[num58, 16] = (int)Math.Floor(KisoHari.c[num58, 14] - (double)KisoHari.c[num58, 15] + 0.5);
+				double d = KisoHari.c[num58, 16] / 100.0;
+				double num59 = KisoHari.c[num58, 17] / 1000.0;
 				// This is the moment of a simply supported span under uniform load, wL²/8. The
 				// load is scaled down by 100 and the span by 1000, and the result is stored at 100
 				// times. For example, a net load of 1000 (10.0) on a span of 1820 (1.82) gives 10
@@ -597,7 +597,7 @@ namespace dranevel
 				// Column 20 is the moment as a percentage of it.
 				int num64 = (int)Math.Floor(num61 * num63 * num62 / 10000.0 + 0.5);
 				KisoHari.c[num58, 19] = num64;
-				int num65 = (int)Math.Floor(num60 * 100.0 / (double)num64 + 0.5);
+				int num65 = (int)Math.Floor(num60 * 100.0 / num64 + 0.5);
 				KisoHari.c[num58, 20] = num65;
 				// This is the end shear of the same span, wL/2, also stored at 100 times. For
 				// example, 10 * 1.82 / 2 = 9.1 is stored as 910.
@@ -608,9 +608,9 @@ namespace dranevel
 				int num68 = KisoHari.c[num58, 9];
 				// The shear capacity uses a fixed stress of 70 times column 9 and the lever arm.
 				// Column 24 is the shear as a percentage of it.
-				int num69 = (int)Math.Floor((double)num67 * (double)num68 * num62 / 1000.0 + 0.5);
+				int num69 = (int)Math.Floor(num67 * (double)num68 * num62 / 1000.0 + 0.5);
 				KisoHari.c[num58, 23] = num69;
-				int num70 = (int)Math.Floor(num66 * 100.0 / (double)num69 + 0.5);
+				int num70 = (int)Math.Floor(num66 * 100.0 / num69 + 0.5);
 				KisoHari.c[num58, 24] = num70;
 				double num71 = KisoHari.c[num58, 10];
 				// The first spacing limit is half of column 10, rounded down.
@@ -618,7 +618,7 @@ namespace dranevel
 				KisoHari.c[num58, 25] = num72;
 				num68 = KisoHari.c[num58, 9];
 				// The second spacing limit is 71.3 / (0.002 * column 9), rounded down.
-				double num73 = 71.3 / (0.002 * (double)num68);
+				double num73 = 71.3 / (0.002 * num68);
                 int num74 = (int)Math.Floor(num73);
 				KisoHari.c[num58, 26] = num74;
                 int num75 = KisoHari.c[num58, 27];
@@ -757,7 +757,7 @@ namespace dranevel
                 int B_sp1 = 150;
                 int B_sp2 = B_sp1 - 70;
                 int F_c = 237;
-                int G_al_sp = (int)((double)B_sp2 * 0.875);
+                int G_al_sp = (int)(B_sp2 * 0.875);
                 int d = Slab_N.c[i,12];
                 int fc = 196;
                 // The overhang is half of what the slab width exceeds column 12. A slab narrower
@@ -767,11 +767,11 @@ namespace dranevel
                 double al = 0.0;
                 // The line load in column 14 is spread over the slab width, times 1000. A width of
                 // 0 leaves the load at 0 instead of dividing by zero.
-                if (B_slab > 0) al = 1000.0 * wf / (double)B_slab;
+                if (B_slab > 0) al = 1000.0 * wf / B_slab;
                 int M_nuno = 0;
                 // The cantilever moment is w·a²/2, scaled down by 10^6 and rounded. For example, w
                 // = 50 and a = 200 give 50 * 40000 / 2 / 10^6 = 1.
-                int du = (int)Math.Floor((double)al * (double)ag_nuno * (double)ag_nuno / 2.0 / 1000000.0 + 0.5);
+                int du = (int)Math.Floor((double)al * ag_nuno * ag_nuno / 2.0 / 1000000.0 + 0.5);
                 // F_c * fc * G_al_sp is computed in integer arithmetic and divided by 10000 before
                 // the +0.5, so the quotient is already truncated. For example, 237 * 196 * 70 /
                 // 10000 gives 325.
@@ -781,10 +781,10 @@ namespace dranevel
                 if (Ta > 0) M_nuno = (int)Math.Floor(100 * du / Ta + 0.5);
                 // The rounded shear is divided by 1000 in integer arithmetic, so any value under
                 // 1000 becomes 0.
-                int Q_nuno = (int)Math.Floor((double)al * (double)ag_nuno + 0.5) / 1000;
+                int Q_nuno = (int)Math.Floor((double)al * ag_nuno + 0.5) / 1000;
                 int fs = 70;
-                int j_al_sp = (int)Math.Floor((double)fs * (double)G_al_sp + 0.5);
-                int Q_al_nuno = (int)Math.Floor((double)Q_nuno * 100.0 / (double)j_al_sp + 0.5);
+                int j_al_sp = (int)Math.Floor(fs * (double)G_al_sp + 0.5);
+                int Q_al_nuno = (int)Math.Floor(Q_nuno * 100.0 / j_al_sp + 0.5);
                 int ag_shin = ag_nuno - 75;
                 // du * 1000000 / G_al_sp / F_c is evaluated in int before being widened to double.
                 // Fractions are lost, and du above 2147 overflows the product.
@@ -792,11 +792,11 @@ namespace dranevel
                 double j_ratio = 1.9;
                 double f_c = 0.95;
                 double ft = 100.0;
-                int A_nuno = (int)(wa_nuno * (double)F_c / (j_ratio * f_c * ft));
+                int A_nuno = (int)(wa_nuno * F_c / (j_ratio * f_c * ft));
                 double P_nuno = 0.0;
                 // An overhang of 75 or less leaves the ratio at 0 instead of dividing by zero or a
                 // negative value.
-                if (ag_shin > 0) P_nuno = (double)A_nuno / (double)ag_shin;
+                if (ag_shin > 0) P_nuno = A_nuno / (double)ag_shin;
                 Slab_N.c[i,8] = B_sp1;
                 Slab_N.c[i,9] = B_sp2;
                 Slab_N.c[i,10] = G_al_sp;

@@ -293,7 +293,7 @@ namespace dranevel
 				int ash_k = Slab_N.c[nn,15];//100‚Ì•œŒ³’l
 				// hantei is the load as a percentage of the allowed value. The check passes only
 				// for 0 to 99, so exactly 100 fails.
-				int hantei = (int)(((double)ash_k / (double)ash_h) * 100 + 0.5);
+				int hantei = (int)((ash_k / (double)ash_h) * 100 + 0.5);
 				Anzenkensa_flg = -1;
 				if(hantei < 100 && hantei >= 0)
 				{
@@ -352,7 +352,7 @@ namespace dranevel
 
 				int ash_k = Slab_B.c[nn,12];//100‚Ì•œŒ³’l
 
-				int hantei = (int)(((double)ash_k / (double)ash_h) * 100 + 0.5);
+				int hantei = (int)((ash_k / (double)ash_h) * 100 + 0.5);
 				Anzenkensa_flg = -1;
 				if(hantei < 100 && hantei >= 0)
 				{
@@ -403,7 +403,7 @@ namespace dranevel
 				// block follows the previous block's case.
 				if(y02 - y01 > 0)
 				{
-					tanpen_check = ((double)(x02 - x01))/((double)(y02 - y01));
+					tanpen_check = (x02 - x01) /((double)(y02 - y01));
 				}
 				// A square block splits into four equal triangles meeting at its centre. Each is a
 				// quarter of the area.
@@ -542,7 +542,7 @@ namespace dranevel
 				}
 				if(y02 - y01 > 0)
 				{
-					tanpen_check = ((double)(x02 - x01))/((double)(y02 - y01));
+					tanpen_check = (x02 - x01) /((double)(y02 - y01));
 				}
 				// A block wider than tall splits into two trapezoids on the long edges and two
 				// triangles on the short edges. The hip ridge runs between the points in columns 5
@@ -681,7 +681,7 @@ namespace dranevel
 				}
 				if(y02 - y01 > 0)
 				{
-					tanpen_check = ((double)(x02 - x01))/((double)(y02 - y01));
+					tanpen_check = (x02 - x01) /((double)(y02 - y01));
 				}
 				// A block taller than wide is the mirror case. The short edges carry the w * w / 4
 				// triangles and the long edges carry the trapezoids.

@@ -416,7 +416,7 @@ namespace dranevel
 
 				// 36 plan units stand for 0.910 m. For example, a tally of 72 prints as 72 * 0.910
 				// / 36 = 1.82.
-				g0 = (double)Chokka_Lx[i0, 11] * 0.910 / 36;		//	単位換算 0.910(m)
+				g0 = Chokka_Lx[i0, 11] * 0.910 / 36;		//	単位換算 0.910(m)
 				g2 = g0.ToString("0.00");
 
 				// Rows with no length stay blank rather than printing 0.00.
@@ -432,7 +432,7 @@ namespace dranevel
 			x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 			y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
 			// Row 109 of Chokka_Lx holds the sum of rows 0 to 108, filled in Kabe_Cho_x.
-			lenX = (double)Chokka_Lx[109, 11] * 0.910 / 36;		//	単位換算 0.910(m)
+			lenX = Chokka_Lx[109, 11] * 0.910 / 36;		//	単位換算 0.910(m)
 			sLenX = lenX.ToString("0.00");
 			if (lenX > 0)
 			{
@@ -455,7 +455,7 @@ namespace dranevel
 				x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 				y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
 
-				g0 = (double)Chokka_Lx[i0, 10] * 0.910 / 36;		//	単位換算 0.910(m)
+				g0 = Chokka_Lx[i0, 10] * 0.910 / 36;		//	単位換算 0.910(m)
 				g2 = g0.ToString("0.00");
 
 				if (g0 > 0)
@@ -469,7 +469,7 @@ namespace dranevel
 			y001 = 1024;
 			x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 			y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
-			dupX = (double)Chokka_Lx[109, 10] * 0.910 / 36;		//	単位換算 0.910(m)
+			dupX = Chokka_Lx[109, 10] * 0.910 / 36;		//	単位換算 0.910(m)
 			sDupX = dupX.ToString("0.00");
 			if (dupX > 0)
 			{
@@ -529,7 +529,7 @@ namespace dranevel
 					x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 					y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
 
-					g0 = (double)Chokka_Ly[i0 * 4 + j0, 10] * 0.910 / 36;		//	単位換算 0.910(m)
+					g0 = Chokka_Ly[i0 * 4 + j0, 10] * 0.910 / 36;		//	単位換算 0.910(m)
 					g2 = g0.ToString("0.00");
 
 					if (g0 > 0)
@@ -545,7 +545,7 @@ namespace dranevel
 			x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 			y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
 
-			g0 = (double)Chokka_Ly[76, 10] * 0.910 / 36;		//	単位換算 0.910(m)
+			g0 = Chokka_Ly[76, 10] * 0.910 / 36;		//	単位換算 0.910(m)
 			g2 = g0.ToString("0.00");
 
 			if (g0 > 0)
@@ -558,7 +558,7 @@ namespace dranevel
 			x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 			y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
 			// Row 77 of Chokka_Ly holds the sum of rows 0 to 76, filled in Kabe_Cho_y.
-			dupY = (double)Chokka_Ly[77, 10] * 0.910 / 36;		//	単位換算 0.910(m)
+			dupY = Chokka_Ly[77, 10] * 0.910 / 36;		//	単位換算 0.910(m)
 			sDupY = dupY.ToString("0.00");
 			if (dupY > 0)
 			{
@@ -575,7 +575,7 @@ namespace dranevel
 					x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 					y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
 
-					g0 = (double)Chokka_Ly[i0 * 4 + j0, 11] * 0.910 / 36;		//	単位換算 0.910(m)
+					g0 = Chokka_Ly[i0 * 4 + j0, 11] * 0.910 / 36;		//	単位換算 0.910(m)
 					g2 = g0.ToString("0.00");
 
 					if (g0 > 0)
@@ -590,7 +590,7 @@ namespace dranevel
 			x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 			y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
 
-			g0 = (double)Chokka_Ly[76, 11] * 0.910 / 36;		//	単位換算 0.910(m)
+			g0 = Chokka_Ly[76, 11] * 0.910 / 36;		//	単位換算 0.910(m)
 			g2 = g0.ToString("0.00");
 
 			if (g0 > 0)
@@ -602,7 +602,7 @@ namespace dranevel
 			y001 = 1102;
 			x01 = (int)Math.Floor((x001 - 72)* 0.667 + 0.5) + 96;
 			y01 = 744 - (int)Math.Floor((1008 - y001)* 0.667 + 0.5);
-			lenY = (double)Chokka_Ly[77, 11] * 0.910 / 36;		//	単位換算 0.910(m)
+			lenY = Chokka_Ly[77, 11] * 0.910 / 36;		//	単位換算 0.910(m)
 			sLenY = lenY.ToString("0.00");
 			if (lenY > 0)
 			{
