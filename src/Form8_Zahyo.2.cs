@@ -23,7 +23,7 @@ namespace dranevel
             // Keeps its last value across records. A foundation beam whose SankakuID is outside 1
             // to 5 is labelled with the previous record's letter, or with an empty prefix if it is
             // the first record.
-            string str = "";
+            string moji = "";
             int i, k;
 
             // The four grid blocks differ only in the module and in the offsets of the tails,
@@ -440,15 +440,15 @@ namespace dranevel
                 switch (SankakuID)
                 {
                     case 1: //X
-                        str = "A"; break;
+                        moji = "A"; break;
                     case 2: //Y
-                        str = "B"; break;
+                        moji = "B"; break;
                     case 3: //矩形
-                        str = "C"; break;
+                        moji = "C"; break;
                     case 4: //壁基礎
-                        str = "D"; break;
+                        moji = "D"; break;
                     case 5: //べた基礎
-                        str = "E"; break;
+                        moji = "E"; break;
                     default:
                         break;
                 }
@@ -499,7 +499,7 @@ namespace dranevel
                     // order. When the midpoint minus 60 is negative, it is mirrored to the other
                     // side of 0.
                     Str_x01 = Math.Abs(x001 + (x002 - x001) / 2 - 60).ToString();
-                    f.WriteLine("ch " + Str_x01 + " " + Str_y01 + " 0 0 " + "\"" + str + (bangou).ToString());
+                    f.WriteLine("ch " + Str_x01 + " " + Str_y01 + " 0 0 " + "\"" + moji + (bangou).ToString());
 
                     Str_x01 = (x001 + 75).ToString();
                     // Only y001 is used for both leaders, so the line is drawn level even when
@@ -527,7 +527,7 @@ namespace dranevel
 
                     Str_x01 = (x001 + 430).ToString();
                     Str_y01 = Math.Abs(y001 + (y002 - y001) / 2 - 60).ToString();
-                    f.WriteLine("ch " + Str_x01 + " " + Str_y01 + " 0 0 " + "\"" + str + (bangou).ToString());
+                    f.WriteLine("ch " + Str_x01 + " " + Str_y01 + " 0 0 " + "\"" + moji + (bangou).ToString());
 
 
                     Str_x01 = (x001 + 400).ToString();

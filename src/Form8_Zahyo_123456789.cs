@@ -10,198 +10,198 @@ namespace dranevel {
         /// this.x001 and the related fields as left by an earlier call.
         /// </summary>
         public void File_GL_Teiban() {
-            int num;
-            int num2;
-            // Every X grid line lies at num * module. With the 910 module, X19 lies at 19 * 910 =
+            int xline;
+            int yline;
+            // Every X grid line lies at xline * module. With the 910 module, X19 lies at 19 * 910 =
             // 17290, and Y27 lies at 27 * 910 = 24570. That is where the X lines stop and their
             // extension segment begins.
             if (Flag.Grid_1 == 910) {
-                num = 0;
+                xline = 0;
                 // Runs from 0 to 0x13, so it fills 20 X lines, X0 to X19. The write loops below
                 // use the same bound. Changing one count without the other writes unfilled or
                 // stale rows.
-                while (num <= 0x13) {
-                    this.LineData_1[num, 1] = (num * 910).ToString();
-                    this.LineData_1[num, 2] = 0.ToString();
-                    this.LineData_1[num, 3] = (num * 910).ToString();
+                while (xline <= 0x13) {
+                    this.LineData_1[xline, 1] = (xline * 910).ToString();
+                    this.LineData_1[xline, 2] = 0.ToString();
+                    this.LineData_1[xline, 3] = (xline * 910).ToString();
                     // This is the Y27 position, 27 * 910. The grid line runs from y = 0 to the
                     // last Y line.
-                    this.LineData_1[num, 4] = 24570.ToString();
-                    this.LineData_2[num, 1] = (num * 910).ToString();
-                    this.LineData_2[num, 2] = 24570.ToString();
-                    this.LineData_2[num, 3] = (num * 910).ToString();
+                    this.LineData_1[xline, 4] = 24570.ToString();
+                    this.LineData_2[xline, 1] = (xline * 910).ToString();
+                    this.LineData_2[xline, 2] = 24570.ToString();
+                    this.LineData_2[xline, 3] = (xline * 910).ToString();
                     // This is a short extension of 300 beyond the grid, up to the label circle.
-                    this.LineData_2[num, 4] = 24870.ToString();
-                    this.CirData_1[num, 1] = (num * 910).ToString();
+                    this.LineData_2[xline, 4] = 24870.ToString();
+                    this.CirData_1[xline, 1] = (xline * 910).ToString();
                     // The circle centre is a further 300 out, and the radius of 300 puts its edge
                     // where the extension ends: 24870 + 300 = 25170.
-                    this.CirData_1[num, 2] = 25170.ToString();
-                    this.CirData_1[num, 3] = 300.ToString();
+                    this.CirData_1[xline, 2] = 25170.ToString();
+                    this.CirData_1[xline, 3] = 300.ToString();
                     // The label starts 200 left of the line so that the text sits roughly centred
                     // in its circle.
-                    this.StrData_1[num, 1] = ((num * 910) - 200).ToString();
-                    this.StrData_1[num, 2] = 0x61a8.ToString();
-                    this.StrData_1[num, 3] = 0.ToString();
-                    this.StrData_1[num, 4] = 0.ToString();
+                    this.StrData_1[xline, 1] = ((xline * 910) - 200).ToString();
+                    this.StrData_1[xline, 2] = 0x61a8.ToString();
+                    this.StrData_1[xline, 3] = 0.ToString();
+                    this.StrData_1[xline, 4] = 0.ToString();
                     // The leading double quote marks the rest of the ch command as literal text.
                     // Every text line in this method uses it.
-                    this.StrData_1[num, 5] = "\"X" + num.ToString();
-                    num++;
+                    this.StrData_1[xline, 5] = "\"X" + xline.ToString();
+                    xline++;
                 }
-                num2 = 0;
+                yline = 0;
                 // Runs from 0 to 0x1b, so it fills 28 Y lines, Y0 to Y27. This must match the
                 // write loops from line 195 onward.
-                while (num2 <= 0x1b) {
-                    this.LineData_3[num2, 1] = 0.ToString();
-                    this.LineData_3[num2, 2] = (num2 * 910).ToString();
+                while (yline <= 0x1b) {
+                    this.LineData_3[yline, 1] = 0.ToString();
+                    this.LineData_3[yline, 2] = (yline * 910).ToString();
                     // 0x438a is 17290, the X19 position for the 910 module, so each Y line spans
                     // the full width of the X grid.
-                    this.LineData_3[num2, 3] = 0x438a.ToString();
-                    this.LineData_3[num2, 4] = (num2 * 910).ToString();
-                    this.LineData_4[num2, 1] = 0x438a.ToString();
-                    this.LineData_4[num2, 2] = (num2 * 910).ToString();
-                    this.LineData_4[num2, 3] = 17745.ToString();
-                    this.LineData_4[num2, 4] = (num2 * 910).ToString();
-                    this.CirData_2[num2, 1] = 18045.ToString();
-                    this.CirData_2[num2, 2] = (num2 * 910).ToString();
-                    this.CirData_2[num2, 3] = 300.ToString();
-                    this.StrData_2[num2, 1] = 17920.ToString();
-                    this.StrData_2[num2, 2] = ((num2 * 910) - 120).ToString();
-                    this.StrData_2[num2, 3] = 0.ToString();
-                    this.StrData_2[num2, 4] = 0.ToString();
-                    this.StrData_2[num2, 5] = "\"Y" + num2.ToString();
-                    num2++;
+                    this.LineData_3[yline, 3] = 0x438a.ToString();
+                    this.LineData_3[yline, 4] = (yline * 910).ToString();
+                    this.LineData_4[yline, 1] = 0x438a.ToString();
+                    this.LineData_4[yline, 2] = (yline * 910).ToString();
+                    this.LineData_4[yline, 3] = 17745.ToString();
+                    this.LineData_4[yline, 4] = (yline * 910).ToString();
+                    this.CirData_2[yline, 1] = 18045.ToString();
+                    this.CirData_2[yline, 2] = (yline * 910).ToString();
+                    this.CirData_2[yline, 3] = 300.ToString();
+                    this.StrData_2[yline, 1] = 17920.ToString();
+                    this.StrData_2[yline, 2] = ((yline * 910) - 120).ToString();
+                    this.StrData_2[yline, 3] = 0.ToString();
+                    this.StrData_2[yline, 4] = 0.ToString();
+                    this.StrData_2[yline, 5] = "\"Y" + yline.ToString();
+                    yline++;
                 }
             }
             // Same layout for the 940 module. X19 is at 17860 and Y27 at 25380. The extension and
             // offsets here differ from the 910 branch and are kept as written.
             if (Flag.Grid_1 == 940) {
-                num = 0;
-                while (num <= 0x13) {
-                    this.LineData_1[num, 1] = (num * 940).ToString();
-                    this.LineData_1[num, 2] = 0.ToString();
-                    this.LineData_1[num, 3] = (num * 940).ToString();
-                    this.LineData_1[num, 4] = 25380.ToString();
-                    this.LineData_2[num, 1] = (num * 940).ToString();
-                    this.LineData_2[num, 2] = 25380.ToString();
-                    this.LineData_2[num, 3] = (num * 940).ToString();
-                    this.LineData_2[num, 4] = 25850.ToString();
-                    this.CirData_1[num, 1] = (num * 940).ToString();
-                    this.CirData_1[num, 2] = 26000.ToString();
-                    this.CirData_1[num, 3] = 300.ToString();
-                    this.StrData_1[num, 1] = ((num * 940) - 200).ToString();
-                    this.StrData_1[num, 2] = 25822.ToString();
-                    this.StrData_1[num, 3] = 0.ToString();
-                    this.StrData_1[num, 4] = 0.ToString();
-                    this.StrData_1[num, 5] = "\"X" + num.ToString();
-                    num++;
+                xline = 0;
+                while (xline <= 0x13) {
+                    this.LineData_1[xline, 1] = (xline * 940).ToString();
+                    this.LineData_1[xline, 2] = 0.ToString();
+                    this.LineData_1[xline, 3] = (xline * 940).ToString();
+                    this.LineData_1[xline, 4] = 25380.ToString();
+                    this.LineData_2[xline, 1] = (xline * 940).ToString();
+                    this.LineData_2[xline, 2] = 25380.ToString();
+                    this.LineData_2[xline, 3] = (xline * 940).ToString();
+                    this.LineData_2[xline, 4] = 25850.ToString();
+                    this.CirData_1[xline, 1] = (xline * 940).ToString();
+                    this.CirData_1[xline, 2] = 26000.ToString();
+                    this.CirData_1[xline, 3] = 300.ToString();
+                    this.StrData_1[xline, 1] = ((xline * 940) - 200).ToString();
+                    this.StrData_1[xline, 2] = 25822.ToString();
+                    this.StrData_1[xline, 3] = 0.ToString();
+                    this.StrData_1[xline, 4] = 0.ToString();
+                    this.StrData_1[xline, 5] = "\"X" + xline.ToString();
+                    xline++;
                 }
-                num2 = 0;
-                while (num2 <= 0x1b) {
-                    this.LineData_3[num2, 1] = 0.ToString();
-                    this.LineData_3[num2, 2] = (num2 * 940).ToString();
-                    this.LineData_3[num2, 3] = 17860.ToString();
-                    this.LineData_3[num2, 4] = (num2 * 940).ToString();
-                    this.LineData_4[num2, 1] = 17860.ToString();
-                    this.LineData_4[num2, 2] = (num2 * 940).ToString();
-                    this.LineData_4[num2, 3] = 18330.ToString();
-                    this.LineData_4[num2, 4] = (num2 * 940).ToString();
-                    this.CirData_2[num2, 1] = 0x48d0.ToString();
-                    this.CirData_2[num2, 2] = (num2 * 940).ToString();
-                    this.CirData_2[num2, 3] = 300.ToString();
-                    this.StrData_2[num2, 1] = 18509.ToString();
-                    this.StrData_2[num2, 2] = ((num2 * 940) - 140).ToString();
-                    this.StrData_2[num2, 3] = 0.ToString();
-                    this.StrData_2[num2, 4] = 0.ToString();
-                    this.StrData_2[num2, 5] = "\"Y" + num2.ToString();
-                    num2++;
+                yline = 0;
+                while (yline <= 0x1b) {
+                    this.LineData_3[yline, 1] = 0.ToString();
+                    this.LineData_3[yline, 2] = (yline * 940).ToString();
+                    this.LineData_3[yline, 3] = 17860.ToString();
+                    this.LineData_3[yline, 4] = (yline * 940).ToString();
+                    this.LineData_4[yline, 1] = 17860.ToString();
+                    this.LineData_4[yline, 2] = (yline * 940).ToString();
+                    this.LineData_4[yline, 3] = 18330.ToString();
+                    this.LineData_4[yline, 4] = (yline * 940).ToString();
+                    this.CirData_2[yline, 1] = 0x48d0.ToString();
+                    this.CirData_2[yline, 2] = (yline * 940).ToString();
+                    this.CirData_2[yline, 3] = 300.ToString();
+                    this.StrData_2[yline, 1] = 18509.ToString();
+                    this.StrData_2[yline, 2] = ((yline * 940) - 140).ToString();
+                    this.StrData_2[yline, 3] = 0.ToString();
+                    this.StrData_2[yline, 4] = 0.ToString();
+                    this.StrData_2[yline, 5] = "\"Y" + yline.ToString();
+                    yline++;
                 }
             }
             // Same layout for the 985 module. X19 is at 18715 and Y27 at 26595.
             if (Flag.Grid_1 == 985) {
-                num = 0;
-                while (num <= 0x13) {
-                    this.LineData_1[num, 1] = (num * 985).ToString();
-                    this.LineData_1[num, 2] = 0.ToString();
-                    this.LineData_1[num, 3] = (num * 985).ToString();
-                    this.LineData_1[num, 4] = 26595.ToString();
-                    this.LineData_2[num, 1] = (num * 985).ToString();
-                    this.LineData_2[num, 2] = 26595.ToString();
-                    this.LineData_2[num, 3] = (num * 985).ToString();
-                    this.LineData_2[num, 4] = 27088.ToString();
-                    this.CirData_1[num, 1] = (num * 985).ToString();
-                    this.CirData_1[num, 2] = 27388.ToString();
-                    this.CirData_1[num, 3] = 300.ToString();
-                    this.StrData_1[num, 1] = ((num * 985) - 200).ToString();
-                    this.StrData_1[num, 2] = 27200.ToString();
-                    this.StrData_1[num, 3] = 0.ToString();
-                    this.StrData_1[num, 4] = 0.ToString();
-                    this.StrData_1[num, 5] = "\"X" + num.ToString();
-                    num++;
+                xline = 0;
+                while (xline <= 0x13) {
+                    this.LineData_1[xline, 1] = (xline * 985).ToString();
+                    this.LineData_1[xline, 2] = 0.ToString();
+                    this.LineData_1[xline, 3] = (xline * 985).ToString();
+                    this.LineData_1[xline, 4] = 26595.ToString();
+                    this.LineData_2[xline, 1] = (xline * 985).ToString();
+                    this.LineData_2[xline, 2] = 26595.ToString();
+                    this.LineData_2[xline, 3] = (xline * 985).ToString();
+                    this.LineData_2[xline, 4] = 27088.ToString();
+                    this.CirData_1[xline, 1] = (xline * 985).ToString();
+                    this.CirData_1[xline, 2] = 27388.ToString();
+                    this.CirData_1[xline, 3] = 300.ToString();
+                    this.StrData_1[xline, 1] = ((xline * 985) - 200).ToString();
+                    this.StrData_1[xline, 2] = 27200.ToString();
+                    this.StrData_1[xline, 3] = 0.ToString();
+                    this.StrData_1[xline, 4] = 0.ToString();
+                    this.StrData_1[xline, 5] = "\"X" + xline.ToString();
+                    xline++;
                 }
-                num2 = 0;
-                while (num2 <= 0x1b) {
-                    this.LineData_3[num2, 1] = 0.ToString();
-                    this.LineData_3[num2, 2] = (num2 * 985).ToString();
-                    this.LineData_3[num2, 3] = 18715.ToString();
-                    this.LineData_3[num2, 4] = (num2 * 985).ToString();
-                    this.LineData_4[num2, 1] = 18715.ToString();
-                    this.LineData_4[num2, 2] = (num2 * 985).ToString();
-                    this.LineData_4[num2, 3] = 19208.ToString();
-                    this.LineData_4[num2, 4] = (num2 * 985).ToString();
-                    this.CirData_2[num2, 1] = 19530.ToString();
-                    this.CirData_2[num2, 2] = (num2 * 985).ToString();
-                    this.CirData_2[num2, 3] = 300.ToString();
-                    this.StrData_2[num2, 1] = 19330.ToString();
-                    this.StrData_2[num2, 2] = ((num2 * 985) - 140).ToString();
-                    this.StrData_2[num2, 3] = 0.ToString();
-                    this.StrData_2[num2, 4] = 0.ToString();
-                    this.StrData_2[num2, 5] = "\"Y" + num2.ToString();
-                    num2++;
+                yline = 0;
+                while (yline <= 0x1b) {
+                    this.LineData_3[yline, 1] = 0.ToString();
+                    this.LineData_3[yline, 2] = (yline * 985).ToString();
+                    this.LineData_3[yline, 3] = 18715.ToString();
+                    this.LineData_3[yline, 4] = (yline * 985).ToString();
+                    this.LineData_4[yline, 1] = 18715.ToString();
+                    this.LineData_4[yline, 2] = (yline * 985).ToString();
+                    this.LineData_4[yline, 3] = 19208.ToString();
+                    this.LineData_4[yline, 4] = (yline * 985).ToString();
+                    this.CirData_2[yline, 1] = 19530.ToString();
+                    this.CirData_2[yline, 2] = (yline * 985).ToString();
+                    this.CirData_2[yline, 3] = 300.ToString();
+                    this.StrData_2[yline, 1] = 19330.ToString();
+                    this.StrData_2[yline, 2] = ((yline * 985) - 140).ToString();
+                    this.StrData_2[yline, 3] = 0.ToString();
+                    this.StrData_2[yline, 4] = 0.ToString();
+                    this.StrData_2[yline, 5] = "\"Y" + yline.ToString();
+                    yline++;
                 }
             }
             // Same layout for the 1000 module, 0x3e8, with 0x4a38 = 19000 as X19 and 27000 as Y27.
             // This branch is the one labelled as the metre grid in the title.
             if (Flag.Grid_1 == 0x3e8) {
-                num = 0;
-                while (num <= 0x13) {
-                    this.LineData_1[num, 1] = (num * 0x3e8).ToString();
-                    this.LineData_1[num, 2] = 0.ToString();
-                    this.LineData_1[num, 3] = (num * 0x3e8).ToString();
-                    this.LineData_1[num, 4] = 27000.ToString();
-                    this.LineData_2[num, 1] = (num * 0x3e8).ToString();
-                    this.LineData_2[num, 2] = 27000.ToString();
-                    this.LineData_2[num, 3] = (num * 0x3e8).ToString();
-                    this.LineData_2[num, 4] = 27500.ToString();
-                    this.CirData_1[num, 1] = (num * 0x3e8).ToString();
-                    this.CirData_1[num, 2] = 27660.ToString();
-                    this.CirData_1[num, 3] = 300.ToString();
-                    this.StrData_1[num, 1] = ((num * 0x3e8) - 200).ToString();
-                    this.StrData_1[num, 2] = 27470.ToString();
-                    this.StrData_1[num, 3] = 0.ToString();
-                    this.StrData_1[num, 4] = 0.ToString();
-                    this.StrData_1[num, 5] = "\"X" + num.ToString();
-                    num++;
+                xline = 0;
+                while (xline <= 0x13) {
+                    this.LineData_1[xline, 1] = (xline * 0x3e8).ToString();
+                    this.LineData_1[xline, 2] = 0.ToString();
+                    this.LineData_1[xline, 3] = (xline * 0x3e8).ToString();
+                    this.LineData_1[xline, 4] = 27000.ToString();
+                    this.LineData_2[xline, 1] = (xline * 0x3e8).ToString();
+                    this.LineData_2[xline, 2] = 27000.ToString();
+                    this.LineData_2[xline, 3] = (xline * 0x3e8).ToString();
+                    this.LineData_2[xline, 4] = 27500.ToString();
+                    this.CirData_1[xline, 1] = (xline * 0x3e8).ToString();
+                    this.CirData_1[xline, 2] = 27660.ToString();
+                    this.CirData_1[xline, 3] = 300.ToString();
+                    this.StrData_1[xline, 1] = ((xline * 0x3e8) - 200).ToString();
+                    this.StrData_1[xline, 2] = 27470.ToString();
+                    this.StrData_1[xline, 3] = 0.ToString();
+                    this.StrData_1[xline, 4] = 0.ToString();
+                    this.StrData_1[xline, 5] = "\"X" + xline.ToString();
+                    xline++;
                 }
-                num2 = 0;
-                while (num2 <= 0x1b) {
-                    this.LineData_3[num2, 1] = 0.ToString();
-                    this.LineData_3[num2, 2] = (num2 * 0x3e8).ToString();
-                    this.LineData_3[num2, 3] = 0x4a38.ToString();
-                    this.LineData_3[num2, 4] = (num2 * 0x3e8).ToString();
-                    this.LineData_4[num2, 1] = 0x4a38.ToString();
-                    this.LineData_4[num2, 2] = (num2 * 0x3e8).ToString();
-                    this.LineData_4[num2, 3] = 19500.ToString();
-                    this.LineData_4[num2, 4] = (num2 * 0x3e8).ToString();
-                    this.CirData_2[num2, 1] = 19830.ToString();
-                    this.CirData_2[num2, 2] = (num2 * 0x3e8).ToString();
-                    this.CirData_2[num2, 3] = 300.ToString();
-                    this.StrData_2[num2, 1] = 19690.ToString();
-                    this.StrData_2[num2, 2] = ((num2 * 0x3e8) - 140).ToString();
-                    this.StrData_2[num2, 3] = 0.ToString();
-                    this.StrData_2[num2, 4] = 0.ToString();
-                    this.StrData_2[num2, 5] = "\"Y" + num2.ToString();
-                    num2++;
+                yline = 0;
+                while (yline <= 0x1b) {
+                    this.LineData_3[yline, 1] = 0.ToString();
+                    this.LineData_3[yline, 2] = (yline * 0x3e8).ToString();
+                    this.LineData_3[yline, 3] = 0x4a38.ToString();
+                    this.LineData_3[yline, 4] = (yline * 0x3e8).ToString();
+                    this.LineData_4[yline, 1] = 0x4a38.ToString();
+                    this.LineData_4[yline, 2] = (yline * 0x3e8).ToString();
+                    this.LineData_4[yline, 3] = 19500.ToString();
+                    this.LineData_4[yline, 4] = (yline * 0x3e8).ToString();
+                    this.CirData_2[yline, 1] = 19830.ToString();
+                    this.CirData_2[yline, 2] = (yline * 0x3e8).ToString();
+                    this.CirData_2[yline, 3] = 300.ToString();
+                    this.StrData_2[yline, 1] = 19690.ToString();
+                    this.StrData_2[yline, 2] = ((yline * 0x3e8) - 140).ToString();
+                    this.StrData_2[yline, 3] = 0.ToString();
+                    this.StrData_2[yline, 4] = 0.ToString();
+                    this.StrData_2[yline, 5] = "\"Y" + yline.ToString();
+                    yline++;
                 }
             }
             // The commands go out in a fixed order: X lines, X extensions, X circles and X labels,
@@ -228,16 +228,16 @@ namespace dranevel {
                 this.f.WriteLine("lt2");
                 this.f.WriteLine((this.LineData_3[n, 1] + " " + this.LineData_3[n, 2] + " " + this.LineData_3[n, 3]) + " " + this.LineData_3[n, 4]);
             }
-            for (int num4 = 0; num4 <= 0x1b; num4++) {
+            for (int yl = 0; yl <= 0x1b; yl++) {
                 this.f.WriteLine("lt2");
-                this.f.WriteLine((this.LineData_4[num4, 1] + " " + this.LineData_4[num4, 2] + " " + this.LineData_4[num4, 3]) + " " + this.LineData_4[num4, 4]);
+                this.f.WriteLine((this.LineData_4[yl, 1] + " " + this.LineData_4[yl, 2] + " " + this.LineData_4[yl, 3]) + " " + this.LineData_4[yl, 4]);
             }
-            for (int num5 = 0; num5 <= 0x1b; num5++) {
+            for (int yl = 0; yl <= 0x1b; yl++) {
                 this.f.WriteLine("lt1");
-                this.f.WriteLine("ci " + this.CirData_2[num5, 1] + " " + this.CirData_2[num5, 2] + " " + this.CirData_2[num5, 3]);
+                this.f.WriteLine("ci " + this.CirData_2[yl, 1] + " " + this.CirData_2[yl, 2] + " " + this.CirData_2[yl, 3]);
             }
-            for (int num6 = 0; num6 <= 0x1b; num6++) {
-                this.f.WriteLine(((("ch " + this.StrData_2[num6, 1] + " " + this.StrData_2[num6, 2] + " " + this.StrData_2[num6, 3]) + " " + this.StrData_2[num6, 4] + " " + this.StrData_2[num6, 5])));
+            for (int yl = 0; yl <= 0x1b; yl++) {
+                this.f.WriteLine(((("ch " + this.StrData_2[yl, 1] + " " + this.StrData_2[yl, 2] + " " + this.StrData_2[yl, 3]) + " " + this.StrData_2[yl, 4] + " " + this.StrData_2[yl, 5])));
             }
             // The title is placed below the drawing at y = -1365. Kisokeishiki 1 names the slab
             // foundation and 2 names the strip foundation. Any other value writes no title and no
@@ -272,14 +272,14 @@ namespace dranevel {
             }
             // Slab footing outlines, entries 1 to coun. Row 0 is never read.
             if (Flag.Kisokeishiki == 1) {
-                for (int num7 = 1; num7 <= GL_Beta.coun; num7++) {
+                for (int beta = 1; beta <= GL_Beta.coun; beta++) {
                     // The footing number goes into the "Fs" label below.
-                    int num8 = GL_Beta.ichi[num7, 0];
-                    this.x01 = GL_Beta.ichi[num7, 1];
-                    this.y01 = GL_Beta.ichi[num7, 2];
-                    this.x02 = GL_Beta.ichi[num7, 3];
-                    this.y02 = GL_Beta.ichi[num7, 4];
-                    this.Shubetsu = GL_Beta.ichi[num7, 5];
+                    int bangou = GL_Beta.ichi[beta, 0];
+                    this.x01 = GL_Beta.ichi[beta, 1];
+                    this.y01 = GL_Beta.ichi[beta, 2];
+                    this.x02 = GL_Beta.ichi[beta, 3];
+                    this.y02 = GL_Beta.ichi[beta, 4];
+                    this.Shubetsu = GL_Beta.ichi[beta, 5];
                     if (Flag.Grid_1 == 910) {
                         // Maps screen units to plan units. Screen 72 is grid 0 and 36 screen units
                         // are one module. For example, x01 = 108 at 910 gives (108 - 72) * 910 /
@@ -326,64 +326,64 @@ namespace dranevel {
                     this.Str_y01 = (this.y002 + 180).ToString();
                     // The label is placed 180 inside the corner at the near x edge and the far y
                     // edge.
-                    this.f.WriteLine("ch " + this.Str_x01 + " " + this.Str_y01 + " 0 0 \"Fs" + num8.ToString());
+                    this.f.WriteLine("ch " + this.Str_x01 + " " + this.Str_y01 + " 0 0 \"Fs" + bangou.ToString());
                 }
             }
             if (Flag.Kisokeishiki == 2) {
                 // Strip footings go through a fixed 100 rows of xBase_1 and yBase_1 with no count.
                 // Every row is drawn, including rows left at zero.
-                for (int num9 = 1; num9 <= 100; num9++) {
+                for (int xb = 1; xb <= 100; xb++) {
                     // Column 5 is the label number. Columns 6 and 9 give the y of the two parallel
                     // edges, and 7/8 and 10/11 give the x extents of each edge. Columns 12 and 13
                     // are flags that close the left and right ends.
-                    int num10 = xBase_1.ichi[num9, 5];
-                    int num11 = xBase_1.ichi[num9, 6];
-                    int num12 = xBase_1.ichi[num9, 7];
-                    int num13 = xBase_1.ichi[num9, 8];
-                    int num14 = xBase_1.ichi[num9, 9];
-                    int num15 = xBase_1.ichi[num9, 10];
-                    int num16 = xBase_1.ichi[num9, 11];
-                    int num17 = xBase_1.ichi[num9, 12];
-                    int num18 = xBase_1.ichi[num9, 13];
+                    int bangou = xBase_1.ichi[xb, 5];
+                    int sen1_y = xBase_1.ichi[xb, 6];
+                    int sen1_x1 = xBase_1.ichi[xb, 7];
+                    int sen1_x2 = xBase_1.ichi[xb, 8];
+                    int sen2_y = xBase_1.ichi[xb, 9];
+                    int sen2_x1 = xBase_1.ichi[xb, 10];
+                    int sen2_x2 = xBase_1.ichi[xb, 11];
+                    int hashi_flag1 = xBase_1.ichi[xb, 12];
+                    int hashi_flag2 = xBase_1.ichi[xb, 13];
                     if (Flag.Grid_1 == 910) {
-                        this.Rx001 = (num12 - 0x48) * 910 / 0x24;
-                        this.Rx002 = (num13 - 0x48) * 910 / 0x24;
-                        this.Ry001 = (0x3f0 - num11) * 910 / 0x24;
-                        this.Ry002 = (0x3f0 - num11) * 910 / 0x24;
-                        this.Lx001 = (num15 - 0x48) * 910 / 0x24;
-                        this.Lx002 = (num16 - 0x48) * 910 / 0x24;
-                        this.Ly001 = (0x3f0 - num14) * 910 / 0x24;
-                        this.Ly002 = (0x3f0 - num14) * 910 / 0x24;
+                        this.Rx001 = (sen1_x1 - 0x48) * 910 / 0x24;
+                        this.Rx002 = (sen1_x2 - 0x48) * 910 / 0x24;
+                        this.Ry001 = (0x3f0 - sen1_y) * 910 / 0x24;
+                        this.Ry002 = (0x3f0 - sen1_y) * 910 / 0x24;
+                        this.Lx001 = (sen2_x1 - 0x48) * 910 / 0x24;
+                        this.Lx002 = (sen2_x2 - 0x48) * 910 / 0x24;
+                        this.Ly001 = (0x3f0 - sen2_y) * 910 / 0x24;
+                        this.Ly002 = (0x3f0 - sen2_y) * 910 / 0x24;
                     }
                     if (Flag.Grid_1 == 940) {
-                        this.Rx001 = (num12 - 0x48) * 940 / 0x24;
-                        this.Rx002 = (num13 - 0x48) * 940 / 0x24;
-                        this.Ry001 = (0x3f0 - num11) * 940 / 0x24;
-                        this.Ry002 = (0x3f0 - num11) * 940 / 0x24;
-                        this.Lx001 = (num15 - 0x48) * 940 / 0x24;
-                        this.Lx002 = (num16 - 0x48) * 940 / 0x24;
-                        this.Ly001 = (0x3f0 - num14) * 940 / 0x24;
-                        this.Ly002 = (0x3f0 - num14) * 940 / 0x24;
+                        this.Rx001 = (sen1_x1 - 0x48) * 940 / 0x24;
+                        this.Rx002 = (sen1_x2 - 0x48) * 940 / 0x24;
+                        this.Ry001 = (0x3f0 - sen1_y) * 940 / 0x24;
+                        this.Ry002 = (0x3f0 - sen1_y) * 940 / 0x24;
+                        this.Lx001 = (sen2_x1 - 0x48) * 940 / 0x24;
+                        this.Lx002 = (sen2_x2 - 0x48) * 940 / 0x24;
+                        this.Ly001 = (0x3f0 - sen2_y) * 940 / 0x24;
+                        this.Ly002 = (0x3f0 - sen2_y) * 940 / 0x24;
                     }
                     if (Flag.Grid_1 == 985) {
-                        this.Rx001 = (num12 - 0x48) * 985 / 0x24;
-                        this.Rx002 = (num13 - 0x48) * 985 / 0x24;
-                        this.Ry001 = (0x3f0 - num11) * 985 / 0x24;
-                        this.Ry002 = (0x3f0 - num11) * 985 / 0x24;
-                        this.Lx001 = (num15 - 0x48) * 985 / 0x24;
-                        this.Lx002 = (num16 - 0x48) * 985 / 0x24;
-                        this.Ly001 = (0x3f0 - num14) * 985 / 0x24;
-                        this.Ly002 = (0x3f0 - num14) * 985 / 0x24;
+                        this.Rx001 = (sen1_x1 - 0x48) * 985 / 0x24;
+                        this.Rx002 = (sen1_x2 - 0x48) * 985 / 0x24;
+                        this.Ry001 = (0x3f0 - sen1_y) * 985 / 0x24;
+                        this.Ry002 = (0x3f0 - sen1_y) * 985 / 0x24;
+                        this.Lx001 = (sen2_x1 - 0x48) * 985 / 0x24;
+                        this.Lx002 = (sen2_x2 - 0x48) * 985 / 0x24;
+                        this.Ly001 = (0x3f0 - sen2_y) * 985 / 0x24;
+                        this.Ly002 = (0x3f0 - sen2_y) * 985 / 0x24;
                     }
                     if (Flag.Grid_1 == 0x3e8) {
-                        this.Rx001 = (num12 - 0x48) * 0x3e8 / 0x24;
-                        this.Rx002 = (num13 - 0x48) * 0x3e8 / 0x24;
-                        this.Ry001 = (0x3f0 - num11) * 0x3e8 / 0x24;
-                        this.Ry002 = (0x3f0 - num11) * 0x3e8 / 0x24;
-                        this.Lx001 = (num15 - 0x48) * 0x3e8 / 0x24;
-                        this.Lx002 = (num16 - 0x48) * 0x3e8 / 0x24;
-                        this.Ly001 = (0x3f0 - num14) * 0x3e8 / 0x24;
-                        this.Ly002 = (0x3f0 - num14) * 0x3e8 / 0x24;
+                        this.Rx001 = (sen1_x1 - 0x48) * 0x3e8 / 0x24;
+                        this.Rx002 = (sen1_x2 - 0x48) * 0x3e8 / 0x24;
+                        this.Ry001 = (0x3f0 - sen1_y) * 0x3e8 / 0x24;
+                        this.Ry002 = (0x3f0 - sen1_y) * 0x3e8 / 0x24;
+                        this.Lx001 = (sen2_x1 - 0x48) * 0x3e8 / 0x24;
+                        this.Lx002 = (sen2_x2 - 0x48) * 0x3e8 / 0x24;
+                        this.Ly001 = (0x3f0 - sen2_y) * 0x3e8 / 0x24;
+                        this.Ly002 = (0x3f0 - sen2_y) * 0x3e8 / 0x24;
                     }
                     // Moves the two edges apart by 22 (0x16) each, widening the strip outline. The
                     // y2 values are then copied from y1, so each edge stays horizontal.
@@ -391,129 +391,129 @@ namespace dranevel {
                     this.Ly001 += 0x16;
                     this.Ry002 = this.Ry001;
                     this.Ly002 = this.Ly001;
-                    string str = this.Rx001.ToString();
-                    string str2 = this.Rx002.ToString();
-                    string str3 = this.Ry001.ToString();
-                    string str4 = this.Lx001.ToString();
-                    string str5 = this.Lx002.ToString();
-                    string str6 = this.Ly002.ToString();
+                    string str_Rx1 = this.Rx001.ToString();
+                    string str_Rx2 = this.Rx002.ToString();
+                    string str_Ry1 = this.Ry001.ToString();
+                    string str_Lx1 = this.Lx001.ToString();
+                    string str_Lx2 = this.Lx002.ToString();
+                    string str_Ly2 = this.Ly002.ToString();
                     this.f.WriteLine("lc4");
                     this.f.WriteLine("lt5");
-                    this.f.WriteLine((str + " " + str3 + " " + str2) + " " + str3);
-                    this.f.WriteLine((str4 + " " + str6 + " " + str5) + " " + str6);
-                    // The label goes 450 to the right of the strip start. str is reused
-                    // afterwards, so the left end line drawn when num17 is 1 starts at this
+                    this.f.WriteLine((str_Rx1 + " " + str_Ry1 + " " + str_Rx2) + " " + str_Ry1);
+                    this.f.WriteLine((str_Lx1 + " " + str_Ly2 + " " + str_Lx2) + " " + str_Ly2);
+                    // The label goes 450 to the right of the strip start. str_Rx1 is reused
+                    // afterwards, so the left end line drawn when hashi_flag1 is 1 starts at this
                     // shifted x and not at Rx001.
-                    str = (this.Rx001 + 450).ToString();
-                    // This reuses num, the X grid loop variable, as scratch. Its earlier value is
+                    str_Rx1 = (this.Rx001 + 450).ToString();
+                    // This reuses xline, the X grid loop variable, as scratch. Its earlier value is
                     // not needed past this point.
-                    num = this.Ry001;
-                    str3 = num.ToString();
+                    xline = this.Ry001;
+                    str_Ry1 = xline.ToString();
                     // cn1 is written before the label text, and only here.
                     this.f.WriteLine("cn1");
-                    this.f.WriteLine(("ch " + str + " " + str3 + " 0 0 \"" + num10.ToString()));
-                    if (num17 == 1) {
+                    this.f.WriteLine(("ch " + str_Rx1 + " " + str_Ry1 + " 0 0 \"" + bangou.ToString()));
+                    if (hashi_flag1 == 1) {
                         this.f.WriteLine("lc4");
                         this.f.WriteLine("lt5");
-                        this.f.WriteLine((str + " " + str3 + " " + str2) + " " + str6);
+                        this.f.WriteLine((str_Rx1 + " " + str_Ry1 + " " + str_Rx2) + " " + str_Ly2);
                     }
-                    if (num18 == 1) {
+                    if (hashi_flag2 == 1) {
                         this.f.WriteLine("lc4");
                         this.f.WriteLine("lt5");
-                        this.f.WriteLine((str2 + " " + str3 + " " + str2) + " " + str6);
+                        this.f.WriteLine((str_Rx2 + " " + str_Ry1 + " " + str_Rx2) + " " + str_Ly2);
                     }
                 }
                 // The Y direction strips mirror the X ones. Column 6 is the x of the first edge
                 // and column 9 the x of the second, with 7/8 and 10/11 as their y ranges. Columns
                 // 12 and 13 close one end each. Column 2 is read but never drawn.
-                for (int num19 = 1; num19 <= 100; num19++) {
-                    int num20 = yBase_1.ichi[num19, 2];
-                    int num21 = yBase_1.ichi[num19, 5];
-                    int num22 = yBase_1.ichi[num19, 6];
-                    int num23 = yBase_1.ichi[num19, 7];
-                    int num24 = yBase_1.ichi[num19, 8];
-                    int num25 = yBase_1.ichi[num19, 9];
-                    int num26 = yBase_1.ichi[num19, 10];
-                    int num27 = yBase_1.ichi[num19, 11];
-                    int num28 = yBase_1.ichi[num19, 12];
-                    int num29 = yBase_1.ichi[num19, 13];
+                for (int yb = 1; yb <= 100; yb++) {
+                    int base_y01 = yBase_1.ichi[yb, 2];
+                    int bangou = yBase_1.ichi[yb, 5];
+                    int sen1_x = yBase_1.ichi[yb, 6];
+                    int sen1_y1 = yBase_1.ichi[yb, 7];
+                    int sen1_y2 = yBase_1.ichi[yb, 8];
+                    int sen2_x = yBase_1.ichi[yb, 9];
+                    int sen2_y1 = yBase_1.ichi[yb, 10];
+                    int sen2_y2 = yBase_1.ichi[yb, 11];
+                    int hashi_flag1 = yBase_1.ichi[yb, 12];
+                    int hashi_flag2 = yBase_1.ichi[yb, 13];
                     if (Flag.Grid_1 == 910) {
-                        this.Rx001 = (num22 - 0x48) * 910 / 0x24;
-                        this.Rx002 = (num22 - 0x48) * 910 / 0x24;
-                        this.Ry001 = (0x3f0 - num23) * 910 / 0x24;
-                        this.Ry002 = (0x3f0 - num24) * 910 / 0x24;
-                        this.Lx001 = (num25 - 0x48) * 910 / 0x24;
-                        this.Lx002 = (num25 - 0x48) * 910 / 0x24;
-                        this.Ly001 = (0x3f0 - num26) * 910 / 0x24;
-                        this.Ly002 = (0x3f0 - num27) * 910 / 0x24;
+                        this.Rx001 = (sen1_x - 0x48) * 910 / 0x24;
+                        this.Rx002 = (sen1_x - 0x48) * 910 / 0x24;
+                        this.Ry001 = (0x3f0 - sen1_y1) * 910 / 0x24;
+                        this.Ry002 = (0x3f0 - sen1_y2) * 910 / 0x24;
+                        this.Lx001 = (sen2_x - 0x48) * 910 / 0x24;
+                        this.Lx002 = (sen2_x - 0x48) * 910 / 0x24;
+                        this.Ly001 = (0x3f0 - sen2_y1) * 910 / 0x24;
+                        this.Ly002 = (0x3f0 - sen2_y2) * 910 / 0x24;
                     }
                     if (Flag.Grid_1 == 940) {
-                        this.Rx001 = (num22 - 0x48) * 940 / 0x24;
-                        this.Rx002 = (num22 - 0x48) * 940 / 0x24;
-                        this.Ry001 = (0x3f0 - num23) * 940 / 0x24;
-                        this.Ry002 = (0x3f0 - num24) * 940 / 0x24;
-                        this.Lx001 = (num25 - 0x48) * 940 / 0x24;
-                        this.Lx002 = (num25 - 0x48) * 940 / 0x24;
-                        this.Ly001 = (0x3f0 - num26) * 940 / 0x24;
-                        this.Ly002 = (0x3f0 - num27) * 940 / 0x24;
+                        this.Rx001 = (sen1_x - 0x48) * 940 / 0x24;
+                        this.Rx002 = (sen1_x - 0x48) * 940 / 0x24;
+                        this.Ry001 = (0x3f0 - sen1_y1) * 940 / 0x24;
+                        this.Ry002 = (0x3f0 - sen1_y2) * 940 / 0x24;
+                        this.Lx001 = (sen2_x - 0x48) * 940 / 0x24;
+                        this.Lx002 = (sen2_x - 0x48) * 940 / 0x24;
+                        this.Ly001 = (0x3f0 - sen2_y1) * 940 / 0x24;
+                        this.Ly002 = (0x3f0 - sen2_y2) * 940 / 0x24;
                     }
                     if (Flag.Grid_1 == 985) {
-                        this.Rx001 = (num22 - 0x48) * 985 / 0x24;
-                        this.Rx002 = (num22 - 0x48) * 985 / 0x24;
-                        this.Ry001 = (0x3f0 - num23) * 985 / 0x24;
-                        this.Ry002 = (0x3f0 - num24) * 985 / 0x24;
-                        this.Lx001 = (num25 - 0x48) * 985 / 0x24;
-                        this.Lx002 = (num25 - 0x48) * 985 / 0x24;
-                        this.Ly001 = (0x3f0 - num26) * 985 / 0x24;
-                        this.Ly002 = (0x3f0 - num27) * 985 / 0x24;
+                        this.Rx001 = (sen1_x - 0x48) * 985 / 0x24;
+                        this.Rx002 = (sen1_x - 0x48) * 985 / 0x24;
+                        this.Ry001 = (0x3f0 - sen1_y1) * 985 / 0x24;
+                        this.Ry002 = (0x3f0 - sen1_y2) * 985 / 0x24;
+                        this.Lx001 = (sen2_x - 0x48) * 985 / 0x24;
+                        this.Lx002 = (sen2_x - 0x48) * 985 / 0x24;
+                        this.Ly001 = (0x3f0 - sen2_y1) * 985 / 0x24;
+                        this.Ly002 = (0x3f0 - sen2_y2) * 985 / 0x24;
                     }
                     if (Flag.Grid_1 == 0x3e8) {
-                        this.Rx001 = (num22 - 0x48) * 0x3e8 / 0x24;
-                        this.Rx002 = (num22 - 0x48) * 0x3e8 / 0x24;
-                        this.Ry001 = (0x3f0 - num23) * 0x3e8 / 0x24;
-                        this.Ry002 = (0x3f0 - num24) * 0x3e8 / 0x24;
-                        this.Lx001 = (num25 - 0x48) * 0x3e8 / 0x24;
-                        this.Lx002 = (num25 - 0x48) * 0x3e8 / 0x24;
-                        this.Ly001 = (0x3f0 - num26) * 0x3e8 / 0x24;
-                        this.Ly002 = (0x3f0 - num27) * 0x3e8 / 0x24;
+                        this.Rx001 = (sen1_x - 0x48) * 0x3e8 / 0x24;
+                        this.Rx002 = (sen1_x - 0x48) * 0x3e8 / 0x24;
+                        this.Ry001 = (0x3f0 - sen1_y1) * 0x3e8 / 0x24;
+                        this.Ry002 = (0x3f0 - sen1_y2) * 0x3e8 / 0x24;
+                        this.Lx001 = (sen2_x - 0x48) * 0x3e8 / 0x24;
+                        this.Lx002 = (sen2_x - 0x48) * 0x3e8 / 0x24;
+                        this.Ly001 = (0x3f0 - sen2_y1) * 0x3e8 / 0x24;
+                        this.Ly002 = (0x3f0 - sen2_y2) * 0x3e8 / 0x24;
                     }
                     // Moves the two vertical edges apart by 22, the same widening as the X strips.
                     this.Rx001 -= 0x16;
                     this.Lx001 += 0x16;
-                    string str7 = this.Rx001.ToString();
-                    string str8 = this.Ry001.ToString();
-                    string str9 = this.Ry002.ToString();
-                    string str10 = this.Lx001.ToString();
-                    string str11 = this.Ly001.ToString();
-                    string str12 = this.Ly002.ToString();
+                    string str_Rx1 = this.Rx001.ToString();
+                    string str_Ry1 = this.Ry001.ToString();
+                    string str_Ry2 = this.Ry002.ToString();
+                    string str_Lx1 = this.Lx001.ToString();
+                    string str_Ly1 = this.Ly001.ToString();
+                    string str_Ly2 = this.Ly002.ToString();
                     this.f.WriteLine("lc4");
                     this.f.WriteLine("lt5");
-                    this.f.WriteLine((str7 + " " + str8 + " " + str7) + " " + str9);
-                    this.f.WriteLine((str10 + " " + str11 + " " + str10) + " " + str12);
-                    if (num28 == 1) {
+                    this.f.WriteLine((str_Rx1 + " " + str_Ry1 + " " + str_Rx1) + " " + str_Ry2);
+                    this.f.WriteLine((str_Lx1 + " " + str_Ly1 + " " + str_Lx1) + " " + str_Ly2);
+                    if (hashi_flag1 == 1) {
                         this.f.WriteLine("lc4");
                         this.f.WriteLine("lt5");
                         // The closing line at Ry002 assumes both edges end at the same y. It uses
                         // the first edge's y values for both ends.
-                        this.f.WriteLine((str7 + " " + str9 + " " + str10) + " " + str9);
+                        this.f.WriteLine((str_Rx1 + " " + str_Ry2 + " " + str_Lx1) + " " + str_Ry2);
                     }
-                    if (num29 == 1) {
+                    if (hashi_flag2 == 1) {
                         this.f.WriteLine("lc4");
                         this.f.WriteLine("lt5");
-                        this.f.WriteLine((str7 + " " + str8 + " " + str10) + " " + str8);
+                        this.f.WriteLine((str_Rx1 + " " + str_Ry1 + " " + str_Lx1) + " " + str_Ry1);
                     }
                 }
             }
-            // Ground floor beams in the X direction, entries 1 to coun. num2 is reused here as the
+            // Ground floor beams in the X direction, entries 1 to coun. yline is reused here as the
             // loop counter. The Shubetsu and Strap fields are loaded but not used in the drawing.
-            num2 = 1;
-            while (num2 <= xGL_YukaBeam.coun) {
-                this.x01 = xGL_YukaBeam.ichi[num2, 1];
-                this.y01 = xGL_YukaBeam.ichi[num2, 2];
-                this.x02 = xGL_YukaBeam.ichi[num2, 3];
-                this.y02 = xGL_YukaBeam.ichi[num2, 4];
-                this.Shubetsu = xGL_YukaBeam.ichi[num2, 5];
-                this.Strap = xGL_YukaBeam.ichi[num2, 7];
+            yline = 1;
+            while (yline <= xGL_YukaBeam.coun) {
+                this.x01 = xGL_YukaBeam.ichi[yline, 1];
+                this.y01 = xGL_YukaBeam.ichi[yline, 2];
+                this.x02 = xGL_YukaBeam.ichi[yline, 3];
+                this.y02 = xGL_YukaBeam.ichi[yline, 4];
+                this.Shubetsu = xGL_YukaBeam.ichi[yline, 5];
+                this.Strap = xGL_YukaBeam.ichi[yline, 7];
                 if (Flag.Grid_1 == 910) {
                     this.x001 = ((this.x01 - 0x48) * 910) / 0x24;
                     this.x002 = ((this.x02 - 0x48) * 910) / 0x24;
@@ -553,18 +553,18 @@ namespace dranevel {
                 this.f.WriteLine((this.Str_x01 + " " + this.Str_y02 + " " + this.Str_x02) + " " + this.Str_y02);
                 this.f.WriteLine((this.Str_x01 + " " + this.Str_y01 + " " + this.Str_x01) + " " + this.Str_y02);
                 this.f.WriteLine((this.Str_x02 + " " + this.Str_y01 + " " + this.Str_x02) + " " + this.Str_y02);
-                num2++;
+                yline++;
             }
-            num2 = 1;
+            yline = 1;
             // Y direction beams use the same mapping. Their insets match the slab footings, not
             // the X beams.
-            while (num2 <= yGL_YukaBeam.coun) {
-                this.x01 = yGL_YukaBeam.ichi[num2, 1];
-                this.y01 = yGL_YukaBeam.ichi[num2, 2];
-                this.x02 = yGL_YukaBeam.ichi[num2, 3];
-                this.y02 = yGL_YukaBeam.ichi[num2, 4];
-                this.Shubetsu = yGL_YukaBeam.ichi[num2, 5];
-                this.Strap = yGL_YukaBeam.ichi[num2, 7];
+            while (yline <= yGL_YukaBeam.coun) {
+                this.x01 = yGL_YukaBeam.ichi[yline, 1];
+                this.y01 = yGL_YukaBeam.ichi[yline, 2];
+                this.x02 = yGL_YukaBeam.ichi[yline, 3];
+                this.y02 = yGL_YukaBeam.ichi[yline, 4];
+                this.Shubetsu = yGL_YukaBeam.ichi[yline, 5];
+                this.Strap = yGL_YukaBeam.ichi[yline, 7];
                 if (Flag.Grid_1 == 910) {
                     this.x001 = ((this.x01 - 0x48) * 910) / 0x24;
                     this.x002 = ((this.x02 - 0x48) * 910) / 0x24;
@@ -599,7 +599,7 @@ namespace dranevel {
                 this.f.WriteLine((this.Str_x02 + " " + this.Str_y01 + " " + this.Str_x02) + " " + this.Str_y02);
                 this.f.WriteLine((this.Str_x01 + " " + this.Str_y01 + " " + this.Str_x02) + " " + this.Str_y01);
                 this.f.WriteLine((this.Str_x01 + " " + this.Str_y02 + " " + this.Str_x02) + " " + this.Str_y02);
-                num2++;
+                yline++;
             }
         }
     }
