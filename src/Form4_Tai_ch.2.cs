@@ -13,8 +13,8 @@ namespace dranevel
 			Kabe_1F_Check();
 			// Messages are built up in textBox1, so it is cleared before the first check appends
 			// to it.
-			string text = "";
-			string text2 = "";
+			string xtoori = "";
+			string ytoori = "";
 			textBox1.Text = "";
 			// The floor-area check is written separately for one and two storeys, so both cases
 			// report a missing first-floor area. The test compares strings, so only the exact text
@@ -245,76 +245,76 @@ namespace dranevel
 				TextBox textBox35 = textBox1;
 				textBox35.Text += "Ｄ基礎の固定荷重入力忘れ。\r\n";
 			}
-			int num;
-			double num2;
+			int row;
+			double toori;
 			if (Flag.Kaisuu == 2)
 			{
-				for (num = 1; num <= x2F_Kabe.coun; num++)
+				for (row = 1; row <= x2F_Kabe.coun; row++)
 				{
 					// Columns 6 and 7 are reset before counting. The counts are built with ++ and
 					// the overlap mark is only ever set, so values left from an earlier load would
 					// otherwise carry over.
-					x2F_Kabe.ichi[num, 6] = 0;
-					x2F_Kabe.ichi[num, 7] = 0;
+					x2F_Kabe.ichi[row, 6] = 0;
+					x2F_Kabe.ichi[row, 7] = 0;
 				}
-				for (num = 1; num <= y2F_Kabe.coun; num++)
+				for (row = 1; row <= y2F_Kabe.coun; row++)
 				{
-					y2F_Kabe.ichi[num, 6] = 0;
-					y2F_Kabe.ichi[num, 7] = 0;
+					y2F_Kabe.ichi[row, 6] = 0;
+					y2F_Kabe.ichi[row, 7] = 0;
 				}
-				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				for (row = 1; row <= x2F_Kaiko.coun; row++)
 				{
-					x2F_Kaiko.ichi[num, 6] = 0;
-					x2F_Kaiko.ichi[num, 7] = 0;
+					x2F_Kaiko.ichi[row, 6] = 0;
+					x2F_Kaiko.ichi[row, 7] = 0;
 				}
-				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				for (row = 1; row <= y2F_Kaiko.coun; row++)
 				{
-					y2F_Kaiko.ichi[num, 6] = 0;
-					y2F_Kaiko.ichi[num, 7] = 0;
+					y2F_Kaiko.ichi[row, 6] = 0;
+					y2F_Kaiko.ichi[row, 7] = 0;
 				}
 				// Column 6 counts how many of a wall's two end points, (1,2) as start and (3,4) as
 				// end, sit exactly on a post of this floor. A value below 2 is reported later as
 				// not joined to a post. A post entered twice at the same point counts twice.
-				for (num = 1; num <= x2F_Kabe.coun; num++)
+				for (row = 1; row <= x2F_Kabe.coun; row++)
 				{
-					for (int i = 1; i <= F2_Hashira.coun; i++)
+					for (int hashira = 1; hashira <= F2_Hashira.coun; hashira++)
 					{
-						if (x2F_Kabe.ichi[num, 1] == F2_Hashira.ichi[i, 1] && x2F_Kabe.ichi[num, 2] == F2_Hashira.ichi[i, 2])
+						if (x2F_Kabe.ichi[row, 1] == F2_Hashira.ichi[hashira, 1] && x2F_Kabe.ichi[row, 2] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference = ref x2F_Kabe.ichi[num, 6];
+							ref int reference = ref x2F_Kabe.ichi[row, 6];
 							reference++;
 						}
 					}
 				}
-				for (num = 1; num <= x2F_Kabe.coun; num++)
+				for (row = 1; row <= x2F_Kabe.coun; row++)
 				{
-					for (int j = 1; j <= F2_Hashira.coun; j++)
+					for (int hashira = 1; hashira <= F2_Hashira.coun; hashira++)
 					{
-						if (x2F_Kabe.ichi[num, 3] == F2_Hashira.ichi[j, 1] && x2F_Kabe.ichi[num, 4] == F2_Hashira.ichi[j, 2])
+						if (x2F_Kabe.ichi[row, 3] == F2_Hashira.ichi[hashira, 1] && x2F_Kabe.ichi[row, 4] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference2 = ref x2F_Kabe.ichi[num, 6];
+							ref int reference2 = ref x2F_Kabe.ichi[row, 6];
 							reference2++;
 						}
 					}
 				}
-				for (num = 1; num <= y2F_Kabe.coun; num++)
+				for (row = 1; row <= y2F_Kabe.coun; row++)
 				{
-					for (int k = 1; k <= F2_Hashira.coun; k++)
+					for (int hashira = 1; hashira <= F2_Hashira.coun; hashira++)
 					{
-						if (y2F_Kabe.ichi[num, 1] == F2_Hashira.ichi[k, 1] && y2F_Kabe.ichi[num, 2] == F2_Hashira.ichi[k, 2])
+						if (y2F_Kabe.ichi[row, 1] == F2_Hashira.ichi[hashira, 1] && y2F_Kabe.ichi[row, 2] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference3 = ref y2F_Kabe.ichi[num, 6];
+							ref int reference3 = ref y2F_Kabe.ichi[row, 6];
 							reference3++;
 						}
 					}
 				}
-				for (num = 1; num <= y2F_Kabe.coun; num++)
+				for (row = 1; row <= y2F_Kabe.coun; row++)
 				{
-					for (int l = 1; l <= F2_Hashira.coun; l++)
+					for (int hashira = 1; hashira <= F2_Hashira.coun; hashira++)
 					{
-						if (y2F_Kabe.ichi[num, 3] == F2_Hashira.ichi[l, 1] && y2F_Kabe.ichi[num, 4] == F2_Hashira.ichi[l, 2])
+						if (y2F_Kabe.ichi[row, 3] == F2_Hashira.ichi[hashira, 1] && y2F_Kabe.ichi[row, 4] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference4 = ref y2F_Kabe.ichi[num, 6];
+							ref int reference4 = ref y2F_Kabe.ichi[row, 6];
 							reference4++;
 						}
 					}
@@ -322,44 +322,44 @@ namespace dranevel
 				// For openings the start point sets column 6 to 1 instead of adding to it, and the
 				// end point then adds 1. The start loop must run before the end loop, or a
 				// matching start would overwrite the end's count. Both ends on posts gives 2.
-				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				for (row = 1; row <= x2F_Kaiko.coun; row++)
 				{
-					for (int m = 1; m <= F2_Hashira.coun; m++)
+					for (int hashira = 1; hashira <= F2_Hashira.coun; hashira++)
 					{
-						if (x2F_Kaiko.ichi[num, 1] == F2_Hashira.ichi[m, 1] && x2F_Kaiko.ichi[num, 2] == F2_Hashira.ichi[m, 2])
+						if (x2F_Kaiko.ichi[row, 1] == F2_Hashira.ichi[hashira, 1] && x2F_Kaiko.ichi[row, 2] == F2_Hashira.ichi[hashira, 2])
 						{
-							x2F_Kaiko.ichi[num, 6] = 1;
+							x2F_Kaiko.ichi[row, 6] = 1;
 						}
 					}
 				}
-				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				for (row = 1; row <= x2F_Kaiko.coun; row++)
 				{
-					for (int n = 1; n <= F2_Hashira.coun; n++)
+					for (int hashira = 1; hashira <= F2_Hashira.coun; hashira++)
 					{
-						if (x2F_Kaiko.ichi[num, 3] == F2_Hashira.ichi[n, 1] && x2F_Kaiko.ichi[num, 4] == F2_Hashira.ichi[n, 2])
+						if (x2F_Kaiko.ichi[row, 3] == F2_Hashira.ichi[hashira, 1] && x2F_Kaiko.ichi[row, 4] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference5 = ref x2F_Kaiko.ichi[num, 6];
+							ref int reference5 = ref x2F_Kaiko.ichi[row, 6];
 							reference5++;
 						}
 					}
 				}
-				for (num = 1; num <= 100; num++)
+				for (row = 1; row <= 100; row++)
 				{
-					for (int num3 = 1; num3 <= F2_Hashira.coun; num3++)
+					for (int hashira = 1; hashira <= F2_Hashira.coun; hashira++)
 					{
-						if (y2F_Kaiko.ichi[num, 1] == F2_Hashira.ichi[num3, 1] && y2F_Kaiko.ichi[num, 2] == F2_Hashira.ichi[num3, 2])
+						if (y2F_Kaiko.ichi[row, 1] == F2_Hashira.ichi[hashira, 1] && y2F_Kaiko.ichi[row, 2] == F2_Hashira.ichi[hashira, 2])
 						{
-							y2F_Kaiko.ichi[num, 6] = 1;
+							y2F_Kaiko.ichi[row, 6] = 1;
 						}
 					}
 				}
-				for (num = 1; num <= 100; num++)
+				for (row = 1; row <= 100; row++)
 				{
-					for (int num4 = 1; num4 <= F2_Hashira.coun; num4++)
+					for (int hashira = 1; hashira <= F2_Hashira.coun; hashira++)
 					{
-						if (y2F_Kaiko.ichi[num, 3] == F2_Hashira.ichi[num4, 1] && y2F_Kaiko.ichi[num, 4] == F2_Hashira.ichi[num4, 2])
+						if (y2F_Kaiko.ichi[row, 3] == F2_Hashira.ichi[hashira, 1] && y2F_Kaiko.ichi[row, 4] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference6 = ref y2F_Kaiko.ichi[num, 6];
+							ref int reference6 = ref y2F_Kaiko.ichi[row, 6];
 							reference6++;
 						}
 					}
@@ -367,127 +367,127 @@ namespace dranevel
 				// Column 7 = 2 marks an opening on the same Y line as a wall whose span partly or
 				// wholly overlaps the wall's span. Shared end points do not count, because every
 				// test is strict. Entries with start x 0 are treated as empty and skipped.
-				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				for (row = 1; row <= x2F_Kaiko.coun; row++)
 				{
-					for (int num5 = 1; num5 <= x2F_Kabe.coun; num5++)
+					for (int kabe = 1; kabe <= x2F_Kabe.coun; kabe++)
 					{
-						if (x2F_Kaiko.ichi[num, 1] < x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 3] > x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Kabe.ichi[num5, 2] && x2F_Kaiko.ichi[num, 3] < x2F_Kabe.ichi[num5, 3] && x2F_Kaiko.ichi[num, 1] > 0)
+						if (x2F_Kaiko.ichi[row, 1] < x2F_Kabe.ichi[kabe, 1] && x2F_Kaiko.ichi[row, 3] > x2F_Kabe.ichi[kabe, 1] && x2F_Kaiko.ichi[row, 2] == x2F_Kabe.ichi[kabe, 2] && x2F_Kaiko.ichi[row, 3] < x2F_Kabe.ichi[kabe, 3] && x2F_Kaiko.ichi[row, 1] > 0)
 						{
-							x2F_Kaiko.ichi[num, 7] = 2;
+							x2F_Kaiko.ichi[row, 7] = 2;
 						}
-						if (x2F_Kaiko.ichi[num, 1] > x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 1] < x2F_Kabe.ichi[num5, 3] && x2F_Kaiko.ichi[num, 2] == x2F_Kabe.ichi[num5, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Kabe.ichi[num5, 3] && x2F_Kaiko.ichi[num, 1] > 0)
+						if (x2F_Kaiko.ichi[row, 1] > x2F_Kabe.ichi[kabe, 1] && x2F_Kaiko.ichi[row, 1] < x2F_Kabe.ichi[kabe, 3] && x2F_Kaiko.ichi[row, 2] == x2F_Kabe.ichi[kabe, 2] && x2F_Kaiko.ichi[row, 3] > x2F_Kabe.ichi[kabe, 3] && x2F_Kaiko.ichi[row, 1] > 0)
 						{
-							x2F_Kaiko.ichi[num, 7] = 2;
+							x2F_Kaiko.ichi[row, 7] = 2;
 						}
-						if (x2F_Kaiko.ichi[num, 1] < x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Kabe.ichi[num5, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Kabe.ichi[num5, 3] && x2F_Kaiko.ichi[num, 3] > x2F_Kabe.ichi[num5, 1] && x2F_Kaiko.ichi[num, 1] > 0)
+						if (x2F_Kaiko.ichi[row, 1] < x2F_Kabe.ichi[kabe, 1] && x2F_Kaiko.ichi[row, 2] == x2F_Kabe.ichi[kabe, 2] && x2F_Kaiko.ichi[row, 3] > x2F_Kabe.ichi[kabe, 3] && x2F_Kaiko.ichi[row, 3] > x2F_Kabe.ichi[kabe, 1] && x2F_Kaiko.ichi[row, 1] > 0)
 						{
-							x2F_Kaiko.ichi[num, 7] = 2;
+							x2F_Kaiko.ichi[row, 7] = 2;
 						}
 					}
 				}
 				// The Y-direction overlap test compares on column 3 as the line and on columns 2
 				// and 4 as the span, with end points again excluded. Entries with column 4 = 0 are
 				// skipped.
-				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				for (row = 1; row <= y2F_Kaiko.coun; row++)
 				{
-					for (int num6 = 1; num6 <= y2F_Kabe.coun; num6++)
+					for (int kabe = 1; kabe <= y2F_Kabe.coun; kabe++)
 					{
-						if (y2F_Kaiko.ichi[num, 2] < y2F_Kabe.ichi[num6, 2] && y2F_Kaiko.ichi[num, 2] > y2F_Kabe.ichi[num6, 4] && y2F_Kaiko.ichi[num, 3] == y2F_Kabe.ichi[num6, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Kabe.ichi[num6, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						if (y2F_Kaiko.ichi[row, 2] < y2F_Kabe.ichi[kabe, 2] && y2F_Kaiko.ichi[row, 2] > y2F_Kabe.ichi[kabe, 4] && y2F_Kaiko.ichi[row, 3] == y2F_Kabe.ichi[kabe, 3] && y2F_Kaiko.ichi[row, 4] < y2F_Kabe.ichi[kabe, 4] && y2F_Kaiko.ichi[row, 4] > 0)
 						{
-							y2F_Kaiko.ichi[num, 7] = 2;
+							y2F_Kaiko.ichi[row, 7] = 2;
 						}
-						if (y2F_Kaiko.ichi[num, 2] > y2F_Kabe.ichi[num6, 2] && y2F_Kaiko.ichi[num, 4] < y2F_Kabe.ichi[num6, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Kabe.ichi[num6, 3] && y2F_Kaiko.ichi[num, 4] > y2F_Kabe.ichi[num6, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						if (y2F_Kaiko.ichi[row, 2] > y2F_Kabe.ichi[kabe, 2] && y2F_Kaiko.ichi[row, 4] < y2F_Kabe.ichi[kabe, 2] && y2F_Kaiko.ichi[row, 3] == y2F_Kabe.ichi[kabe, 3] && y2F_Kaiko.ichi[row, 4] > y2F_Kabe.ichi[kabe, 4] && y2F_Kaiko.ichi[row, 4] > 0)
 						{
-							y2F_Kaiko.ichi[num, 7] = 2;
+							y2F_Kaiko.ichi[row, 7] = 2;
 						}
-						if (y2F_Kaiko.ichi[num, 2] > y2F_Kabe.ichi[num6, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Kabe.ichi[num6, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Kabe.ichi[num6, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						if (y2F_Kaiko.ichi[row, 2] > y2F_Kabe.ichi[kabe, 2] && y2F_Kaiko.ichi[row, 3] == y2F_Kabe.ichi[kabe, 3] && y2F_Kaiko.ichi[row, 4] < y2F_Kabe.ichi[kabe, 4] && y2F_Kaiko.ichi[row, 4] > 0)
 						{
-							y2F_Kaiko.ichi[num, 7] = 2;
+							y2F_Kaiko.ichi[row, 7] = 2;
 						}
 					}
 				}
 				// Only entries with positive start coordinates are reported, so zeroed slots
 				// inside coun produce no message.
-				for (num = 1; num <= x2F_Kabe.coun; num++)
+				for (row = 1; row <= x2F_Kabe.coun; row++)
 				{
-					if (x2F_Kabe.ichi[num, 1] > 0 && x2F_Kabe.ichi[num, 2] > 0 && x2F_Kabe.ichi[num, 6] < 2)
+					if (x2F_Kabe.ichi[row, 1] > 0 && x2F_Kabe.ichi[row, 2] > 0 && x2F_Kabe.ichi[row, 6] < 2)
 					{
 						// Grid units are turned into axis numbers shown to the user. X is offset
 						// by 72 and Y is counted down from 1008, with 36 units per module. For
 						// example, x = 144 gives (144 - 72) / 36 = 2, and y = 936 gives (1008 -
 						// 936) / 36 = 2, so the message reads "Y2通 X2". Values off the grid give
 						// fractions such as 2.5.
-						num2 = (x2F_Kabe.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x2F_Kabe.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x2F_Kabe.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x2F_Kabe.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox36 = textBox1;
-						textBox36.Text = textBox36.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向壁が柱に接続していません。\r\n";
+						textBox36.Text = textBox36.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y2F_Kabe.coun; num++)
+				for (row = 1; row <= y2F_Kabe.coun; row++)
 				{
-					if (y2F_Kabe.ichi[num, 1] > 0 && y2F_Kabe.ichi[num, 2] > 0 && y2F_Kabe.ichi[num, 6] < 2)
+					if (y2F_Kabe.ichi[row, 1] > 0 && y2F_Kabe.ichi[row, 2] > 0 && y2F_Kabe.ichi[row, 6] < 2)
 					{
-						num2 = (y2F_Kabe.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y2F_Kabe.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y2F_Kabe.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y2F_Kabe.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox37 = textBox1;
-						textBox37.Text = textBox37.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向壁が柱に接続していません。\r\n";
+						textBox37.Text = textBox37.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				for (row = 1; row <= x2F_Kaiko.coun; row++)
 				{
-					if (x2F_Kaiko.ichi[num, 1] > 0 && x2F_Kaiko.ichi[num, 2] > 0 && x2F_Kaiko.ichi[num, 6] < 2)
+					if (x2F_Kaiko.ichi[row, 1] > 0 && x2F_Kaiko.ichi[row, 2] > 0 && x2F_Kaiko.ichi[row, 6] < 2)
 					{
-						num2 = (x2F_Kaiko.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x2F_Kaiko.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x2F_Kaiko.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x2F_Kaiko.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox38 = textBox1;
-						textBox38.Text = textBox38.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が柱に接続していません。\r\n";
+						textBox38.Text = textBox38.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				for (row = 1; row <= y2F_Kaiko.coun; row++)
 				{
-					if (y2F_Kaiko.ichi[num, 1] > 0 && y2F_Kaiko.ichi[num, 2] > 0 && y2F_Kaiko.ichi[num, 6] < 2)
+					if (y2F_Kaiko.ichi[row, 1] > 0 && y2F_Kaiko.ichi[row, 2] > 0 && y2F_Kaiko.ichi[row, 6] < 2)
 					{
-						num2 = (y2F_Kaiko.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y2F_Kaiko.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y2F_Kaiko.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y2F_Kaiko.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox39 = textBox1;
-						textBox39.Text = textBox39.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が柱に接続していません。\r\n";
+						textBox39.Text = textBox39.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				for (row = 1; row <= x2F_Kaiko.coun; row++)
 				{
-					if (x2F_Kaiko.ichi[num, 1] > 0 && x2F_Kaiko.ichi[num, 2] > 0 && x2F_Kaiko.ichi[num, 7] == 2)
+					if (x2F_Kaiko.ichi[row, 1] > 0 && x2F_Kaiko.ichi[row, 2] > 0 && x2F_Kaiko.ichi[row, 7] == 2)
 					{
-						num2 = (x2F_Kaiko.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x2F_Kaiko.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x2F_Kaiko.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x2F_Kaiko.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox40 = textBox1;
-						textBox40.Text = textBox40.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が壁と重複しています。\r\n";
+						textBox40.Text = textBox40.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が壁と重複しています。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				for (row = 1; row <= y2F_Kaiko.coun; row++)
 				{
-					if (y2F_Kaiko.ichi[num, 1] > 0 && y2F_Kaiko.ichi[num, 2] > 0 && y2F_Kaiko.ichi[num, 7] == 2)
+					if (y2F_Kaiko.ichi[row, 1] > 0 && y2F_Kaiko.ichi[row, 2] > 0 && y2F_Kaiko.ichi[row, 7] == 2)
 					{
-						num2 = (y2F_Kaiko.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y2F_Kaiko.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y2F_Kaiko.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y2F_Kaiko.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox41 = textBox1;
-						textBox41.Text = textBox41.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が壁と重複しています。\r\n";
+						textBox41.Text = textBox41.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が壁と重複しています。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -502,223 +502,223 @@ namespace dranevel
 			}
 			if (Flag.Kaisuu == 1 || Flag.Kaisuu == 2)
 			{
-				for (num = 1; num <= x1F_Kabe.coun; num++)
+				for (row = 1; row <= x1F_Kabe.coun; row++)
 				{
-					x1F_Kabe.ichi[num, 6] = 0;
-					x1F_Kabe.ichi[num, 7] = 0;
+					x1F_Kabe.ichi[row, 6] = 0;
+					x1F_Kabe.ichi[row, 7] = 0;
 				}
-				for (num = 1; num <= y1F_Kabe.coun; num++)
+				for (row = 1; row <= y1F_Kabe.coun; row++)
 				{
-					y1F_Kabe.ichi[num, 6] = 0;
-					y1F_Kabe.ichi[num, 7] = 0;
+					y1F_Kabe.ichi[row, 6] = 0;
+					y1F_Kabe.ichi[row, 7] = 0;
 				}
-				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				for (row = 1; row <= x1F_Kaiko.coun; row++)
 				{
-					x1F_Kaiko.ichi[num, 6] = 0;
-					x1F_Kaiko.ichi[num, 7] = 0;
+					x1F_Kaiko.ichi[row, 6] = 0;
+					x1F_Kaiko.ichi[row, 7] = 0;
 				}
-				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				for (row = 1; row <= y1F_Kaiko.coun; row++)
 				{
-					y1F_Kaiko.ichi[num, 6] = 0;
-					y1F_Kaiko.ichi[num, 7] = 0;
+					y1F_Kaiko.ichi[row, 6] = 0;
+					y1F_Kaiko.ichi[row, 7] = 0;
 				}
-				for (num = 1; num <= x1F_Kabe.coun; num++)
+				for (row = 1; row <= x1F_Kabe.coun; row++)
 				{
-					for (int num7 = 1; num7 <= F1_Hashira.coun; num7++)
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						if (x1F_Kabe.ichi[num, 1] == F1_Hashira.ichi[num7, 1] && x1F_Kabe.ichi[num, 2] == F1_Hashira.ichi[num7, 2])
+						if (x1F_Kabe.ichi[row, 1] == F1_Hashira.ichi[hashira, 1] && x1F_Kabe.ichi[row, 2] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference7 = ref x1F_Kabe.ichi[num, 6];
+							ref int reference7 = ref x1F_Kabe.ichi[row, 6];
 							reference7++;
 						}
 					}
 				}
-				for (num = 1; num <= x1F_Kabe.coun; num++)
+				for (row = 1; row <= x1F_Kabe.coun; row++)
 				{
-					for (int num8 = 1; num8 <= F1_Hashira.coun; num8++)
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						if (x1F_Kabe.ichi[num, 3] == F1_Hashira.ichi[num8, 1] && x1F_Kabe.ichi[num, 4] == F1_Hashira.ichi[num8, 2])
+						if (x1F_Kabe.ichi[row, 3] == F1_Hashira.ichi[hashira, 1] && x1F_Kabe.ichi[row, 4] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference8 = ref x1F_Kabe.ichi[num, 6];
+							ref int reference8 = ref x1F_Kabe.ichi[row, 6];
 							reference8++;
 						}
 					}
 				}
-				for (num = 1; num <= y1F_Kabe.coun; num++)
+				for (row = 1; row <= y1F_Kabe.coun; row++)
 				{
-					for (int num9 = 1; num9 <= F1_Hashira.coun; num9++)
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						if (y1F_Kabe.ichi[num, 1] == F1_Hashira.ichi[num9, 1] && y1F_Kabe.ichi[num, 2] == F1_Hashira.ichi[num9, 2])
+						if (y1F_Kabe.ichi[row, 1] == F1_Hashira.ichi[hashira, 1] && y1F_Kabe.ichi[row, 2] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference9 = ref y1F_Kabe.ichi[num, 6];
+							ref int reference9 = ref y1F_Kabe.ichi[row, 6];
 							reference9++;
 						}
 					}
 				}
-				for (num = 1; num <= y1F_Kabe.coun; num++)
+				for (row = 1; row <= y1F_Kabe.coun; row++)
 				{
-					for (int num10 = 1; num10 <= F1_Hashira.coun; num10++)
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						if (y1F_Kabe.ichi[num, 3] == F1_Hashira.ichi[num10, 1] && y1F_Kabe.ichi[num, 4] == F1_Hashira.ichi[num10, 2])
+						if (y1F_Kabe.ichi[row, 3] == F1_Hashira.ichi[hashira, 1] && y1F_Kabe.ichi[row, 4] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference10 = ref y1F_Kabe.ichi[num, 6];
+							ref int reference10 = ref y1F_Kabe.ichi[row, 6];
 							reference10++;
 						}
 					}
 				}
-				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				for (row = 1; row <= x1F_Kaiko.coun; row++)
 				{
-					for (int num11 = 1; num11 <= F1_Hashira.coun; num11++)
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						if (x1F_Kaiko.ichi[num, 1] == F1_Hashira.ichi[num11, 1] && x1F_Kaiko.ichi[num, 2] == F1_Hashira.ichi[num11, 2])
+						if (x1F_Kaiko.ichi[row, 1] == F1_Hashira.ichi[hashira, 1] && x1F_Kaiko.ichi[row, 2] == F1_Hashira.ichi[hashira, 2])
 						{
-							x1F_Kaiko.ichi[num, 6] = 1;
+							x1F_Kaiko.ichi[row, 6] = 1;
 						}
 					}
 				}
-				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				for (row = 1; row <= x1F_Kaiko.coun; row++)
 				{
-					for (int num12 = 1; num12 <= F1_Hashira.coun; num12++)
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						if (x1F_Kaiko.ichi[num, 3] == F1_Hashira.ichi[num12, 1] && x1F_Kaiko.ichi[num, 4] == F1_Hashira.ichi[num12, 2])
+						if (x1F_Kaiko.ichi[row, 3] == F1_Hashira.ichi[hashira, 1] && x1F_Kaiko.ichi[row, 4] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference11 = ref x1F_Kaiko.ichi[num, 6];
+							ref int reference11 = ref x1F_Kaiko.ichi[row, 6];
 							reference11++;
 						}
 					}
 				}
-				for (num = 1; num <= 100; num++)
+				for (row = 1; row <= 100; row++)
 				{
-					for (int num13 = 1; num13 <= F1_Hashira.coun; num13++)
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						if (y1F_Kaiko.ichi[num, 1] == F1_Hashira.ichi[num13, 1] && y1F_Kaiko.ichi[num, 2] == F1_Hashira.ichi[num13, 2])
+						if (y1F_Kaiko.ichi[row, 1] == F1_Hashira.ichi[hashira, 1] && y1F_Kaiko.ichi[row, 2] == F1_Hashira.ichi[hashira, 2])
 						{
-							y1F_Kaiko.ichi[num, 6] = 1;
+							y1F_Kaiko.ichi[row, 6] = 1;
 						}
 					}
 				}
-				for (num = 1; num <= 100; num++)
+				for (row = 1; row <= 100; row++)
 				{
-					for (int num14 = 1; num14 <= F1_Hashira.coun; num14++)
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						if (y1F_Kaiko.ichi[num, 3] == F1_Hashira.ichi[num14, 1] && y1F_Kaiko.ichi[num, 4] == F1_Hashira.ichi[num14, 2])
+						if (y1F_Kaiko.ichi[row, 3] == F1_Hashira.ichi[hashira, 1] && y1F_Kaiko.ichi[row, 4] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference12 = ref y1F_Kaiko.ichi[num, 6];
+							ref int reference12 = ref y1F_Kaiko.ichi[row, 6];
 							reference12++;
 						}
 					}
 				}
-				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				for (row = 1; row <= x1F_Kaiko.coun; row++)
 				{
-					for (int num15 = 1; num15 <= x1F_Kabe.coun; num15++)
+					for (int kabe = 1; kabe <= x1F_Kabe.coun; kabe++)
 					{
-						if (x1F_Kaiko.ichi[num, 1] < x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 3] > x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 2] == x1F_Kabe.ichi[num15, 2] && x1F_Kaiko.ichi[num, 3] < x1F_Kabe.ichi[num15, 3] && x1F_Kaiko.ichi[num, 1] > 0)
+						if (x1F_Kaiko.ichi[row, 1] < x1F_Kabe.ichi[kabe, 1] && x1F_Kaiko.ichi[row, 3] > x1F_Kabe.ichi[kabe, 1] && x1F_Kaiko.ichi[row, 2] == x1F_Kabe.ichi[kabe, 2] && x1F_Kaiko.ichi[row, 3] < x1F_Kabe.ichi[kabe, 3] && x1F_Kaiko.ichi[row, 1] > 0)
 						{
-							x1F_Kaiko.ichi[num, 7] = 2;
+							x1F_Kaiko.ichi[row, 7] = 2;
 						}
-						if (x1F_Kaiko.ichi[num, 1] > x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 1] < x1F_Kabe.ichi[num15, 3] && x1F_Kaiko.ichi[num, 2] == x1F_Kabe.ichi[num15, 2] && x1F_Kaiko.ichi[num, 3] > x1F_Kabe.ichi[num15, 3] && x1F_Kaiko.ichi[num, 1] > 0)
+						if (x1F_Kaiko.ichi[row, 1] > x1F_Kabe.ichi[kabe, 1] && x1F_Kaiko.ichi[row, 1] < x1F_Kabe.ichi[kabe, 3] && x1F_Kaiko.ichi[row, 2] == x1F_Kabe.ichi[kabe, 2] && x1F_Kaiko.ichi[row, 3] > x1F_Kabe.ichi[kabe, 3] && x1F_Kaiko.ichi[row, 1] > 0)
 						{
-							x1F_Kaiko.ichi[num, 7] = 2;
+							x1F_Kaiko.ichi[row, 7] = 2;
 						}
-						if (x1F_Kaiko.ichi[num, 1] < x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 2] == x1F_Kabe.ichi[num15, 2] && x1F_Kaiko.ichi[num, 3] > x1F_Kabe.ichi[num15, 3] && x1F_Kaiko.ichi[num, 3] > x1F_Kabe.ichi[num15, 1] && x1F_Kaiko.ichi[num, 1] > 0)
+						if (x1F_Kaiko.ichi[row, 1] < x1F_Kabe.ichi[kabe, 1] && x1F_Kaiko.ichi[row, 2] == x1F_Kabe.ichi[kabe, 2] && x1F_Kaiko.ichi[row, 3] > x1F_Kabe.ichi[kabe, 3] && x1F_Kaiko.ichi[row, 3] > x1F_Kabe.ichi[kabe, 1] && x1F_Kaiko.ichi[row, 1] > 0)
 						{
-							x1F_Kaiko.ichi[num, 7] = 2;
+							x1F_Kaiko.ichi[row, 7] = 2;
 						}
 					}
 				}
-				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				for (row = 1; row <= y1F_Kaiko.coun; row++)
 				{
-					for (int num16 = 1; num16 <= y1F_Kabe.coun; num16++)
+					for (int kabe = 1; kabe <= y1F_Kabe.coun; kabe++)
 					{
-						if (y1F_Kaiko.ichi[num, 2] < y1F_Kabe.ichi[num16, 2] && y1F_Kaiko.ichi[num, 2] > y1F_Kabe.ichi[num16, 4] && y1F_Kaiko.ichi[num, 3] == y1F_Kabe.ichi[num16, 3] && y1F_Kaiko.ichi[num, 4] < y1F_Kabe.ichi[num16, 4] && y1F_Kaiko.ichi[num, 4] > 0)
+						if (y1F_Kaiko.ichi[row, 2] < y1F_Kabe.ichi[kabe, 2] && y1F_Kaiko.ichi[row, 2] > y1F_Kabe.ichi[kabe, 4] && y1F_Kaiko.ichi[row, 3] == y1F_Kabe.ichi[kabe, 3] && y1F_Kaiko.ichi[row, 4] < y1F_Kabe.ichi[kabe, 4] && y1F_Kaiko.ichi[row, 4] > 0)
 						{
-							y1F_Kaiko.ichi[num, 7] = 2;
+							y1F_Kaiko.ichi[row, 7] = 2;
 						}
-						if (y1F_Kaiko.ichi[num, 2] > y1F_Kabe.ichi[num16, 2] && y1F_Kaiko.ichi[num, 4] < y1F_Kabe.ichi[num16, 2] && y1F_Kaiko.ichi[num, 3] == y1F_Kabe.ichi[num16, 3] && y1F_Kaiko.ichi[num, 4] > y1F_Kabe.ichi[num16, 4] && y1F_Kaiko.ichi[num, 4] > 0)
+						if (y1F_Kaiko.ichi[row, 2] > y1F_Kabe.ichi[kabe, 2] && y1F_Kaiko.ichi[row, 4] < y1F_Kabe.ichi[kabe, 2] && y1F_Kaiko.ichi[row, 3] == y1F_Kabe.ichi[kabe, 3] && y1F_Kaiko.ichi[row, 4] > y1F_Kabe.ichi[kabe, 4] && y1F_Kaiko.ichi[row, 4] > 0)
 						{
-							y1F_Kaiko.ichi[num, 7] = 2;
+							y1F_Kaiko.ichi[row, 7] = 2;
 						}
-						if (y1F_Kaiko.ichi[num, 2] > y1F_Kabe.ichi[num16, 2] && y1F_Kaiko.ichi[num, 3] == y1F_Kabe.ichi[num16, 3] && y1F_Kaiko.ichi[num, 4] < y1F_Kabe.ichi[num16, 4] && y1F_Kaiko.ichi[num, 4] > 0)
+						if (y1F_Kaiko.ichi[row, 2] > y1F_Kabe.ichi[kabe, 2] && y1F_Kaiko.ichi[row, 3] == y1F_Kabe.ichi[kabe, 3] && y1F_Kaiko.ichi[row, 4] < y1F_Kabe.ichi[kabe, 4] && y1F_Kaiko.ichi[row, 4] > 0)
 						{
-							y1F_Kaiko.ichi[num, 7] = 2;
+							y1F_Kaiko.ichi[row, 7] = 2;
 						}
 					}
 				}
-				for (num = 1; num <= x1F_Kabe.coun; num++)
+				for (row = 1; row <= x1F_Kabe.coun; row++)
 				{
-					if (x1F_Kabe.ichi[num, 1] > 0 && x1F_Kabe.ichi[num, 2] > 0 && x1F_Kabe.ichi[num, 6] < 2)
+					if (x1F_Kabe.ichi[row, 1] > 0 && x1F_Kabe.ichi[row, 2] > 0 && x1F_Kabe.ichi[row, 6] < 2)
 					{
-						num2 = (x1F_Kabe.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x1F_Kabe.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x1F_Kabe.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x1F_Kabe.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox43 = textBox1;
-						textBox43.Text = textBox43.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向壁が柱に接続していません。\r\n";
+						textBox43.Text = textBox43.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y1F_Kabe.coun; num++)
+				for (row = 1; row <= y1F_Kabe.coun; row++)
 				{
-					if (y1F_Kabe.ichi[num, 1] > 0 && y1F_Kabe.ichi[num, 2] > 0 && y1F_Kabe.ichi[num, 6] < 2)
+					if (y1F_Kabe.ichi[row, 1] > 0 && y1F_Kabe.ichi[row, 2] > 0 && y1F_Kabe.ichi[row, 6] < 2)
 					{
-						num2 = (y1F_Kabe.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y1F_Kabe.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y1F_Kabe.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y1F_Kabe.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox44 = textBox1;
-						textBox44.Text = textBox44.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向壁が柱に接続していません。\r\n";
+						textBox44.Text = textBox44.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				for (row = 1; row <= x1F_Kaiko.coun; row++)
 				{
-					if (x1F_Kaiko.ichi[num, 1] > 0 && x1F_Kaiko.ichi[num, 2] > 0 && x1F_Kaiko.ichi[num, 6] < 2)
+					if (x1F_Kaiko.ichi[row, 1] > 0 && x1F_Kaiko.ichi[row, 2] > 0 && x1F_Kaiko.ichi[row, 6] < 2)
 					{
-						num2 = (x1F_Kaiko.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x1F_Kaiko.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x1F_Kaiko.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x1F_Kaiko.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox45 = textBox1;
-						textBox45.Text = textBox45.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が柱に接続していません。\r\n";
+						textBox45.Text = textBox45.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				for (row = 1; row <= y1F_Kaiko.coun; row++)
 				{
-					if (y1F_Kaiko.ichi[num, 1] > 0 && y1F_Kaiko.ichi[num, 2] > 0 && y1F_Kaiko.ichi[num, 6] < 2)
+					if (y1F_Kaiko.ichi[row, 1] > 0 && y1F_Kaiko.ichi[row, 2] > 0 && y1F_Kaiko.ichi[row, 6] < 2)
 					{
-						num2 = (y1F_Kaiko.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y1F_Kaiko.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y1F_Kaiko.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y1F_Kaiko.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox46 = textBox1;
-						textBox46.Text = textBox46.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が柱に接続していません。\r\n";
+						textBox46.Text = textBox46.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				for (row = 1; row <= x1F_Kaiko.coun; row++)
 				{
-					if (x1F_Kaiko.ichi[num, 1] > 0 && x1F_Kaiko.ichi[num, 2] > 0 && x1F_Kaiko.ichi[num, 7] == 2)
+					if (x1F_Kaiko.ichi[row, 1] > 0 && x1F_Kaiko.ichi[row, 2] > 0 && x1F_Kaiko.ichi[row, 7] == 2)
 					{
-						num2 = (x1F_Kaiko.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x1F_Kaiko.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x1F_Kaiko.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x1F_Kaiko.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox47 = textBox1;
-						textBox47.Text = textBox47.Text + "1階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向開口が壁と重複しています。\r\n";
+						textBox47.Text = textBox47.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が壁と重複しています。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				for (row = 1; row <= y1F_Kaiko.coun; row++)
 				{
-					if (y1F_Kaiko.ichi[num, 1] > 0 && y1F_Kaiko.ichi[num, 2] > 0 && y1F_Kaiko.ichi[num, 7] == 2)
+					if (y1F_Kaiko.ichi[row, 1] > 0 && y1F_Kaiko.ichi[row, 2] > 0 && y1F_Kaiko.ichi[row, 7] == 2)
 					{
-						num2 = (y1F_Kaiko.ichi[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y1F_Kaiko.ichi[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y1F_Kaiko.ichi[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y1F_Kaiko.ichi[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox48 = textBox1;
-						textBox48.Text = textBox48.Text + "1階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向開口が壁と重複しています。\r\n";
+						textBox48.Text = textBox48.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が壁と重複しています。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -734,171 +734,171 @@ namespace dranevel
 				// first-floor post: 6 = (x01,y01), 7 = (x01,y02), 8 = (x02,y02), 9 = (x02,y01).
 				// Blocks whose type in column 5 is 5 or more are skipped and never checked for
 				// corner posts. The flags are cleared first, as other checks set them too.
-				for (num = 1; num <= F1_Yane.coun; num++)
+				for (row = 1; row <= F1_Yane.coun; row++)
 				{
-					F1_Yane.ichi[num, 6] = F1_Yane.ichi[num, 7] = F1_Yane.ichi[num, 8] = F1_Yane.ichi[num, 9] = 0;
-					for (int num17 = 1; num17 <= F1_Hashira.coun; num17++)
+					F1_Yane.ichi[row, 6] = F1_Yane.ichi[row, 7] = F1_Yane.ichi[row, 8] = F1_Yane.ichi[row, 9] = 0;
+					for (int hashira = 1; hashira <= F1_Hashira.coun; hashira++)
 					{
-						x01 = F1_Yane.ichi[num, 1];
-						y01 = F1_Yane.ichi[num, 2];
-						x02 = F1_Yane.ichi[num, 3];
-						y02 = F1_Yane.ichi[num, 4];
-						Shubetsu = F1_Yane.ichi[num, 5];
+						x01 = F1_Yane.ichi[row, 1];
+						y01 = F1_Yane.ichi[row, 2];
+						x02 = F1_Yane.ichi[row, 3];
+						y02 = F1_Yane.ichi[row, 4];
+						Shubetsu = F1_Yane.ichi[row, 5];
 						if (Shubetsu >= 5)
 						{
 							continue;
 						}
-						if (x01 == F1_Hashira.ichi[num17, 1] && y01 == F1_Hashira.ichi[num17, 2])
+						if (x01 == F1_Hashira.ichi[hashira, 1] && y01 == F1_Hashira.ichi[hashira, 2])
 						{
-							F1_Yane.ichi[num, 6] = 1;
+							F1_Yane.ichi[row, 6] = 1;
 						}
-						if (x01 == F1_Hashira.ichi[num17, 1] && y02 == F1_Hashira.ichi[num17, 2])
+						if (x01 == F1_Hashira.ichi[hashira, 1] && y02 == F1_Hashira.ichi[hashira, 2])
 						{
-							F1_Yane.ichi[num, 7] = 1;
+							F1_Yane.ichi[row, 7] = 1;
 						}
-						if (x02 == F1_Hashira.ichi[num17, 1] && y02 == F1_Hashira.ichi[num17, 2])
+						if (x02 == F1_Hashira.ichi[hashira, 1] && y02 == F1_Hashira.ichi[hashira, 2])
 						{
-							F1_Yane.ichi[num, 8] = 1;
+							F1_Yane.ichi[row, 8] = 1;
 						}
-						if (x02 == F1_Hashira.ichi[num17, 1] && y01 == F1_Hashira.ichi[num17, 2])
+						if (x02 == F1_Hashira.ichi[hashira, 1] && y01 == F1_Hashira.ichi[hashira, 2])
 						{
-							F1_Yane.ichi[num, 9] = 1;
+							F1_Yane.ichi[row, 9] = 1;
 						}
 					}
 				}
-				string text3 = "";
-				string text4 = "";
-				string text5 = "";
-				string text6 = "";
+				string x01toori = "";
+				string y01toori = "";
+				string x02toori = "";
+				string y02toori = "";
 				// The reported corner matches the flag being tested. Flag 7 prints x01 with y02,
 				// and flag 9 prints x02 with y01, using the same conversion to axis numbers as
 				// above.
-				for (num = 1; num <= F1_Yane.coun; num++)
+				for (row = 1; row <= F1_Yane.coun; row++)
 				{
-					if (F1_Yane.ichi[num, 5] < 5 && F1_Yane.ichi[num, 6] == 0)
+					if (F1_Yane.ichi[row, 5] < 5 && F1_Yane.ichi[row, 6] == 0)
 					{
-						x01 = F1_Yane.ichi[num, 1];
-						y01 = F1_Yane.ichi[num, 2];
-						x02 = F1_Yane.ichi[num, 3];
-						y02 = F1_Yane.ichi[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text3 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text4 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text5 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text6 = num2.ToString();
+						x01 = F1_Yane.ichi[row, 1];
+						y01 = F1_Yane.ichi[row, 2];
+						x02 = F1_Yane.ichi[row, 3];
+						y02 = F1_Yane.ichi[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox50 = textBox1;
-						textBox50.Text = textBox50.Text + "1階構造ブロックX" + text3 + ",Y" + text4 + "の隅部に柱がありません。\r\n";
+						textBox50.Text = textBox50.Text + "1階構造ブロックX" + x01toori + ",Y" + y01toori + "の隅部に柱がありません。\r\n";
 						err_T = 0.0;
 					}
-					if (F1_Yane.ichi[num, 5] < 5 && F1_Yane.ichi[num, 7] == 0)
+					if (F1_Yane.ichi[row, 5] < 5 && F1_Yane.ichi[row, 7] == 0)
 					{
-						x01 = F1_Yane.ichi[num, 1];
-						y01 = F1_Yane.ichi[num, 2];
-						x02 = F1_Yane.ichi[num, 3];
-						y02 = F1_Yane.ichi[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text3 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text4 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text5 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text6 = num2.ToString();
+						x01 = F1_Yane.ichi[row, 1];
+						y01 = F1_Yane.ichi[row, 2];
+						x02 = F1_Yane.ichi[row, 3];
+						y02 = F1_Yane.ichi[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox51 = textBox1;
-						textBox51.Text = textBox51.Text + "1階構造ブロックX" + text3 + ",Y" + text6 + "の隅部に柱がありません。\r\n";
+						textBox51.Text = textBox51.Text + "1階構造ブロックX" + x01toori + ",Y" + y02toori + "の隅部に柱がありません。\r\n";
 						err_T = 0.0;
 					}
-					if (F1_Yane.ichi[num, 5] < 5 && F1_Yane.ichi[num, 8] == 0)
+					if (F1_Yane.ichi[row, 5] < 5 && F1_Yane.ichi[row, 8] == 0)
 					{
-						x01 = F1_Yane.ichi[num, 1];
-						y01 = F1_Yane.ichi[num, 2];
-						x02 = F1_Yane.ichi[num, 3];
-						y02 = F1_Yane.ichi[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text3 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text4 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text5 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text6 = num2.ToString();
+						x01 = F1_Yane.ichi[row, 1];
+						y01 = F1_Yane.ichi[row, 2];
+						x02 = F1_Yane.ichi[row, 3];
+						y02 = F1_Yane.ichi[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox52 = textBox1;
-						textBox52.Text = textBox52.Text + "1階構造ブロックX" + text5 + ",Y" + text6 + "の隅部に柱がありません。\r\n";
+						textBox52.Text = textBox52.Text + "1階構造ブロックX" + x02toori + ",Y" + y02toori + "の隅部に柱がありません。\r\n";
 						err_T = 0.0;
 					}
-					if (F1_Yane.ichi[num, 5] < 5 && F1_Yane.ichi[num, 9] == 0)
+					if (F1_Yane.ichi[row, 5] < 5 && F1_Yane.ichi[row, 9] == 0)
 					{
-						x01 = F1_Yane.ichi[num, 1];
-						y01 = F1_Yane.ichi[num, 2];
-						x02 = F1_Yane.ichi[num, 3];
-						y02 = F1_Yane.ichi[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text3 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text4 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text5 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text6 = num2.ToString();
+						x01 = F1_Yane.ichi[row, 1];
+						y01 = F1_Yane.ichi[row, 2];
+						x02 = F1_Yane.ichi[row, 3];
+						y02 = F1_Yane.ichi[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox53 = textBox1;
-						textBox53.Text = textBox53.Text + "1階構造ブロックX" + text5 + ",Y" + text4 + "の隅部に柱がありません。\r\n";
+						textBox53.Text = textBox53.Text + "1階構造ブロックX" + x02toori + ",Y" + y01toori + "の隅部に柱がありません。\r\n";
 						err_T = 0.0;
 					}
 				}
 				// A floor rectangle of type 1 or 2 counts as placed when it lies wholly inside,
 				// edges included, at least one block of type 1 to 4. Column 6 records this and is
 				// cleared first, as other checks set it too.
-				for (num = 1; num <= FB_Yane.coun; num++)
+				for (row = 1; row <= FB_Yane.coun; row++)
 				{
-					FB_Yane.ichi[num, 6] = 0;
+					FB_Yane.ichi[row, 6] = 0;
 				}
-				for (num = 1; num <= F1_Yane.coun; num++)
+				for (row = 1; row <= F1_Yane.coun; row++)
 				{
-					x01 = F1_Yane.ichi[num, 1];
-					y01 = F1_Yane.ichi[num, 2];
-					x02 = F1_Yane.ichi[num, 3];
-					y02 = F1_Yane.ichi[num, 4];
-					for (int num18 = 1; num18 <= FB_Yane.coun; num18++)
+					x01 = F1_Yane.ichi[row, 1];
+					y01 = F1_Yane.ichi[row, 2];
+					x02 = F1_Yane.ichi[row, 3];
+					y02 = F1_Yane.ichi[row, 4];
+					for (int fb = 1; fb <= FB_Yane.coun; fb++)
 					{
-						int shubetsu = F1_Yane.ichi[num, 5];
-						int shubetsu2 = FB_Yane.ichi[num18, 5];
-						if (shubetsu >= 1 && shubetsu <= 4 && shubetsu2 >= 1 && shubetsu2 <= 2 && x01 <= FB_Yane.ichi[num18, 1] && y01 <= FB_Yane.ichi[num18, 2] && x02 >= FB_Yane.ichi[num18, 3] && y02 >= FB_Yane.ichi[num18, 4])
+						int shubetsu = F1_Yane.ichi[row, 5];
+						int shubetsu2 = FB_Yane.ichi[fb, 5];
+						if (shubetsu >= 1 && shubetsu <= 4 && shubetsu2 >= 1 && shubetsu2 <= 2 && x01 <= FB_Yane.ichi[fb, 1] && y01 <= FB_Yane.ichi[fb, 2] && x02 >= FB_Yane.ichi[fb, 3] && y02 >= FB_Yane.ichi[fb, 4])
 						{
-							FB_Yane.ichi[num18, 6] = 1;
+							FB_Yane.ichi[fb, 6] = 1;
 						}
 					}
 				}
-				for (num = 1; num <= FB_Yane.coun; num++)
+				for (row = 1; row <= FB_Yane.coun; row++)
 				{
-					if (FB_Yane.ichi[num, 6] == 0 && FB_Yane.ichi[num, 5] >= 1 && FB_Yane.ichi[num, 5] <= 2)
+					if (FB_Yane.ichi[row, 6] == 0 && FB_Yane.ichi[row, 5] >= 1 && FB_Yane.ichi[row, 5] <= 2)
 					{
-						x01 = FB_Yane.ichi[num, 1];
-						y01 = FB_Yane.ichi[num, 2];
-						x02 = FB_Yane.ichi[num, 3];
-						y02 = FB_Yane.ichi[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text3 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text4 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text5 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text6 = num2.ToString();
+						x01 = FB_Yane.ichi[row, 1];
+						y01 = FB_Yane.ichi[row, 2];
+						x02 = FB_Yane.ichi[row, 3];
+						y02 = FB_Yane.ichi[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox54 = textBox1;
-						textBox54.Text = textBox54.Text + "1階床矩形X" + text3 + ",Y" + text4 + "--X" + text5 + ",Y" + text6 + "が1階構造ブロックの枠内に納まっていません。\r\n";
+						textBox54.Text = textBox54.Text + "1階床矩形X" + x01toori + ",Y" + y01toori + "--X" + x02toori + ",Y" + y02toori + "が1階構造ブロックの枠内に納まっていません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -910,81 +910,81 @@ namespace dranevel
 				// means a brace. Column 8 positive with 6 and 7 zero means an earth wall. Column 9
 				// below 2 means fewer than two ends on posts. Rows with column 5 = 0 are skipped
 				// as empty.
-				for (num = 1; num <= x2F_Taiyoso.coun; num++)
+				for (row = 1; row <= x2F_Taiyoso.coun; row++)
 				{
-					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] == 0 && x2F_Taiyoso.c[num, 7] == 0 && x2F_Taiyoso.c[num, 8] == 0 && x2F_Taiyoso.c[num, 9] < 2)
+					if (x2F_Taiyoso.c[row, 5] > 0 && x2F_Taiyoso.c[row, 6] == 0 && x2F_Taiyoso.c[row, 7] == 0 && x2F_Taiyoso.c[row, 8] == 0 && x2F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (x2F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x2F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x2F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x2F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox55 = textBox1;
-						textBox55.Text = textBox55.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向面材壁が柱に接続していません。\r\n";
+						textBox55.Text = textBox55.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向面材壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y2F_Taiyoso.coun; num++)
+				for (row = 1; row <= y2F_Taiyoso.coun; row++)
 				{
-					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] == 0 && y2F_Taiyoso.c[num, 7] == 0 && y2F_Taiyoso.c[num, 8] == 0 && y2F_Taiyoso.c[num, 9] < 2)
+					if (y2F_Taiyoso.c[row, 5] > 0 && y2F_Taiyoso.c[row, 6] == 0 && y2F_Taiyoso.c[row, 7] == 0 && y2F_Taiyoso.c[row, 8] == 0 && y2F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (y2F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y2F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y2F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y2F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox56 = textBox1;
-						textBox56.Text = textBox56.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向面材壁が柱に接続していません。\r\n";
+						textBox56.Text = textBox56.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向面材壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= x2F_Taiyoso.coun; num++)
+				for (row = 1; row <= x2F_Taiyoso.coun; row++)
 				{
-					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] > 0 && x2F_Taiyoso.c[num, 7] > 0 && x2F_Taiyoso.c[num, 8] == 0 && x2F_Taiyoso.c[num, 9] < 2)
+					if (x2F_Taiyoso.c[row, 5] > 0 && x2F_Taiyoso.c[row, 6] > 0 && x2F_Taiyoso.c[row, 7] > 0 && x2F_Taiyoso.c[row, 8] == 0 && x2F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (x2F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x2F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x2F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x2F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox57 = textBox1;
-						textBox57.Text = textBox57.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向筋カイが柱に接続していません。\r\n";
+						textBox57.Text = textBox57.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向筋カイが柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y2F_Taiyoso.coun; num++)
+				for (row = 1; row <= y2F_Taiyoso.coun; row++)
 				{
-					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] > 0 && y2F_Taiyoso.c[num, 7] > 0 && y2F_Taiyoso.c[num, 8] == 0 && y2F_Taiyoso.c[num, 9] < 2)
+					if (y2F_Taiyoso.c[row, 5] > 0 && y2F_Taiyoso.c[row, 6] > 0 && y2F_Taiyoso.c[row, 7] > 0 && y2F_Taiyoso.c[row, 8] == 0 && y2F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (y2F_Taiyoso.c[num, 1] - 64) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y2F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y2F_Taiyoso.c[row, 1] - 64) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y2F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox58 = textBox1;
-						textBox58.Text = textBox58.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向筋カイが柱に接続していません。\r\n";
+						textBox58.Text = textBox58.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向筋カイが柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= x2F_Taiyoso.coun; num++)
+				for (row = 1; row <= x2F_Taiyoso.coun; row++)
 				{
-					if (x2F_Taiyoso.c[num, 5] > 0 && x2F_Taiyoso.c[num, 6] == 0 && x2F_Taiyoso.c[num, 7] == 0 && x2F_Taiyoso.c[num, 8] > 0 && x2F_Taiyoso.c[num, 9] < 2)
+					if (x2F_Taiyoso.c[row, 5] > 0 && x2F_Taiyoso.c[row, 6] == 0 && x2F_Taiyoso.c[row, 7] == 0 && x2F_Taiyoso.c[row, 8] > 0 && x2F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (x2F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x2F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x2F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x2F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox59 = textBox1;
-						textBox59.Text = textBox59.Text + "2階\u3000Y" + text2 + "通 X" + text + "を始点とするX方向土壁が柱に接続していません。\r\n";
+						textBox59.Text = textBox59.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向土壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y2F_Taiyoso.coun; num++)
+				for (row = 1; row <= y2F_Taiyoso.coun; row++)
 				{
-					if (y2F_Taiyoso.c[num, 5] > 0 && y2F_Taiyoso.c[num, 6] == 0 && y2F_Taiyoso.c[num, 7] == 0 && y2F_Taiyoso.c[num, 8] > 0 && y2F_Taiyoso.c[num, 9] < 2)
+					if (y2F_Taiyoso.c[row, 5] > 0 && y2F_Taiyoso.c[row, 6] == 0 && y2F_Taiyoso.c[row, 7] == 0 && y2F_Taiyoso.c[row, 8] > 0 && y2F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (y2F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y2F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y2F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y2F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox60 = textBox1;
-						textBox60.Text = textBox60.Text + "2階\u3000X" + text + "通 Y" + text2 + "を始点とするY方向土壁が柱に接続していません。\r\n";
+						textBox60.Text = textBox60.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向土壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1018,74 +1018,74 @@ namespace dranevel
 				// An opening may not overlap a second-floor bearing element on the same line. The
 				// span tests match the opening and wall overlap tests above. One pair can add up
 				// to three identical messages if more than one test holds.
-				for (num = 1; num <= x2F_Kaiko.coun; num++)
+				for (row = 1; row <= x2F_Kaiko.coun; row++)
 				{
-					for (int num19 = 1; num19 <= x2F_Taiyoso.coun; num19++)
+					for (int taiyoso = 1; taiyoso <= x2F_Taiyoso.coun; taiyoso++)
 					{
-						if (x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] < x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 1] > 0)
+						if (x2F_Kaiko.ichi[row, 1] < x2F_Taiyoso.c[taiyoso, 1] && x2F_Kaiko.ichi[row, 3] > x2F_Taiyoso.c[taiyoso, 1] && x2F_Kaiko.ichi[row, 2] == x2F_Taiyoso.c[taiyoso, 2] && x2F_Kaiko.ichi[row, 3] < x2F_Taiyoso.c[taiyoso, 3] && x2F_Kaiko.ichi[row, 1] > 0)
 						{
-							num2 = (x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
-							text = num2.ToString();
-							num2 = (1008 - x2F_Taiyoso.c[num19, 2]) / 36.0;
-							text2 = num2.ToString();
+							toori = (x2F_Taiyoso.c[taiyoso, 1] - 72) / 36.0;
+							xtoori = toori.ToString();
+							toori = (1008 - x2F_Taiyoso.c[taiyoso, 2]) / 36.0;
+							ytoori = toori.ToString();
 							TextBox textBox65 = textBox1;
-							textBox65.Text = textBox65.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							textBox65.Text = textBox65.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
-						if (x2F_Kaiko.ichi[num, 1] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 1] > 0)
+						if (x2F_Kaiko.ichi[row, 1] > x2F_Taiyoso.c[taiyoso, 1] && x2F_Kaiko.ichi[row, 1] < x2F_Taiyoso.c[taiyoso, 3] && x2F_Kaiko.ichi[row, 2] == x2F_Taiyoso.c[taiyoso, 2] && x2F_Kaiko.ichi[row, 3] > x2F_Taiyoso.c[taiyoso, 3] && x2F_Kaiko.ichi[row, 1] > 0)
 						{
-							num2 = (x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
-							text = num2.ToString();
-							num2 = (1008 - x2F_Taiyoso.c[num19, 2]) / 36.0;
-							text2 = num2.ToString();
+							toori = (x2F_Taiyoso.c[taiyoso, 1] - 72) / 36.0;
+							xtoori = toori.ToString();
+							toori = (1008 - x2F_Taiyoso.c[taiyoso, 2]) / 36.0;
+							ytoori = toori.ToString();
 							TextBox textBox66 = textBox1;
-							textBox66.Text = textBox66.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							textBox66.Text = textBox66.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
-						if (x2F_Kaiko.ichi[num, 1] < x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 2] == x2F_Taiyoso.c[num19, 2] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 3] && x2F_Kaiko.ichi[num, 3] > x2F_Taiyoso.c[num19, 1] && x2F_Kaiko.ichi[num, 1] > 0)
+						if (x2F_Kaiko.ichi[row, 1] < x2F_Taiyoso.c[taiyoso, 1] && x2F_Kaiko.ichi[row, 2] == x2F_Taiyoso.c[taiyoso, 2] && x2F_Kaiko.ichi[row, 3] > x2F_Taiyoso.c[taiyoso, 3] && x2F_Kaiko.ichi[row, 3] > x2F_Taiyoso.c[taiyoso, 1] && x2F_Kaiko.ichi[row, 1] > 0)
 						{
-							num2 = (x2F_Taiyoso.c[num19, 1] - 72) / 36.0;
-							text = num2.ToString();
-							num2 = (1008 - x2F_Taiyoso.c[num19, 2]) / 36.0;
-							text2 = num2.ToString();
+							toori = (x2F_Taiyoso.c[taiyoso, 1] - 72) / 36.0;
+							xtoori = toori.ToString();
+							toori = (1008 - x2F_Taiyoso.c[taiyoso, 2]) / 36.0;
+							ytoori = toori.ToString();
 							TextBox textBox67 = textBox1;
-							textBox67.Text = textBox67.Text + "2階Y" + text2 + "通 X" + text + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							textBox67.Text = textBox67.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
 					}
 				}
-				for (num = 1; num <= y2F_Kaiko.coun; num++)
+				for (row = 1; row <= y2F_Kaiko.coun; row++)
 				{
-					for (int num20 = 1; num20 <= y2F_Taiyoso.coun; num20++)
+					for (int taiyoso = 1; taiyoso <= y2F_Taiyoso.coun; taiyoso++)
 					{
-						if (y2F_Kaiko.ichi[num, 2] < y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						if (y2F_Kaiko.ichi[row, 2] < y2F_Taiyoso.c[taiyoso, 2] && y2F_Kaiko.ichi[row, 2] > y2F_Taiyoso.c[taiyoso, 4] && y2F_Kaiko.ichi[row, 3] == y2F_Taiyoso.c[taiyoso, 3] && y2F_Kaiko.ichi[row, 4] < y2F_Taiyoso.c[taiyoso, 4] && y2F_Kaiko.ichi[row, 4] > 0)
 						{
-							num2 = (y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
-							text = num2.ToString();
-							num2 = (1008 - y2F_Taiyoso.c[num20, 2]) / 36.0;
-							text2 = num2.ToString();
+							toori = (y2F_Taiyoso.c[taiyoso, 1] - 72) / 36.0;
+							xtoori = toori.ToString();
+							toori = (1008 - y2F_Taiyoso.c[taiyoso, 2]) / 36.0;
+							ytoori = toori.ToString();
 							TextBox textBox68 = textBox1;
-							textBox68.Text = textBox68.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							textBox68.Text = textBox68.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
-						if (y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] > y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						if (y2F_Kaiko.ichi[row, 2] > y2F_Taiyoso.c[taiyoso, 2] && y2F_Kaiko.ichi[row, 4] < y2F_Taiyoso.c[taiyoso, 2] && y2F_Kaiko.ichi[row, 3] == y2F_Taiyoso.c[taiyoso, 3] && y2F_Kaiko.ichi[row, 4] > y2F_Taiyoso.c[taiyoso, 4] && y2F_Kaiko.ichi[row, 4] > 0)
 						{
-							num2 = (y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
-							text = num2.ToString();
-							num2 = (1008 - y2F_Taiyoso.c[num20, 2]) / 36.0;
-							text2 = num2.ToString();
+							toori = (y2F_Taiyoso.c[taiyoso, 1] - 72) / 36.0;
+							xtoori = toori.ToString();
+							toori = (1008 - y2F_Taiyoso.c[taiyoso, 2]) / 36.0;
+							ytoori = toori.ToString();
 							TextBox textBox69 = textBox1;
-							textBox69.Text = textBox69.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							textBox69.Text = textBox69.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
-						if (y2F_Kaiko.ichi[num, 2] > y2F_Taiyoso.c[num20, 2] && y2F_Kaiko.ichi[num, 3] == y2F_Taiyoso.c[num20, 3] && y2F_Kaiko.ichi[num, 4] < y2F_Taiyoso.c[num20, 4] && y2F_Kaiko.ichi[num, 4] > 0)
+						if (y2F_Kaiko.ichi[row, 2] > y2F_Taiyoso.c[taiyoso, 2] && y2F_Kaiko.ichi[row, 3] == y2F_Taiyoso.c[taiyoso, 3] && y2F_Kaiko.ichi[row, 4] < y2F_Taiyoso.c[taiyoso, 4] && y2F_Kaiko.ichi[row, 4] > 0)
 						{
-							num2 = (y2F_Taiyoso.c[num20, 1] - 72) / 36.0;
-							text = num2.ToString();
-							num2 = (1008 - y2F_Taiyoso.c[num20, 2]) / 36.0;
-							text2 = num2.ToString();
+							toori = (y2F_Taiyoso.c[taiyoso, 1] - 72) / 36.0;
+							xtoori = toori.ToString();
+							toori = (1008 - y2F_Taiyoso.c[taiyoso, 2]) / 36.0;
+							ytoori = toori.ToString();
 							TextBox textBox70 = textBox1;
-							textBox70.Text = textBox70.Text + "2階X" + text + "通 Y" + text2 + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							textBox70.Text = textBox70.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
 					}
@@ -1093,81 +1093,81 @@ namespace dranevel
 			}
 			if (Flag.Kaisuu == 1 || Flag.Kaisuu == 2)
 			{
-				for (num = 1; num <= x1F_Taiyoso.coun; num++)
+				for (row = 1; row <= x1F_Taiyoso.coun; row++)
 				{
-					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] == 0 && x1F_Taiyoso.c[num, 7] == 0 && x1F_Taiyoso.c[num, 8] == 0 && x1F_Taiyoso.c[num, 9] < 2)
+					if (x1F_Taiyoso.c[row, 5] > 0 && x1F_Taiyoso.c[row, 6] == 0 && x1F_Taiyoso.c[row, 7] == 0 && x1F_Taiyoso.c[row, 8] == 0 && x1F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (x1F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x1F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x1F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x1F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox71 = textBox1;
-						textBox71.Text = textBox71.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向面材壁が柱に接続していません。\r\n";
+						textBox71.Text = textBox71.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向面材壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y1F_Taiyoso.coun; num++)
+				for (row = 1; row <= y1F_Taiyoso.coun; row++)
 				{
-					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] == 0 && y1F_Taiyoso.c[num, 7] == 0 && y1F_Taiyoso.c[num, 8] == 0 && y1F_Taiyoso.c[num, 9] < 2)
+					if (y1F_Taiyoso.c[row, 5] > 0 && y1F_Taiyoso.c[row, 6] == 0 && y1F_Taiyoso.c[row, 7] == 0 && y1F_Taiyoso.c[row, 8] == 0 && y1F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (y1F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y1F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y1F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y1F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox72 = textBox1;
-						textBox72.Text = textBox72.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向面材壁が柱に接続していません。\r\n";
+						textBox72.Text = textBox72.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向面材壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= x1F_Taiyoso.coun; num++)
+				for (row = 1; row <= x1F_Taiyoso.coun; row++)
 				{
-					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] > 0 && x1F_Taiyoso.c[num, 7] > 0 && x1F_Taiyoso.c[num, 8] == 0 && x1F_Taiyoso.c[num, 9] < 2)
+					if (x1F_Taiyoso.c[row, 5] > 0 && x1F_Taiyoso.c[row, 6] > 0 && x1F_Taiyoso.c[row, 7] > 0 && x1F_Taiyoso.c[row, 8] == 0 && x1F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (x1F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x1F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x1F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x1F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox73 = textBox1;
-						textBox73.Text = textBox73.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向筋カイが柱に接続していません。\r\n";
+						textBox73.Text = textBox73.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向筋カイが柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y1F_Taiyoso.coun; num++)
+				for (row = 1; row <= y1F_Taiyoso.coun; row++)
 				{
-					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] > 0 && y1F_Taiyoso.c[num, 7] > 0 && y1F_Taiyoso.c[num, 8] == 0 && y1F_Taiyoso.c[num, 9] < 2)
+					if (y1F_Taiyoso.c[row, 5] > 0 && y1F_Taiyoso.c[row, 6] > 0 && y1F_Taiyoso.c[row, 7] > 0 && y1F_Taiyoso.c[row, 8] == 0 && y1F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (y1F_Taiyoso.c[num, 1] - 64) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y1F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y1F_Taiyoso.c[row, 1] - 64) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y1F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox74 = textBox1;
-						textBox74.Text = textBox74.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向筋カイが柱に接続していません。\r\n";
+						textBox74.Text = textBox74.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向筋カイが柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= x1F_Taiyoso.coun; num++)
+				for (row = 1; row <= x1F_Taiyoso.coun; row++)
 				{
-					if (x1F_Taiyoso.c[num, 5] > 0 && x1F_Taiyoso.c[num, 6] == 0 && x1F_Taiyoso.c[num, 7] == 0 && x1F_Taiyoso.c[num, 8] > 0 && x1F_Taiyoso.c[num, 9] < 2)
+					if (x1F_Taiyoso.c[row, 5] > 0 && x1F_Taiyoso.c[row, 6] == 0 && x1F_Taiyoso.c[row, 7] == 0 && x1F_Taiyoso.c[row, 8] > 0 && x1F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (x1F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - x1F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (x1F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - x1F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox75 = textBox1;
-						textBox75.Text = textBox75.Text + "1階Y" + text2 + "通 X" + text + "を始点とするX方向土壁が柱に接続していません。\r\n";
+						textBox75.Text = textBox75.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向土壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
-				for (num = 1; num <= y1F_Taiyoso.coun; num++)
+				for (row = 1; row <= y1F_Taiyoso.coun; row++)
 				{
-					if (y1F_Taiyoso.c[num, 5] > 0 && y1F_Taiyoso.c[num, 6] == 0 && y1F_Taiyoso.c[num, 7] == 0 && y1F_Taiyoso.c[num, 8] > 0 && y1F_Taiyoso.c[num, 9] < 2)
+					if (y1F_Taiyoso.c[row, 5] > 0 && y1F_Taiyoso.c[row, 6] == 0 && y1F_Taiyoso.c[row, 7] == 0 && y1F_Taiyoso.c[row, 8] > 0 && y1F_Taiyoso.c[row, 9] < 2)
 					{
-						num2 = (y1F_Taiyoso.c[num, 1] - 72) / 36.0;
-						text = num2.ToString();
-						num2 = (1008 - y1F_Taiyoso.c[num, 2]) / 36.0;
-						text2 = num2.ToString();
+						toori = (y1F_Taiyoso.c[row, 1] - 72) / 36.0;
+						xtoori = toori.ToString();
+						toori = (1008 - y1F_Taiyoso.c[row, 2]) / 36.0;
+						ytoori = toori.ToString();
 						TextBox textBox76 = textBox1;
-						textBox76.Text = textBox76.Text + "1階X" + text + "通 Y" + text2 + "を始点とするY方向土壁が柱に接続していません。\r\n";
+						textBox76.Text = textBox76.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向土壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1204,252 +1204,252 @@ namespace dranevel
 				// All 200 rows of both work lists are cleared, including the flag columns 5 and 6.
 				// Joining and compacting below leave zero rows, which are counted as empty. The
 				// combined count of openings plus walls must stay within 200.
-				for (num = 1; num <= 200; num++)
+				for (row = 1; row <= 200; row++)
 				{
-					F1x_Oobari.c[num, 1] = 0;
-					F1x_Oobari.c[num, 2] = 0;
-					F1x_Oobari.c[num, 3] = 0;
-					F1x_Oobari.c[num, 4] = 0;
-					F1x_Oobari.c[num, 5] = 0;
-					F1x_Oobari.c[num, 6] = 0;
-					F1y_Oobari.c[num, 1] = 0;
-					F1y_Oobari.c[num, 2] = 0;
-					F1y_Oobari.c[num, 3] = 0;
-					F1y_Oobari.c[num, 4] = 0;
-					F1y_Oobari.c[num, 5] = 0;
-					F1y_Oobari.c[num, 6] = 0;
+					F1x_Oobari.c[row, 1] = 0;
+					F1x_Oobari.c[row, 2] = 0;
+					F1x_Oobari.c[row, 3] = 0;
+					F1x_Oobari.c[row, 4] = 0;
+					F1x_Oobari.c[row, 5] = 0;
+					F1x_Oobari.c[row, 6] = 0;
+					F1y_Oobari.c[row, 1] = 0;
+					F1y_Oobari.c[row, 2] = 0;
+					F1y_Oobari.c[row, 3] = 0;
+					F1y_Oobari.c[row, 4] = 0;
+					F1y_Oobari.c[row, 5] = 0;
+					F1y_Oobari.c[row, 6] = 0;
 				}
-				int num21 = 0;
+				int oobari_coun = 0;
 				int[] array = new int[5];
-				for (num = 1; num <= x1F_Kaiko.coun; num++)
+				for (row = 1; row <= x1F_Kaiko.coun; row++)
 				{
-					F1x_Oobari.c[num, 1] = x1F_Kaiko.ichi[num, 1];
-					F1x_Oobari.c[num, 2] = x1F_Kaiko.ichi[num, 2];
-					F1x_Oobari.c[num, 3] = x1F_Kaiko.ichi[num, 3];
-					F1x_Oobari.c[num, 4] = x1F_Kaiko.ichi[num, 4];
+					F1x_Oobari.c[row, 1] = x1F_Kaiko.ichi[row, 1];
+					F1x_Oobari.c[row, 2] = x1F_Kaiko.ichi[row, 2];
+					F1x_Oobari.c[row, 3] = x1F_Kaiko.ichi[row, 3];
+					F1x_Oobari.c[row, 4] = x1F_Kaiko.ichi[row, 4];
 				}
-				num21 += x1F_Kaiko.coun;
-				for (num = 1; num <= x1F_Kabe.coun; num++)
+				oobari_coun += x1F_Kaiko.coun;
+				for (row = 1; row <= x1F_Kabe.coun; row++)
 				{
-					F1x_Oobari.c[num21 + num, 1] = x1F_Kabe.ichi[num, 1];
-					F1x_Oobari.c[num21 + num, 2] = x1F_Kabe.ichi[num, 2];
-					F1x_Oobari.c[num21 + num, 3] = x1F_Kabe.ichi[num, 3];
-					F1x_Oobari.c[num21 + num, 4] = x1F_Kabe.ichi[num, 4];
+					F1x_Oobari.c[oobari_coun + row, 1] = x1F_Kabe.ichi[row, 1];
+					F1x_Oobari.c[oobari_coun + row, 2] = x1F_Kabe.ichi[row, 2];
+					F1x_Oobari.c[oobari_coun + row, 3] = x1F_Kabe.ichi[row, 3];
+					F1x_Oobari.c[oobari_coun + row, 4] = x1F_Kabe.ichi[row, 4];
 				}
-				num21 += x1F_Kabe.coun;
+				oobari_coun += x1F_Kabe.coun;
 				// This is an exchange sort by Y in descending order. Zero rows are never moved
 				// forward by the condition, which requires the current row's Y to be positive.
 				// Rows on the same line end up adjacent for the joining step.
-				for (num = 1; num <= num21 - 1; num++)
+				for (row = 1; row <= oobari_coun - 1; row++)
 				{
-					for (int num22 = num + 1; num22 <= num21; num22++)
+					for (int row2 = row + 1; row2 <= oobari_coun; row2++)
 					{
-						if (F1x_Oobari.c[num, 2] < F1x_Oobari.c[num22, 2] && F1x_Oobari.c[num, 2] > 0)
+						if (F1x_Oobari.c[row, 2] < F1x_Oobari.c[row2, 2] && F1x_Oobari.c[row, 2] > 0)
 						{
-							array[1] = F1x_Oobari.c[num, 1];
-							array[2] = F1x_Oobari.c[num, 2];
-							array[3] = F1x_Oobari.c[num, 3];
-							array[4] = F1x_Oobari.c[num, 4];
-							F1x_Oobari.c[num, 1] = F1x_Oobari.c[num22, 1];
-							F1x_Oobari.c[num, 2] = F1x_Oobari.c[num22, 2];
-							F1x_Oobari.c[num, 3] = F1x_Oobari.c[num22, 3];
-							F1x_Oobari.c[num, 4] = F1x_Oobari.c[num22, 4];
-							F1x_Oobari.c[num22, 1] = array[1];
-							F1x_Oobari.c[num22, 2] = array[2];
-							F1x_Oobari.c[num22, 3] = array[3];
-							F1x_Oobari.c[num22, 4] = array[4];
+							array[1] = F1x_Oobari.c[row, 1];
+							array[2] = F1x_Oobari.c[row, 2];
+							array[3] = F1x_Oobari.c[row, 3];
+							array[4] = F1x_Oobari.c[row, 4];
+							F1x_Oobari.c[row, 1] = F1x_Oobari.c[row2, 1];
+							F1x_Oobari.c[row, 2] = F1x_Oobari.c[row2, 2];
+							F1x_Oobari.c[row, 3] = F1x_Oobari.c[row2, 3];
+							F1x_Oobari.c[row, 4] = F1x_Oobari.c[row2, 4];
+							F1x_Oobari.c[row2, 1] = array[1];
+							F1x_Oobari.c[row2, 2] = array[2];
+							F1x_Oobari.c[row2, 3] = array[3];
+							F1x_Oobari.c[row2, 4] = array[4];
 						}
 					}
 				}
 				// Within one Y line, segments are ordered by start X in ascending order. Joining
 				// below depends on this order: a run only grows forward, from a segment whose end
 				// equals a later segment's start.
-				for (num = 1; num <= num21 - 1; num++)
+				for (row = 1; row <= oobari_coun - 1; row++)
 				{
-					for (int num23 = num + 1; num23 <= num21; num23++)
+					for (int row2 = row + 1; row2 <= oobari_coun; row2++)
 					{
-						if (F1x_Oobari.c[num, 2] == F1x_Oobari.c[num23, 2] && F1x_Oobari.c[num, 2] > 0 && F1x_Oobari.c[num, 1] > F1x_Oobari.c[num23, 1])
+						if (F1x_Oobari.c[row, 2] == F1x_Oobari.c[row2, 2] && F1x_Oobari.c[row, 2] > 0 && F1x_Oobari.c[row, 1] > F1x_Oobari.c[row2, 1])
 						{
-							array[1] = F1x_Oobari.c[num, 1];
-							array[2] = F1x_Oobari.c[num, 2];
-							array[3] = F1x_Oobari.c[num, 3];
-							array[4] = F1x_Oobari.c[num, 4];
-							F1x_Oobari.c[num, 1] = F1x_Oobari.c[num23, 1];
-							F1x_Oobari.c[num, 2] = F1x_Oobari.c[num23, 2];
-							F1x_Oobari.c[num, 3] = F1x_Oobari.c[num23, 3];
-							F1x_Oobari.c[num, 4] = F1x_Oobari.c[num23, 4];
-							F1x_Oobari.c[num23, 1] = array[1];
-							F1x_Oobari.c[num23, 2] = array[2];
-							F1x_Oobari.c[num23, 3] = array[3];
-							F1x_Oobari.c[num23, 4] = array[4];
+							array[1] = F1x_Oobari.c[row, 1];
+							array[2] = F1x_Oobari.c[row, 2];
+							array[3] = F1x_Oobari.c[row, 3];
+							array[4] = F1x_Oobari.c[row, 4];
+							F1x_Oobari.c[row, 1] = F1x_Oobari.c[row2, 1];
+							F1x_Oobari.c[row, 2] = F1x_Oobari.c[row2, 2];
+							F1x_Oobari.c[row, 3] = F1x_Oobari.c[row2, 3];
+							F1x_Oobari.c[row, 4] = F1x_Oobari.c[row2, 4];
+							F1x_Oobari.c[row2, 1] = array[1];
+							F1x_Oobari.c[row2, 2] = array[2];
+							F1x_Oobari.c[row2, 3] = array[3];
+							F1x_Oobari.c[row2, 4] = array[4];
 						}
 					}
 				}
 				// When a segment's end X equals a later segment's start X on the same line, the
 				// two are merged into the earlier one and the later row is zeroed. For example,
 				// 144–216 followed by 216–288 becomes 144–288. A gap or an overlap stops the join.
-				for (num = 1; num <= num21 - 1; num++)
+				for (row = 1; row <= oobari_coun - 1; row++)
 				{
-					for (int num24 = num + 1; num24 <= num21; num24++)
+					for (int row2 = row + 1; row2 <= oobari_coun; row2++)
 					{
-						if (F1x_Oobari.c[num, 2] == F1x_Oobari.c[num24, 2] && F1x_Oobari.c[num, 2] > 0 && F1x_Oobari.c[num, 3] == F1x_Oobari.c[num24, 1])
+						if (F1x_Oobari.c[row, 2] == F1x_Oobari.c[row2, 2] && F1x_Oobari.c[row, 2] > 0 && F1x_Oobari.c[row, 3] == F1x_Oobari.c[row2, 1])
 						{
-							F1x_Oobari.c[num, 3] = F1x_Oobari.c[num24, 3];
-							F1x_Oobari.c[num24, 1] = 0;
-							F1x_Oobari.c[num24, 2] = 0;
-							F1x_Oobari.c[num24, 3] = 0;
-							F1x_Oobari.c[num24, 4] = 0;
+							F1x_Oobari.c[row, 3] = F1x_Oobari.c[row2, 3];
+							F1x_Oobari.c[row2, 1] = 0;
+							F1x_Oobari.c[row2, 2] = 0;
+							F1x_Oobari.c[row2, 3] = 0;
+							F1x_Oobari.c[row2, 4] = 0;
 						}
 					}
 				}
-				// Compacting moves zeroed rows behind live ones, so the count num26 below can be
+				// Compacting moves zeroed rows behind live ones, so the count xrun_coun below can be
 				// used as the upper bound of the live rows.
-				for (num = 1; num <= num21 - 1; num++)
+				for (row = 1; row <= oobari_coun - 1; row++)
 				{
-					for (int num25 = num + 1; num25 <= num21; num25++)
+					for (int row2 = row + 1; row2 <= oobari_coun; row2++)
 					{
-						if (F1x_Oobari.c[num, 2] == 0 && F1x_Oobari.c[num25, 2] > 0)
+						if (F1x_Oobari.c[row, 2] == 0 && F1x_Oobari.c[row2, 2] > 0)
 						{
-							array[1] = F1x_Oobari.c[num, 1];
-							array[2] = F1x_Oobari.c[num, 2];
-							array[3] = F1x_Oobari.c[num, 3];
-							array[4] = F1x_Oobari.c[num, 4];
-							F1x_Oobari.c[num, 1] = F1x_Oobari.c[num25, 1];
-							F1x_Oobari.c[num, 2] = F1x_Oobari.c[num25, 2];
-							F1x_Oobari.c[num, 3] = F1x_Oobari.c[num25, 3];
-							F1x_Oobari.c[num, 4] = F1x_Oobari.c[num25, 4];
-							F1x_Oobari.c[num25, 1] = array[1];
-							F1x_Oobari.c[num25, 2] = array[2];
-							F1x_Oobari.c[num25, 3] = array[3];
-							F1x_Oobari.c[num25, 4] = array[4];
+							array[1] = F1x_Oobari.c[row, 1];
+							array[2] = F1x_Oobari.c[row, 2];
+							array[3] = F1x_Oobari.c[row, 3];
+							array[4] = F1x_Oobari.c[row, 4];
+							F1x_Oobari.c[row, 1] = F1x_Oobari.c[row2, 1];
+							F1x_Oobari.c[row, 2] = F1x_Oobari.c[row2, 2];
+							F1x_Oobari.c[row, 3] = F1x_Oobari.c[row2, 3];
+							F1x_Oobari.c[row, 4] = F1x_Oobari.c[row2, 4];
+							F1x_Oobari.c[row2, 1] = array[1];
+							F1x_Oobari.c[row2, 2] = array[2];
+							F1x_Oobari.c[row2, 3] = array[3];
+							F1x_Oobari.c[row2, 4] = array[4];
 						}
 					}
 				}
-				int num26 = 0;
-				for (num = 1; num <= 200; num++)
+				int xrun_coun = 0;
+				for (row = 1; row <= 200; row++)
 				{
-					if (F1x_Oobari.c[num, 2] > 0)
+					if (F1x_Oobari.c[row, 2] > 0)
 					{
-						num26++;
+						xrun_coun++;
 					}
 				}
 				// On a block's top or bottom edge line, column 5 = -1 marks a run starting right
 				// of the block's left X, and column 6 = -1 marks a run ending left of its right X.
 				// A run strictly inside a block in Y, and within its X range, is cleared entirely,
 				// because interior lines need no edge check.
-				for (num = 1; num <= num26; num++)
+				for (row = 1; row <= xrun_coun; row++)
 				{
-					for (int num27 = 1; num27 <= F1_Yane.coun; num27++)
+					for (int yane = 1; yane <= F1_Yane.coun; yane++)
 					{
-						x01 = F1_Yane.ichi[num27, 1];
-						y01 = F1_Yane.ichi[num27, 2];
-						x02 = F1_Yane.ichi[num27, 3];
-						y02 = F1_Yane.ichi[num27, 4];
-						if (y01 > 0 && F1x_Oobari.c[num, 1] > x01 && F1x_Oobari.c[num, 5] == 0 && F1x_Oobari.c[num, 2] == y01)
+						x01 = F1_Yane.ichi[yane, 1];
+						y01 = F1_Yane.ichi[yane, 2];
+						x02 = F1_Yane.ichi[yane, 3];
+						y02 = F1_Yane.ichi[yane, 4];
+						if (y01 > 0 && F1x_Oobari.c[row, 1] > x01 && F1x_Oobari.c[row, 5] == 0 && F1x_Oobari.c[row, 2] == y01)
 						{
-							F1x_Oobari.c[num, 5] = -1;
+							F1x_Oobari.c[row, 5] = -1;
 						}
-						if (y01 > 0 && F1x_Oobari.c[num, 2] == y01 && F1x_Oobari.c[num, 6] == 0 && F1x_Oobari.c[num, 3] < x02)
+						if (y01 > 0 && F1x_Oobari.c[row, 2] == y01 && F1x_Oobari.c[row, 6] == 0 && F1x_Oobari.c[row, 3] < x02)
 						{
-							F1x_Oobari.c[num, 6] = -1;
+							F1x_Oobari.c[row, 6] = -1;
 						}
-						if (y02 > 0 && F1x_Oobari.c[num, 1] > x01 && F1x_Oobari.c[num, 5] == 0 && F1x_Oobari.c[num, 2] == y02)
+						if (y02 > 0 && F1x_Oobari.c[row, 1] > x01 && F1x_Oobari.c[row, 5] == 0 && F1x_Oobari.c[row, 2] == y02)
 						{
-							F1x_Oobari.c[num, 5] = -1;
+							F1x_Oobari.c[row, 5] = -1;
 						}
-						if (y02 > 0 && F1x_Oobari.c[num, 2] == y02 && F1x_Oobari.c[num, 6] == 0 && F1x_Oobari.c[num, 3] < x02)
+						if (y02 > 0 && F1x_Oobari.c[row, 2] == y02 && F1x_Oobari.c[row, 6] == 0 && F1x_Oobari.c[row, 3] < x02)
 						{
-							F1x_Oobari.c[num, 6] = -1;
+							F1x_Oobari.c[row, 6] = -1;
 						}
-						if (F1x_Oobari.c[num, 2] > y01 && F1x_Oobari.c[num, 2] < y02 && F1x_Oobari.c[num, 1] >= x01 && F1x_Oobari.c[num, 1] <= x02 && F1x_Oobari.c[num, 3] >= x01 && F1x_Oobari.c[num, 3] <= x02)
+						if (F1x_Oobari.c[row, 2] > y01 && F1x_Oobari.c[row, 2] < y02 && F1x_Oobari.c[row, 1] >= x01 && F1x_Oobari.c[row, 1] <= x02 && F1x_Oobari.c[row, 3] >= x01 && F1x_Oobari.c[row, 3] <= x02)
 						{
-							F1x_Oobari.c[num, 1] = 0;
-							F1x_Oobari.c[num, 2] = 0;
-							F1x_Oobari.c[num, 3] = 0;
-							F1x_Oobari.c[num, 4] = 0;
-							F1x_Oobari.c[num, 5] = 0;
-							F1x_Oobari.c[num, 6] = 0;
+							F1x_Oobari.c[row, 1] = 0;
+							F1x_Oobari.c[row, 2] = 0;
+							F1x_Oobari.c[row, 3] = 0;
+							F1x_Oobari.c[row, 4] = 0;
+							F1x_Oobari.c[row, 5] = 0;
+							F1x_Oobari.c[row, 6] = 0;
 						}
 					}
 				}
 				// A run that reaches a block corner at one end has both flags cleared. Only runs
 				// still flagged after this pass are reported as not connected.
-				for (num = 1; num <= num26; num++)
+				for (row = 1; row <= xrun_coun; row++)
 				{
-					for (int num28 = 1; num28 <= F1_Yane.coun; num28++)
+					for (int yane = 1; yane <= F1_Yane.coun; yane++)
 					{
-						x01 = F1_Yane.ichi[num28, 1];
-						y01 = F1_Yane.ichi[num28, 2];
-						x02 = F1_Yane.ichi[num28, 3];
-						y02 = F1_Yane.ichi[num28, 4];
-						if (F1x_Oobari.c[num, 2] == y01 && F1x_Oobari.c[num, 6] == -1 && F1x_Oobari.c[num, 1] <= x01 && F1x_Oobari.c[num, 3] == x02)
+						x01 = F1_Yane.ichi[yane, 1];
+						y01 = F1_Yane.ichi[yane, 2];
+						x02 = F1_Yane.ichi[yane, 3];
+						y02 = F1_Yane.ichi[yane, 4];
+						if (F1x_Oobari.c[row, 2] == y01 && F1x_Oobari.c[row, 6] == -1 && F1x_Oobari.c[row, 1] <= x01 && F1x_Oobari.c[row, 3] == x02)
 						{
-							F1x_Oobari.c[num, 5] = 0;
-							F1x_Oobari.c[num, 6] = 0;
+							F1x_Oobari.c[row, 5] = 0;
+							F1x_Oobari.c[row, 6] = 0;
 						}
-						if (F1x_Oobari.c[num, 2] == y01 && F1x_Oobari.c[num, 5] == -1 && F1x_Oobari.c[num, 1] == x01 && F1x_Oobari.c[num, 3] >= x02)
+						if (F1x_Oobari.c[row, 2] == y01 && F1x_Oobari.c[row, 5] == -1 && F1x_Oobari.c[row, 1] == x01 && F1x_Oobari.c[row, 3] >= x02)
 						{
-							F1x_Oobari.c[num, 5] = 0;
-							F1x_Oobari.c[num, 6] = 0;
+							F1x_Oobari.c[row, 5] = 0;
+							F1x_Oobari.c[row, 6] = 0;
 						}
-						if (F1x_Oobari.c[num, 2] == y02 && F1x_Oobari.c[num, 6] == -1 && F1x_Oobari.c[num, 1] <= x01 && F1x_Oobari.c[num, 3] == x02)
+						if (F1x_Oobari.c[row, 2] == y02 && F1x_Oobari.c[row, 6] == -1 && F1x_Oobari.c[row, 1] <= x01 && F1x_Oobari.c[row, 3] == x02)
 						{
-							F1x_Oobari.c[num, 5] = 0;
-							F1x_Oobari.c[num, 6] = 0;
+							F1x_Oobari.c[row, 5] = 0;
+							F1x_Oobari.c[row, 6] = 0;
 						}
-						if (F1x_Oobari.c[num, 2] == y02 && F1x_Oobari.c[num, 5] == -1 && F1x_Oobari.c[num, 1] == x01 && F1x_Oobari.c[num, 3] >= x02)
+						if (F1x_Oobari.c[row, 2] == y02 && F1x_Oobari.c[row, 5] == -1 && F1x_Oobari.c[row, 1] == x01 && F1x_Oobari.c[row, 3] >= x02)
 						{
-							F1x_Oobari.c[num, 5] = 0;
-							F1x_Oobari.c[num, 6] = 0;
+							F1x_Oobari.c[row, 5] = 0;
+							F1x_Oobari.c[row, 6] = 0;
 						}
 					}
 				}
-				string text7 = "";
-				string text8 = "";
-				string text9 = "";
-				string text10 = "";
+				string x01toori = "";
+				string y01toori = "";
+				string x02toori = "";
+				string y02toori = "";
 				// Flag 5 reports the run's start point and flag 6 reports its end point, each
 				// converted to axis numbers as above.
-				for (num = 1; num <= num26; num++)
+				for (row = 1; row <= xrun_coun; row++)
 				{
-					if (F1x_Oobari.c[num, 1] > 0 && F1x_Oobari.c[num, 5] == -1)
+					if (F1x_Oobari.c[row, 1] > 0 && F1x_Oobari.c[row, 5] == -1)
 					{
-						x01 = F1x_Oobari.c[num, 1];
-						y01 = F1x_Oobari.c[num, 2];
-						x02 = F1x_Oobari.c[num, 3];
-						y02 = F1x_Oobari.c[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text7 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text8 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text9 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text10 = num2.ToString();
+						x01 = F1x_Oobari.c[row, 1];
+						y01 = F1x_Oobari.c[row, 2];
+						x02 = F1x_Oobari.c[row, 3];
+						y02 = F1x_Oobari.c[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox81 = textBox1;
-						textBox81.Text = textBox81.Text + "1階X方向壁または開口がX" + text7 + ",Y" + text8 + "でつながっていません。\r\n";
+						textBox81.Text = textBox81.Text + "1階X方向壁または開口がX" + x01toori + ",Y" + y01toori + "でつながっていません。\r\n";
 						err_T = 0.0;
 					}
-					if (F1x_Oobari.c[num, 1] > 0 && F1x_Oobari.c[num, 6] == -1)
+					if (F1x_Oobari.c[row, 1] > 0 && F1x_Oobari.c[row, 6] == -1)
 					{
-						x01 = F1x_Oobari.c[num, 1];
-						y01 = F1x_Oobari.c[num, 2];
-						x02 = F1x_Oobari.c[num, 3];
-						y02 = F1x_Oobari.c[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text7 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text8 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text9 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text10 = num2.ToString();
+						x01 = F1x_Oobari.c[row, 1];
+						y01 = F1x_Oobari.c[row, 2];
+						x02 = F1x_Oobari.c[row, 3];
+						y02 = F1x_Oobari.c[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox82 = textBox1;
-						textBox82.Text = textBox82.Text + "1階X方向壁または開口がX" + text9 + ",Y" + text10 + "でつながっていません。\r\n";
+						textBox82.Text = textBox82.Text + "1階X方向壁または開口がX" + x02toori + ",Y" + y02toori + "でつながっていません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1457,218 +1457,218 @@ namespace dranevel
 				// sorted by X descending, then by start Y descending within a line. A segment is
 				// joined to the next when its end Y, column 4, equals that segment's start Y,
 				// column 2.
-				num21 = 0;
-				for (num = 1; num <= y1F_Kaiko.coun; num++)
+				oobari_coun = 0;
+				for (row = 1; row <= y1F_Kaiko.coun; row++)
 				{
-					F1y_Oobari.c[num, 1] = y1F_Kaiko.ichi[num, 1];
-					F1y_Oobari.c[num, 2] = y1F_Kaiko.ichi[num, 2];
-					F1y_Oobari.c[num, 3] = y1F_Kaiko.ichi[num, 3];
-					F1y_Oobari.c[num, 4] = y1F_Kaiko.ichi[num, 4];
+					F1y_Oobari.c[row, 1] = y1F_Kaiko.ichi[row, 1];
+					F1y_Oobari.c[row, 2] = y1F_Kaiko.ichi[row, 2];
+					F1y_Oobari.c[row, 3] = y1F_Kaiko.ichi[row, 3];
+					F1y_Oobari.c[row, 4] = y1F_Kaiko.ichi[row, 4];
 				}
-				num21 += y1F_Kaiko.coun;
-				for (num = 1; num <= y1F_Kabe.coun; num++)
+				oobari_coun += y1F_Kaiko.coun;
+				for (row = 1; row <= y1F_Kabe.coun; row++)
 				{
-					F1y_Oobari.c[num21 + num, 1] = y1F_Kabe.ichi[num, 1];
-					F1y_Oobari.c[num21 + num, 2] = y1F_Kabe.ichi[num, 2];
-					F1y_Oobari.c[num21 + num, 3] = y1F_Kabe.ichi[num, 3];
-					F1y_Oobari.c[num21 + num, 4] = y1F_Kabe.ichi[num, 4];
+					F1y_Oobari.c[oobari_coun + row, 1] = y1F_Kabe.ichi[row, 1];
+					F1y_Oobari.c[oobari_coun + row, 2] = y1F_Kabe.ichi[row, 2];
+					F1y_Oobari.c[oobari_coun + row, 3] = y1F_Kabe.ichi[row, 3];
+					F1y_Oobari.c[oobari_coun + row, 4] = y1F_Kabe.ichi[row, 4];
 				}
-				num21 += y1F_Kabe.coun;
-				for (num = 1; num <= num21 - 1; num++)
+				oobari_coun += y1F_Kabe.coun;
+				for (row = 1; row <= oobari_coun - 1; row++)
 				{
-					for (int num29 = num + 1; num29 <= num21; num29++)
+					for (int row2 = row + 1; row2 <= oobari_coun; row2++)
 					{
-						if (F1y_Oobari.c[num, 1] < F1y_Oobari.c[num29, 1] && F1y_Oobari.c[num, 1] > 0)
+						if (F1y_Oobari.c[row, 1] < F1y_Oobari.c[row2, 1] && F1y_Oobari.c[row, 1] > 0)
 						{
-							array[1] = F1y_Oobari.c[num, 1];
-							array[2] = F1y_Oobari.c[num, 2];
-							array[3] = F1y_Oobari.c[num, 3];
-							array[4] = F1y_Oobari.c[num, 4];
-							F1y_Oobari.c[num, 1] = F1y_Oobari.c[num29, 1];
-							F1y_Oobari.c[num, 2] = F1y_Oobari.c[num29, 2];
-							F1y_Oobari.c[num, 3] = F1y_Oobari.c[num29, 3];
-							F1y_Oobari.c[num, 4] = F1y_Oobari.c[num29, 4];
-							F1y_Oobari.c[num29, 1] = array[1];
-							F1y_Oobari.c[num29, 2] = array[2];
-							F1y_Oobari.c[num29, 3] = array[3];
-							F1y_Oobari.c[num29, 4] = array[4];
+							array[1] = F1y_Oobari.c[row, 1];
+							array[2] = F1y_Oobari.c[row, 2];
+							array[3] = F1y_Oobari.c[row, 3];
+							array[4] = F1y_Oobari.c[row, 4];
+							F1y_Oobari.c[row, 1] = F1y_Oobari.c[row2, 1];
+							F1y_Oobari.c[row, 2] = F1y_Oobari.c[row2, 2];
+							F1y_Oobari.c[row, 3] = F1y_Oobari.c[row2, 3];
+							F1y_Oobari.c[row, 4] = F1y_Oobari.c[row2, 4];
+							F1y_Oobari.c[row2, 1] = array[1];
+							F1y_Oobari.c[row2, 2] = array[2];
+							F1y_Oobari.c[row2, 3] = array[3];
+							F1y_Oobari.c[row2, 4] = array[4];
 						}
 					}
 				}
-				for (num = 1; num <= num21 - 1; num++)
+				for (row = 1; row <= oobari_coun - 1; row++)
 				{
-					for (int num30 = num + 1; num30 <= num21; num30++)
+					for (int row2 = row + 1; row2 <= oobari_coun; row2++)
 					{
-						if (F1y_Oobari.c[num, 1] == F1y_Oobari.c[num30, 1] && F1y_Oobari.c[num, 1] > 0 && F1y_Oobari.c[num, 2] < F1y_Oobari.c[num30, 2])
+						if (F1y_Oobari.c[row, 1] == F1y_Oobari.c[row2, 1] && F1y_Oobari.c[row, 1] > 0 && F1y_Oobari.c[row, 2] < F1y_Oobari.c[row2, 2])
 						{
-							array[1] = F1y_Oobari.c[num, 1];
-							array[2] = F1y_Oobari.c[num, 2];
-							array[3] = F1y_Oobari.c[num, 3];
-							array[4] = F1y_Oobari.c[num, 4];
-							F1y_Oobari.c[num, 1] = F1y_Oobari.c[num30, 1];
-							F1y_Oobari.c[num, 2] = F1y_Oobari.c[num30, 2];
-							F1y_Oobari.c[num, 3] = F1y_Oobari.c[num30, 3];
-							F1y_Oobari.c[num, 4] = F1y_Oobari.c[num30, 4];
-							F1y_Oobari.c[num30, 1] = array[1];
-							F1y_Oobari.c[num30, 2] = array[2];
-							F1y_Oobari.c[num30, 3] = array[3];
-							F1y_Oobari.c[num30, 4] = array[4];
+							array[1] = F1y_Oobari.c[row, 1];
+							array[2] = F1y_Oobari.c[row, 2];
+							array[3] = F1y_Oobari.c[row, 3];
+							array[4] = F1y_Oobari.c[row, 4];
+							F1y_Oobari.c[row, 1] = F1y_Oobari.c[row2, 1];
+							F1y_Oobari.c[row, 2] = F1y_Oobari.c[row2, 2];
+							F1y_Oobari.c[row, 3] = F1y_Oobari.c[row2, 3];
+							F1y_Oobari.c[row, 4] = F1y_Oobari.c[row2, 4];
+							F1y_Oobari.c[row2, 1] = array[1];
+							F1y_Oobari.c[row2, 2] = array[2];
+							F1y_Oobari.c[row2, 3] = array[3];
+							F1y_Oobari.c[row2, 4] = array[4];
 						}
 					}
 				}
-				for (num = 1; num <= num21 - 1; num++)
+				for (row = 1; row <= oobari_coun - 1; row++)
 				{
-					for (int num31 = num + 1; num31 <= num21; num31++)
+					for (int row2 = row + 1; row2 <= oobari_coun; row2++)
 					{
-						if (F1y_Oobari.c[num, 1] == F1y_Oobari.c[num31, 1] && F1y_Oobari.c[num, 1] > 0 && F1y_Oobari.c[num, 4] == F1y_Oobari.c[num31, 2])
+						if (F1y_Oobari.c[row, 1] == F1y_Oobari.c[row2, 1] && F1y_Oobari.c[row, 1] > 0 && F1y_Oobari.c[row, 4] == F1y_Oobari.c[row2, 2])
 						{
-							F1y_Oobari.c[num, 4] = F1y_Oobari.c[num31, 4];
-							F1y_Oobari.c[num31, 1] = 0;
-							F1y_Oobari.c[num31, 2] = 0;
-							F1y_Oobari.c[num31, 3] = 0;
-							F1y_Oobari.c[num31, 4] = 0;
+							F1y_Oobari.c[row, 4] = F1y_Oobari.c[row2, 4];
+							F1y_Oobari.c[row2, 1] = 0;
+							F1y_Oobari.c[row2, 2] = 0;
+							F1y_Oobari.c[row2, 3] = 0;
+							F1y_Oobari.c[row2, 4] = 0;
 						}
 					}
 				}
-				for (num = 1; num <= num21 - 1; num++)
+				for (row = 1; row <= oobari_coun - 1; row++)
 				{
-					for (int num32 = num + 1; num32 <= num21; num32++)
+					for (int row2 = row + 1; row2 <= oobari_coun; row2++)
 					{
-						if (F1y_Oobari.c[num, 1] == 0 && F1y_Oobari.c[num32, 1] > 0)
+						if (F1y_Oobari.c[row, 1] == 0 && F1y_Oobari.c[row2, 1] > 0)
 						{
-							array[1] = F1y_Oobari.c[num, 1];
-							array[2] = F1y_Oobari.c[num, 2];
-							array[3] = F1y_Oobari.c[num, 3];
-							array[4] = F1y_Oobari.c[num, 4];
-							F1y_Oobari.c[num, 1] = F1y_Oobari.c[num32, 1];
-							F1y_Oobari.c[num, 2] = F1y_Oobari.c[num32, 2];
-							F1y_Oobari.c[num, 3] = F1y_Oobari.c[num32, 3];
-							F1y_Oobari.c[num, 4] = F1y_Oobari.c[num32, 4];
-							F1y_Oobari.c[num32, 1] = array[1];
-							F1y_Oobari.c[num32, 2] = array[2];
-							F1y_Oobari.c[num32, 3] = array[3];
-							F1y_Oobari.c[num32, 4] = array[4];
+							array[1] = F1y_Oobari.c[row, 1];
+							array[2] = F1y_Oobari.c[row, 2];
+							array[3] = F1y_Oobari.c[row, 3];
+							array[4] = F1y_Oobari.c[row, 4];
+							F1y_Oobari.c[row, 1] = F1y_Oobari.c[row2, 1];
+							F1y_Oobari.c[row, 2] = F1y_Oobari.c[row2, 2];
+							F1y_Oobari.c[row, 3] = F1y_Oobari.c[row2, 3];
+							F1y_Oobari.c[row, 4] = F1y_Oobari.c[row2, 4];
+							F1y_Oobari.c[row2, 1] = array[1];
+							F1y_Oobari.c[row2, 2] = array[2];
+							F1y_Oobari.c[row2, 3] = array[3];
+							F1y_Oobari.c[row2, 4] = array[4];
 						}
 					}
 				}
-				int num33 = 0;
-				for (num = 1; num <= 200; num++)
+				int yrun_coun = 0;
+				for (row = 1; row <= 200; row++)
 				{
-					if (F1y_Oobari.c[num, 2] > 0)
+					if (F1y_Oobari.c[row, 2] > 0)
 					{
-						num33++;
+						yrun_coun++;
 					}
 				}
 				// On a block's left or right edge line, column 5 = -1 marks a run starting below
 				// the block's y02. Column 6 = -1 marks a run ending above y01. Runs strictly
 				// between the block's X edges are cleared.
-				for (num = 1; num <= num33; num++)
+				for (row = 1; row <= yrun_coun; row++)
 				{
-					for (int num34 = 1; num34 <= F1_Yane.coun; num34++)
+					for (int yane = 1; yane <= F1_Yane.coun; yane++)
 					{
-						x01 = F1_Yane.ichi[num34, 1];
-						y01 = F1_Yane.ichi[num34, 2];
-						x02 = F1_Yane.ichi[num34, 3];
-						y02 = F1_Yane.ichi[num34, 4];
-						if (x01 > 0 && F1y_Oobari.c[num, 1] == x01 && F1y_Oobari.c[num, 5] == 0 && F1y_Oobari.c[num, 2] < y02)
+						x01 = F1_Yane.ichi[yane, 1];
+						y01 = F1_Yane.ichi[yane, 2];
+						x02 = F1_Yane.ichi[yane, 3];
+						y02 = F1_Yane.ichi[yane, 4];
+						if (x01 > 0 && F1y_Oobari.c[row, 1] == x01 && F1y_Oobari.c[row, 5] == 0 && F1y_Oobari.c[row, 2] < y02)
 						{
-							F1y_Oobari.c[num, 5] = -1;
+							F1y_Oobari.c[row, 5] = -1;
 						}
-						if (x01 > 0 && F1y_Oobari.c[num, 1] == x01 && F1y_Oobari.c[num, 6] == 0 && F1y_Oobari.c[num, 4] > y01)
+						if (x01 > 0 && F1y_Oobari.c[row, 1] == x01 && F1y_Oobari.c[row, 6] == 0 && F1y_Oobari.c[row, 4] > y01)
 						{
-							F1y_Oobari.c[num, 6] = -1;
+							F1y_Oobari.c[row, 6] = -1;
 						}
-						if (x02 > 0 && F1y_Oobari.c[num, 1] == x02 && F1y_Oobari.c[num, 5] == 0 && F1y_Oobari.c[num, 2] < y02)
+						if (x02 > 0 && F1y_Oobari.c[row, 1] == x02 && F1y_Oobari.c[row, 5] == 0 && F1y_Oobari.c[row, 2] < y02)
 						{
-							F1y_Oobari.c[num, 5] = -1;
+							F1y_Oobari.c[row, 5] = -1;
 						}
-						if (x02 > 0 && F1y_Oobari.c[num, 1] == x02 && F1y_Oobari.c[num, 6] == 0 && F1y_Oobari.c[num, 4] > y01)
+						if (x02 > 0 && F1y_Oobari.c[row, 1] == x02 && F1y_Oobari.c[row, 6] == 0 && F1y_Oobari.c[row, 4] > y01)
 						{
-							F1y_Oobari.c[num, 6] = -1;
+							F1y_Oobari.c[row, 6] = -1;
 						}
-						if (F1y_Oobari.c[num, 1] > x01 && F1y_Oobari.c[num, 1] < x02 && F1y_Oobari.c[num, 2] <= y02 && F1y_Oobari.c[num, 4] >= y01 && F1y_Oobari.c[num, 3] > x01 && F1y_Oobari.c[num, 3] < x02)
+						if (F1y_Oobari.c[row, 1] > x01 && F1y_Oobari.c[row, 1] < x02 && F1y_Oobari.c[row, 2] <= y02 && F1y_Oobari.c[row, 4] >= y01 && F1y_Oobari.c[row, 3] > x01 && F1y_Oobari.c[row, 3] < x02)
 						{
-							F1y_Oobari.c[num, 1] = 0;
-							F1y_Oobari.c[num, 2] = 0;
-							F1y_Oobari.c[num, 3] = 0;
-							F1y_Oobari.c[num, 4] = 0;
-							F1y_Oobari.c[num, 5] = 0;
-							F1y_Oobari.c[num, 6] = 0;
+							F1y_Oobari.c[row, 1] = 0;
+							F1y_Oobari.c[row, 2] = 0;
+							F1y_Oobari.c[row, 3] = 0;
+							F1y_Oobari.c[row, 4] = 0;
+							F1y_Oobari.c[row, 5] = 0;
+							F1y_Oobari.c[row, 6] = 0;
 						}
 					}
 				}
 				// Both flags are cleared when the run starts exactly at y02 and ends at or beyond
 				// y01, or ends exactly at y01 and starts at or beyond y02.
-				for (num = 1; num <= num33; num++)
+				for (row = 1; row <= yrun_coun; row++)
 				{
-					for (int num35 = 1; num35 <= F1_Yane.coun; num35++)
+					for (int yane = 1; yane <= F1_Yane.coun; yane++)
 					{
-						x01 = F1_Yane.ichi[num35, 1];
-						y01 = F1_Yane.ichi[num35, 2];
-						x02 = F1_Yane.ichi[num35, 3];
-						y02 = F1_Yane.ichi[num35, 4];
-						if (F1y_Oobari.c[num, 1] == x01 && F1y_Oobari.c[num, 5] == -1 && F1y_Oobari.c[num, 2] == y02 && F1y_Oobari.c[num, 4] <= y01)
+						x01 = F1_Yane.ichi[yane, 1];
+						y01 = F1_Yane.ichi[yane, 2];
+						x02 = F1_Yane.ichi[yane, 3];
+						y02 = F1_Yane.ichi[yane, 4];
+						if (F1y_Oobari.c[row, 1] == x01 && F1y_Oobari.c[row, 5] == -1 && F1y_Oobari.c[row, 2] == y02 && F1y_Oobari.c[row, 4] <= y01)
 						{
-							F1y_Oobari.c[num, 5] = 0;
-							F1y_Oobari.c[num, 6] = 0;
+							F1y_Oobari.c[row, 5] = 0;
+							F1y_Oobari.c[row, 6] = 0;
 						}
-						if (F1y_Oobari.c[num, 1] == x01 && F1y_Oobari.c[num, 6] == -1 && F1y_Oobari.c[num, 2] >= y02 && F1y_Oobari.c[num, 4] == y01)
+						if (F1y_Oobari.c[row, 1] == x01 && F1y_Oobari.c[row, 6] == -1 && F1y_Oobari.c[row, 2] >= y02 && F1y_Oobari.c[row, 4] == y01)
 						{
-							F1y_Oobari.c[num, 5] = 0;
-							F1y_Oobari.c[num, 6] = 0;
+							F1y_Oobari.c[row, 5] = 0;
+							F1y_Oobari.c[row, 6] = 0;
 						}
-						if (F1y_Oobari.c[num, 1] == x02 && F1y_Oobari.c[num, 5] == -1 && F1y_Oobari.c[num, 2] == y02 && F1y_Oobari.c[num, 4] <= y01)
+						if (F1y_Oobari.c[row, 1] == x02 && F1y_Oobari.c[row, 5] == -1 && F1y_Oobari.c[row, 2] == y02 && F1y_Oobari.c[row, 4] <= y01)
 						{
-							F1y_Oobari.c[num, 5] = 0;
-							F1y_Oobari.c[num, 6] = 0;
+							F1y_Oobari.c[row, 5] = 0;
+							F1y_Oobari.c[row, 6] = 0;
 						}
-						if (F1y_Oobari.c[num, 1] == x02 && F1y_Oobari.c[num, 6] == -1 && F1y_Oobari.c[num, 2] >= y02 && F1y_Oobari.c[num, 4] == y01)
+						if (F1y_Oobari.c[row, 1] == x02 && F1y_Oobari.c[row, 6] == -1 && F1y_Oobari.c[row, 2] >= y02 && F1y_Oobari.c[row, 4] == y01)
 						{
-							F1y_Oobari.c[num, 5] = 0;
-							F1y_Oobari.c[num, 6] = 0;
+							F1y_Oobari.c[row, 5] = 0;
+							F1y_Oobari.c[row, 6] = 0;
 						}
 					}
 				}
-				for (num = 1; num <= num33; num++)
+				for (row = 1; row <= yrun_coun; row++)
 				{
-					if (F1y_Oobari.c[num, 1] > 0 && F1y_Oobari.c[num, 5] == -1)
+					if (F1y_Oobari.c[row, 1] > 0 && F1y_Oobari.c[row, 5] == -1)
 					{
-						x01 = F1y_Oobari.c[num, 1];
-						y01 = F1y_Oobari.c[num, 2];
-						x02 = F1y_Oobari.c[num, 3];
-						y02 = F1y_Oobari.c[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text7 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text8 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text9 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text10 = num2.ToString();
+						x01 = F1y_Oobari.c[row, 1];
+						y01 = F1y_Oobari.c[row, 2];
+						x02 = F1y_Oobari.c[row, 3];
+						y02 = F1y_Oobari.c[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox83 = textBox1;
-						textBox83.Text = textBox83.Text + "1階Y方向壁または開口がX" + text7 + ",Y" + text8 + "でつながっていません。\r\n";
+						textBox83.Text = textBox83.Text + "1階Y方向壁または開口がX" + x01toori + ",Y" + y01toori + "でつながっていません。\r\n";
 						err_T = 0.0;
 					}
-					if (F1y_Oobari.c[num, 1] > 0 && F1y_Oobari.c[num, 6] == -1)
+					if (F1y_Oobari.c[row, 1] > 0 && F1y_Oobari.c[row, 6] == -1)
 					{
-						x01 = F1y_Oobari.c[num, 1];
-						y01 = F1y_Oobari.c[num, 2];
-						x02 = F1y_Oobari.c[num, 3];
-						y02 = F1y_Oobari.c[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text7 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text8 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text9 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text10 = num2.ToString();
+						x01 = F1y_Oobari.c[row, 1];
+						y01 = F1y_Oobari.c[row, 2];
+						x02 = F1y_Oobari.c[row, 3];
+						y02 = F1y_Oobari.c[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox84 = textBox1;
-						textBox84.Text = textBox84.Text + "1階Y方向壁または開口がX" + text9 + ",Y" + text10 + "でつながっていません。\r\n";
+						textBox84.Text = textBox84.Text + "1階Y方向壁または開口がX" + x02toori + ",Y" + y02toori + "でつながっていません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1680,172 +1680,172 @@ namespace dranevel
 			{
 				int[,] array2 = new int[101, 10];
 				int[,] array3 = new int[101, 10];
-				for (num = 1; num <= 100; num++)
+				for (row = 1; row <= 100; row++)
 				{
-					for (int num36 = 1; num36 <= 9; num36++)
+					for (int col = 1; col <= 9; col++)
 					{
-						array2[num, num36] = 0;
-						array3[num, num36] = 0;
+						array2[row, col] = 0;
+						array3[row, col] = 0;
 					}
 				}
 				int coun = x1F_Wall.coun;
-				for (num = 1; num <= coun; num++)
+				for (row = 1; row <= coun; row++)
 				{
-					int num37 = num;
+					int wall = row;
 					{
-						array2[num, 1] = x1F_Wall.ichi[num37, 1];
-						array2[num, 2] = x1F_Wall.ichi[num37, 2];
-						array2[num, 3] = x1F_Wall.ichi[num37, 3];
-						array2[num, 4] = x1F_Wall.ichi[num37, 4];
+						array2[row, 1] = x1F_Wall.ichi[wall, 1];
+						array2[row, 2] = x1F_Wall.ichi[wall, 2];
+						array2[row, 3] = x1F_Wall.ichi[wall, 3];
+						array2[row, 4] = x1F_Wall.ichi[wall, 4];
 					}
 				}
 				coun += x1F_Br.coun;
-				for (num = x1F_Wall.coun + 1; num <= coun; num++)
+				for (row = x1F_Wall.coun + 1; row <= coun; row++)
 				{
-					int num38 = num - x1F_Wall.coun;
+					int br = row - x1F_Wall.coun;
 					{
-						array2[num, 1] = x1F_Br.ichi[num38, 1];
-						array2[num, 2] = x1F_Br.ichi[num38, 2];
-						array2[num, 3] = x1F_Br.ichi[num38, 3];
-						array2[num, 4] = x1F_Br.ichi[num38, 4];
+						array2[row, 1] = x1F_Br.ichi[br, 1];
+						array2[row, 2] = x1F_Br.ichi[br, 2];
+						array2[row, 3] = x1F_Br.ichi[br, 3];
+						array2[row, 4] = x1F_Br.ichi[br, 4];
 					}
 				}
 				coun += x1F_Tsuchi.coun;
-				for (num = x1F_Wall.coun + x1F_Br.coun + 1; num <= coun; num++)
+				for (row = x1F_Wall.coun + x1F_Br.coun + 1; row <= coun; row++)
 				{
-					int num39 = num - x1F_Wall.coun - x1F_Br.coun;
+					int tsuchi = row - x1F_Wall.coun - x1F_Br.coun;
 					{
-						array2[num, 1] = x1F_Tsuchi.ichi[num39, 1];
-						array2[num, 2] = x1F_Tsuchi.ichi[num39, 2];
-						array2[num, 3] = x1F_Tsuchi.ichi[num39, 3];
-						array2[num, 4] = x1F_Tsuchi.ichi[num39, 4];
+						array2[row, 1] = x1F_Tsuchi.ichi[tsuchi, 1];
+						array2[row, 2] = x1F_Tsuchi.ichi[tsuchi, 2];
+						array2[row, 3] = x1F_Tsuchi.ichi[tsuchi, 3];
+						array2[row, 4] = x1F_Tsuchi.ichi[tsuchi, 4];
 					}
 				}
 				// Column 5 = 1 marks an X-direction element lying on a block's top or bottom edge
 				// line within the block's X range, edges included. Rows left at 0 are reported
 				// below.
-				for (num = 1; num <= coun; num++)
+				for (row = 1; row <= coun; row++)
 				{
-					for (int num40 = 1; num40 <= F1_Yane.coun; num40++)
+					for (int yane = 1; yane <= F1_Yane.coun; yane++)
 					{
-						x01 = F1_Yane.ichi[num40, 1];
-						y01 = F1_Yane.ichi[num40, 2];
-						x02 = F1_Yane.ichi[num40, 3];
-						y02 = F1_Yane.ichi[num40, 4];
-						if (y01 > 0 && array2[num, 1] >= x01 && array2[num, 3] <= x02 && array2[num, 2] == y01)
+						x01 = F1_Yane.ichi[yane, 1];
+						y01 = F1_Yane.ichi[yane, 2];
+						x02 = F1_Yane.ichi[yane, 3];
+						y02 = F1_Yane.ichi[yane, 4];
+						if (y01 > 0 && array2[row, 1] >= x01 && array2[row, 3] <= x02 && array2[row, 2] == y01)
 						{
-							array2[num, 5] = 1;
+							array2[row, 5] = 1;
 						}
-						if (y02 > 0 && array2[num, 1] >= x01 && array2[num, 3] <= x02 && array2[num, 2] == y02)
+						if (y02 > 0 && array2[row, 1] >= x01 && array2[row, 3] <= x02 && array2[row, 2] == y02)
 						{
-							array2[num, 5] = 1;
+							array2[row, 5] = 1;
 						}
 					}
 				}
-				string text11 = "";
-				string text12 = "";
-				string text13 = "";
-				string text14 = "";
-				for (num = 1; num <= coun; num++)
+				string x01toori = "";
+				string y01toori = "";
+				string x02toori = "";
+				string y02toori = "";
+				for (row = 1; row <= coun; row++)
 				{
-					if (array2[num, 1] > 0 && array2[num, 5] == 0)
+					if (array2[row, 1] > 0 && array2[row, 5] == 0)
 					{
-						x01 = array2[num, 1];
-						y01 = array2[num, 2];
-						x02 = array2[num, 3];
-						y02 = array2[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text11 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text12 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text13 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text14 = num2.ToString();
+						x01 = array2[row, 1];
+						y01 = array2[row, 2];
+						x02 = array2[row, 3];
+						y02 = array2[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox85 = textBox1;
-						textBox85.Text = textBox85.Text + "Ｘ方向耐力壁がX" + text11 + ",Y" + text12 + "で構造ブロックの外周辺にありません。\r\n";
+						textBox85.Text = textBox85.Text + "Ｘ方向耐力壁がX" + x01toori + ",Y" + y01toori + "で構造ブロックの外周辺にありません。\r\n";
 						err_T = 0.0;
 					}
 				}
 				coun = y1F_Wall.coun;
-				for (num = 1; num <= coun; num++)
+				for (row = 1; row <= coun; row++)
 				{
-					int num41 = num;
+					int wall = row;
 					{
-						array3[num, 1] = y1F_Wall.ichi[num41, 1];
-						array3[num, 2] = y1F_Wall.ichi[num41, 2];
-						array3[num, 3] = y1F_Wall.ichi[num41, 3];
-						array3[num, 4] = y1F_Wall.ichi[num41, 4];
+						array3[row, 1] = y1F_Wall.ichi[wall, 1];
+						array3[row, 2] = y1F_Wall.ichi[wall, 2];
+						array3[row, 3] = y1F_Wall.ichi[wall, 3];
+						array3[row, 4] = y1F_Wall.ichi[wall, 4];
 					}
 				}
 				coun += y1F_Br.coun;
-				for (num = y1F_Wall.coun + 1; num <= coun; num++)
+				for (row = y1F_Wall.coun + 1; row <= coun; row++)
 				{
-					int num42 = num - y1F_Wall.coun;
+					int br = row - y1F_Wall.coun;
 					{
-						array3[num, 1] = y1F_Br.ichi[num42, 1];
-						array3[num, 2] = y1F_Br.ichi[num42, 2];
-						array3[num, 3] = y1F_Br.ichi[num42, 3];
-						array3[num, 4] = y1F_Br.ichi[num42, 4];
+						array3[row, 1] = y1F_Br.ichi[br, 1];
+						array3[row, 2] = y1F_Br.ichi[br, 2];
+						array3[row, 3] = y1F_Br.ichi[br, 3];
+						array3[row, 4] = y1F_Br.ichi[br, 4];
 					}
 				}
 				coun += y1F_Tsuchi.coun;
-				for (num = y1F_Wall.coun + y1F_Br.coun + 1; num <= coun; num++)
+				for (row = y1F_Wall.coun + y1F_Br.coun + 1; row <= coun; row++)
 				{
-					int num43 = num - y1F_Wall.coun - y1F_Br.coun;
+					int tsuchi = row - y1F_Wall.coun - y1F_Br.coun;
 					{
-						array3[num, 1] = y1F_Tsuchi.ichi[num43, 1];
-						array3[num, 2] = y1F_Tsuchi.ichi[num43, 2];
-						array3[num, 3] = y1F_Tsuchi.ichi[num43, 3];
-						array3[num, 4] = y1F_Tsuchi.ichi[num43, 4];
+						array3[row, 1] = y1F_Tsuchi.ichi[tsuchi, 1];
+						array3[row, 2] = y1F_Tsuchi.ichi[tsuchi, 2];
+						array3[row, 3] = y1F_Tsuchi.ichi[tsuchi, 3];
+						array3[row, 4] = y1F_Tsuchi.ichi[tsuchi, 4];
 					}
 				}
 				// Column 5 = 1 marks a Y-direction element on a block's left or right edge line
 				// whose Y span touches or overlaps the block's span.
-				for (num = 1; num <= coun; num++)
+				for (row = 1; row <= coun; row++)
 				{
-					for (int num44 = 1; num44 <= F1_Yane.coun; num44++)
+					for (int yane = 1; yane <= F1_Yane.coun; yane++)
 					{
-						x01 = F1_Yane.ichi[num44, 1];
-						y01 = F1_Yane.ichi[num44, 2];
-						x02 = F1_Yane.ichi[num44, 3];
-						y02 = F1_Yane.ichi[num44, 4];
-						if (x01 > 0 && array3[num, 2] <= y02 && array3[num, 4] >= y01 && array3[num, 1] == x01)
+						x01 = F1_Yane.ichi[yane, 1];
+						y01 = F1_Yane.ichi[yane, 2];
+						x02 = F1_Yane.ichi[yane, 3];
+						y02 = F1_Yane.ichi[yane, 4];
+						if (x01 > 0 && array3[row, 2] <= y02 && array3[row, 4] >= y01 && array3[row, 1] == x01)
 						{
-							array3[num, 5] = 1;
+							array3[row, 5] = 1;
 						}
-						if (x02 > 0 && array3[num, 2] <= y02 && array3[num, 4] >= y01 && array3[num, 1] == x02)
+						if (x02 > 0 && array3[row, 2] <= y02 && array3[row, 4] >= y01 && array3[row, 1] == x02)
 						{
-							array3[num, 5] = 1;
+							array3[row, 5] = 1;
 						}
 					}
 				}
-				text11 = "";
-				text12 = "";
-				text13 = "";
-				text14 = "";
-				for (num = 1; num <= coun; num++)
+				x01toori = "";
+				y01toori = "";
+				x02toori = "";
+				y02toori = "";
+				for (row = 1; row <= coun; row++)
 				{
-					if (array3[num, 1] > 0 && array3[num, 5] == 0)
+					if (array3[row, 1] > 0 && array3[row, 5] == 0)
 					{
-						x01 = array3[num, 1];
-						y01 = array3[num, 2];
-						x02 = array3[num, 3];
-						y02 = array3[num, 4];
-						num2 = x01 - 72.0;
-						num2 /= 36.0;
-						text11 = num2.ToString();
-						num2 = (1008 - y01) / 36.0;
-						text12 = num2.ToString();
-						num2 = x02 - 72.0;
-						num2 /= 36.0;
-						text13 = num2.ToString();
-						num2 = (1008 - y02) / 36.0;
-						text14 = num2.ToString();
+						x01 = array3[row, 1];
+						y01 = array3[row, 2];
+						x02 = array3[row, 3];
+						y02 = array3[row, 4];
+						toori = x01 - 72.0;
+						toori /= 36.0;
+						x01toori = toori.ToString();
+						toori = (1008 - y01) / 36.0;
+						y01toori = toori.ToString();
+						toori = x02 - 72.0;
+						toori /= 36.0;
+						x02toori = toori.ToString();
+						toori = (1008 - y02) / 36.0;
+						y02toori = toori.ToString();
 						TextBox textBox86 = textBox1;
-						textBox86.Text = textBox86.Text + "Ｙ方向耐力壁がX" + text11 + ",Y" + text12 + "で構造ブロックの外周辺にありません。\r\n";
+						textBox86.Text = textBox86.Text + "Ｙ方向耐力壁がX" + x01toori + ",Y" + y01toori + "で構造ブロックの外周辺にありません。\r\n";
 						err_T = 0.0;
 					}
 				}
