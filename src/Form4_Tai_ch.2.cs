@@ -22,20 +22,17 @@ namespace dranevel
 			if (F1.Ippan[6] == "0" && Flag.Kaisuu == 1)
 			{
 				err_T = 0.0;
-				TextBox textBox = textBox1;
-				textBox.Text += "1階壁量算定用床面積の入力忘れ。\r\n";
+				textBox1.Text += "1階壁量算定用床面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[6] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox2 = textBox1;
-				textBox2.Text += "1階壁量算定用床面積の入力忘れ。\r\n";
+				textBox1.Text += "1階壁量算定用床面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[5] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox3 = textBox1;
-				textBox3.Text += "2階壁量算定用床面積の入力忘れ。\r\n";
+				textBox1.Text += "2階壁量算定用床面積の入力忘れ。\r\n";
 			}
 			// Loft storage may not exceed half the floor area of its storey. For example, a floor
 			// area of 50 allows up to 25. double.Parse throws on non-numeric text and uses the
@@ -43,28 +40,24 @@ namespace dranevel
 			if (double.Parse(F1.Ippan[5]) / 2.0 < double.Parse(F1.Ippan[7]))
 			{
 				err_T = 0.0;
-				TextBox textBox4 = textBox1;
-				textBox4.Text += "2階小屋裏収納が2階床面積の1/2を超えています!\r\n";
+				textBox1.Text += "2階小屋裏収納が2階床面積の1/2を超えています!\r\n";
 			}
 			if (double.Parse(F1.Ippan[6]) / 2.0 < double.Parse(F1.Ippan[8]))
 			{
 				err_T = 0.0;
-				TextBox textBox5 = textBox1;
-				textBox5.Text += "1階小屋裏収納等が1階床面積の1/2を超えています!\r\n";
+				textBox1.Text += "1階小屋裏収納等が1階床面積の1/2を超えています!\r\n";
 			}
 			// The average ceiling height of loft storage is limited to 1.4 m, with 1.4 itself
 			// allowed.
 			if (double.Parse(F1.Ippan[9]) > 1.4)
 			{
 				err_T = 0.0;
-				TextBox textBox6 = textBox1;
-				textBox6.Text += "2階小屋裏収納等の平均天井高さが1.4mを超えています!\r\n";
+				textBox1.Text += "2階小屋裏収納等の平均天井高さが1.4mを超えています!\r\n";
 			}
 			if (double.Parse(F1.Ippan[10]) > 1.4)
 			{
 				err_T = 0.0;
-				TextBox textBox7 = textBox1;
-				textBox7.Text += "1階小屋裏収納等の平均天井高さが1.4mを超えています!\r\n";
+				textBox1.Text += "1階小屋裏収納等の平均天井高さが1.4mを超えています!\r\n";
 			}
 			// Wind projected areas: a two-storey house needs the second-floor roof, upper and
 			// lower areas and the first-floor upper area in both directions. A one-storey house
@@ -72,178 +65,150 @@ namespace dranevel
 			if (F1.Ippan[15] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox8 = textBox1;
-				textBox8.Text += "風の2階屋根X方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の2階屋根X方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[16] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox9 = textBox1;
-				textBox9.Text += "風の2階上部X方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の2階上部X方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[17] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox10 = textBox1;
-				textBox10.Text += "風の2階下部X方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の2階下部X方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[19] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox11 = textBox1;
-				textBox11.Text += "風の1階上部X方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の1階上部X方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[20] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox12 = textBox1;
-				textBox12.Text += "風の2階屋根Y方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の2階屋根Y方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[21] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox13 = textBox1;
-				textBox13.Text += "風の2階上部Y方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の2階上部Y方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[22] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox14 = textBox1;
-				textBox14.Text += "風の2階下部Y方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の2階下部Y方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[24] == "0" && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox15 = textBox1;
-				textBox15.Text += "風の1階上部Y方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の1階上部Y方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[18] == "0" && Flag.Kaisuu == 1)
 			{
 				err_T = 0.0;
-				TextBox textBox16 = textBox1;
-				textBox16.Text += "風の1階屋根X方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の1階屋根X方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[19] == "0" && Flag.Kaisuu == 1)
 			{
 				err_T = 0.0;
-				TextBox textBox17 = textBox1;
-				textBox17.Text += "風の1階上部X方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の1階上部X方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[23] == "0" && Flag.Kaisuu == 1)
 			{
 				err_T = 0.0;
-				TextBox textBox18 = textBox1;
-				textBox18.Text += "風の1階屋根Y方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の1階屋根Y方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[24] == "0" && Flag.Kaisuu == 1)
 			{
 				err_T = 0.0;
-				TextBox textBox19 = textBox1;
-				textBox19.Text += "風の1階上部Y方向見付面積の入力忘れ。\r\n";
+				textBox1.Text += "風の1階上部Y方向見付面積の入力忘れ。\r\n";
 			}
 			if (F1.Ippan[25] == "0")
 			{
 				err_T = 0.0;
-				TextBox textBox20 = textBox1;
-				textBox20.Text += "見付面積に乗ずる係数の入力忘れ。\r\n";
+				textBox1.Text += "見付面積に乗ずる係数の入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[26]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox21 = textBox1;
-				textBox21.Text += "積雪深の入力忘れ。\r\n";
+				textBox1.Text += "積雪深の入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[30]) == 0.0 && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox22 = textBox1;
-				textBox22.Text += "2階階高の入力忘れ。\r\n";
+				textBox1.Text += "2階階高の入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[32]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox23 = textBox1;
-				textBox23.Text += "1階階高の入力忘れ。\r\n";
+				textBox1.Text += "1階階高の入力忘れ。\r\n";
 			}
 			// The eave and verge overhang is checked only for two storeys. int.Parse rejects a
 			// decimal value here and throws.
 			if (int.Parse(F1.Ippan[86]) < 200 && Flag.Kaisuu == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox24 = textBox1;
-				textBox24.Text += "2階軒の出・ケラバの出は200mm以上とします。\r\n";
+				textBox1.Text += "2階軒の出・ケラバの出は200mm以上とします。\r\n";
 			}
 			// A bearing capacity of zero is reported as missing and can also fail the minimum for
 			// the foundation type below.
 			if (double.Parse(F1.Ippan[88]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox25 = textBox1;
-				textBox25.Text += "地耐力の入力忘れ。\r\n";
+				textBox1.Text += "地耐力の入力忘れ。\r\n";
 			}
 			// The minimum bearing capacity depends on the foundation type: 20 kN/m² for type 1 and
 			// 30 kN/m² for type 2. Other types have no minimum here.
 			if (double.Parse(F1.Ippan[88]) < 20.0 && Flag.Kisokeishiki == 1)
 			{
 				err_T = 0.0;
-				TextBox textBox26 = textBox1;
-				textBox26.Text += "ベタ基礎では地耐力20kN/㎡以上必要です。\r\n";
+				textBox1.Text += "ベタ基礎では地耐力20kN/㎡以上必要です。\r\n";
 			}
 			if (double.Parse(F1.Ippan[88]) < 30.0 && Flag.Kisokeishiki == 2)
 			{
 				err_T = 0.0;
-				TextBox textBox27 = textBox1;
-				textBox27.Text += "布基礎では地耐力30kN/㎡以上必要です。\r\n";
+				textBox1.Text += "布基礎では地耐力30kN/㎡以上必要です。\r\n";
 			}
 			// Only the first roof, floor, outer wall and partition entries must be non-zero. All
 			// four foundation loads, A to D, are required.
 			if (double.Parse(F1.Ippan[108]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox28 = textBox1;
-				textBox28.Text += "屋根(1)の固定荷重入力忘れ。\r\n";
+				textBox1.Text += "屋根(1)の固定荷重入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[110]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox29 = textBox1;
-				textBox29.Text += "床(1)の固定荷重入力忘れ。\r\n";
+				textBox1.Text += "床(1)の固定荷重入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[116]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox30 = textBox1;
-				textBox30.Text += "外周壁(1)の固定荷重入力忘れ。\r\n";
+				textBox1.Text += "外周壁(1)の固定荷重入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[118]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox31 = textBox1;
-				textBox31.Text += "間仕切壁(1)の固定荷重入力忘れ。\r\n";
+				textBox1.Text += "間仕切壁(1)の固定荷重入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[120]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox32 = textBox1;
-				textBox32.Text += "Ａ基礎の固定荷重入力忘れ。\r\n";
+				textBox1.Text += "Ａ基礎の固定荷重入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[121]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox33 = textBox1;
-				textBox33.Text += "Ｂ基礎の固定荷重入力忘れ。\r\n";
+				textBox1.Text += "Ｂ基礎の固定荷重入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[122]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox34 = textBox1;
-				textBox34.Text += "Ｃ基礎の固定荷重入力忘れ。\r\n";
+				textBox1.Text += "Ｃ基礎の固定荷重入力忘れ。\r\n";
 			}
 			if (double.Parse(F1.Ippan[123]) == 0.0)
 			{
 				err_T = 0.0;
-				TextBox textBox35 = textBox1;
-				textBox35.Text += "Ｄ基礎の固定荷重入力忘れ。\r\n";
+				textBox1.Text += "Ｄ基礎の固定荷重入力忘れ。\r\n";
 			}
 			int row;
 			double toori;
@@ -281,8 +246,7 @@ namespace dranevel
 					{
 						if (x2F_Kabe.ichi[row, 1] == F2_Hashira.ichi[hashira, 1] && x2F_Kabe.ichi[row, 2] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference = ref x2F_Kabe.ichi[row, 6];
-							reference++;
+							x2F_Kabe.ichi[row, 6]++;
 						}
 					}
 				}
@@ -292,8 +256,7 @@ namespace dranevel
 					{
 						if (x2F_Kabe.ichi[row, 3] == F2_Hashira.ichi[hashira, 1] && x2F_Kabe.ichi[row, 4] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference2 = ref x2F_Kabe.ichi[row, 6];
-							reference2++;
+							x2F_Kabe.ichi[row, 6]++;
 						}
 					}
 				}
@@ -303,8 +266,7 @@ namespace dranevel
 					{
 						if (y2F_Kabe.ichi[row, 1] == F2_Hashira.ichi[hashira, 1] && y2F_Kabe.ichi[row, 2] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference3 = ref y2F_Kabe.ichi[row, 6];
-							reference3++;
+							y2F_Kabe.ichi[row, 6]++;
 						}
 					}
 				}
@@ -314,8 +276,7 @@ namespace dranevel
 					{
 						if (y2F_Kabe.ichi[row, 3] == F2_Hashira.ichi[hashira, 1] && y2F_Kabe.ichi[row, 4] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference4 = ref y2F_Kabe.ichi[row, 6];
-							reference4++;
+							y2F_Kabe.ichi[row, 6]++;
 						}
 					}
 				}
@@ -338,8 +299,7 @@ namespace dranevel
 					{
 						if (x2F_Kaiko.ichi[row, 3] == F2_Hashira.ichi[hashira, 1] && x2F_Kaiko.ichi[row, 4] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference5 = ref x2F_Kaiko.ichi[row, 6];
-							reference5++;
+							x2F_Kaiko.ichi[row, 6]++;
 						}
 					}
 				}
@@ -359,8 +319,7 @@ namespace dranevel
 					{
 						if (y2F_Kaiko.ichi[row, 3] == F2_Hashira.ichi[hashira, 1] && y2F_Kaiko.ichi[row, 4] == F2_Hashira.ichi[hashira, 2])
 						{
-							ref int reference6 = ref y2F_Kaiko.ichi[row, 6];
-							reference6++;
+							y2F_Kaiko.ichi[row, 6]++;
 						}
 					}
 				}
@@ -421,8 +380,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x2F_Kabe.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox36 = textBox1;
-						textBox36.Text = textBox36.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -434,8 +392,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y2F_Kabe.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox37 = textBox1;
-						textBox37.Text = textBox37.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -447,8 +404,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x2F_Kaiko.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox38 = textBox1;
-						textBox38.Text = textBox38.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -460,8 +416,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y2F_Kaiko.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox39 = textBox1;
-						textBox39.Text = textBox39.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -473,8 +428,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x2F_Kaiko.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox40 = textBox1;
-						textBox40.Text = textBox40.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が壁と重複しています。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が壁と重複しています。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -486,8 +440,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y2F_Kaiko.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox41 = textBox1;
-						textBox41.Text = textBox41.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が壁と重複しています。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が壁と重複しています。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -495,8 +448,7 @@ namespace dranevel
 				// no line break, so the next message follows on the same line.
 				if (F2_Yane.coun == 0)
 				{
-					TextBox textBox42 = textBox1;
-					textBox42.Text += "2階屋根入力を忘れています。";
+					textBox1.Text += "2階屋根入力を忘れています。";
 					err_T = 0.0;
 				}
 			}
@@ -528,8 +480,7 @@ namespace dranevel
 					{
 						if (x1F_Kabe.ichi[row, 1] == F1_Hashira.ichi[hashira, 1] && x1F_Kabe.ichi[row, 2] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference7 = ref x1F_Kabe.ichi[row, 6];
-							reference7++;
+							x1F_Kabe.ichi[row, 6]++;
 						}
 					}
 				}
@@ -539,8 +490,7 @@ namespace dranevel
 					{
 						if (x1F_Kabe.ichi[row, 3] == F1_Hashira.ichi[hashira, 1] && x1F_Kabe.ichi[row, 4] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference8 = ref x1F_Kabe.ichi[row, 6];
-							reference8++;
+							x1F_Kabe.ichi[row, 6]++;
 						}
 					}
 				}
@@ -550,8 +500,7 @@ namespace dranevel
 					{
 						if (y1F_Kabe.ichi[row, 1] == F1_Hashira.ichi[hashira, 1] && y1F_Kabe.ichi[row, 2] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference9 = ref y1F_Kabe.ichi[row, 6];
-							reference9++;
+							y1F_Kabe.ichi[row, 6]++;
 						}
 					}
 				}
@@ -561,8 +510,7 @@ namespace dranevel
 					{
 						if (y1F_Kabe.ichi[row, 3] == F1_Hashira.ichi[hashira, 1] && y1F_Kabe.ichi[row, 4] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference10 = ref y1F_Kabe.ichi[row, 6];
-							reference10++;
+							y1F_Kabe.ichi[row, 6]++;
 						}
 					}
 				}
@@ -582,8 +530,7 @@ namespace dranevel
 					{
 						if (x1F_Kaiko.ichi[row, 3] == F1_Hashira.ichi[hashira, 1] && x1F_Kaiko.ichi[row, 4] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference11 = ref x1F_Kaiko.ichi[row, 6];
-							reference11++;
+							x1F_Kaiko.ichi[row, 6]++;
 						}
 					}
 				}
@@ -603,8 +550,7 @@ namespace dranevel
 					{
 						if (y1F_Kaiko.ichi[row, 3] == F1_Hashira.ichi[hashira, 1] && y1F_Kaiko.ichi[row, 4] == F1_Hashira.ichi[hashira, 2])
 						{
-							ref int reference12 = ref y1F_Kaiko.ichi[row, 6];
-							reference12++;
+							y1F_Kaiko.ichi[row, 6]++;
 						}
 					}
 				}
@@ -652,8 +598,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x1F_Kabe.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox43 = textBox1;
-						textBox43.Text = textBox43.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -665,8 +610,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y1F_Kabe.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox44 = textBox1;
-						textBox44.Text = textBox44.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -678,8 +622,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x1F_Kaiko.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox45 = textBox1;
-						textBox45.Text = textBox45.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -691,8 +634,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y1F_Kaiko.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox46 = textBox1;
-						textBox46.Text = textBox46.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -704,8 +646,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x1F_Kaiko.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox47 = textBox1;
-						textBox47.Text = textBox47.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が壁と重複しています。\r\n";
+						textBox1.Text = textBox1.Text + "1階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向開口が壁と重複しています。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -717,8 +658,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y1F_Kaiko.ichi[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox48 = textBox1;
-						textBox48.Text = textBox48.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が壁と重複しています。\r\n";
+						textBox1.Text = textBox1.Text + "1階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向開口が壁と重複しています。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -726,8 +666,7 @@ namespace dranevel
 				// storeys the second-floor roof check above covers the roof.
 				if (Flag.Kaisuu == 1 && F1_Yane.coun == 0)
 				{
-					TextBox textBox49 = textBox1;
-					textBox49.Text += "1階屋根入力を忘れています。";
+					textBox1.Text += "1階屋根入力を忘れています。";
 					err_T = 0.0;
 				}
 				// Columns 6 to 9 of each structural block flag which of its four corners has a
@@ -791,8 +730,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox50 = textBox1;
-						textBox50.Text = textBox50.Text + "1階構造ブロックX" + x01toori + ",Y" + y01toori + "の隅部に柱がありません。\r\n";
+						textBox1.Text = textBox1.Text + "1階構造ブロックX" + x01toori + ",Y" + y01toori + "の隅部に柱がありません。\r\n";
 						err_T = 0.0;
 					}
 					if (F1_Yane.ichi[row, 5] < 5 && F1_Yane.ichi[row, 7] == 0)
@@ -811,8 +749,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox51 = textBox1;
-						textBox51.Text = textBox51.Text + "1階構造ブロックX" + x01toori + ",Y" + y02toori + "の隅部に柱がありません。\r\n";
+						textBox1.Text = textBox1.Text + "1階構造ブロックX" + x01toori + ",Y" + y02toori + "の隅部に柱がありません。\r\n";
 						err_T = 0.0;
 					}
 					if (F1_Yane.ichi[row, 5] < 5 && F1_Yane.ichi[row, 8] == 0)
@@ -831,8 +768,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox52 = textBox1;
-						textBox52.Text = textBox52.Text + "1階構造ブロックX" + x02toori + ",Y" + y02toori + "の隅部に柱がありません。\r\n";
+						textBox1.Text = textBox1.Text + "1階構造ブロックX" + x02toori + ",Y" + y02toori + "の隅部に柱がありません。\r\n";
 						err_T = 0.0;
 					}
 					if (F1_Yane.ichi[row, 5] < 5 && F1_Yane.ichi[row, 9] == 0)
@@ -851,8 +787,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox53 = textBox1;
-						textBox53.Text = textBox53.Text + "1階構造ブロックX" + x02toori + ",Y" + y01toori + "の隅部に柱がありません。\r\n";
+						textBox1.Text = textBox1.Text + "1階構造ブロックX" + x02toori + ",Y" + y01toori + "の隅部に柱がありません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -897,8 +832,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox54 = textBox1;
-						textBox54.Text = textBox54.Text + "1階床矩形X" + x01toori + ",Y" + y01toori + "--X" + x02toori + ",Y" + y02toori + "が1階構造ブロックの枠内に納まっていません。\r\n";
+						textBox1.Text = textBox1.Text + "1階床矩形X" + x01toori + ",Y" + y01toori + "--X" + x02toori + ",Y" + y02toori + "が1階構造ブロックの枠内に納まっていません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -918,8 +852,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x2F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox55 = textBox1;
-						textBox55.Text = textBox55.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向面材壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向面材壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -931,8 +864,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y2F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox56 = textBox1;
-						textBox56.Text = textBox56.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向面材壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向面材壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -944,8 +876,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x2F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox57 = textBox1;
-						textBox57.Text = textBox57.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向筋カイが柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向筋カイが柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -957,8 +888,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y2F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox58 = textBox1;
-						textBox58.Text = textBox58.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向筋カイが柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向筋カイが柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -970,8 +900,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x2F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox59 = textBox1;
-						textBox59.Text = textBox59.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向土壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000Y" + ytoori + "通 X" + xtoori + "を始点とするX方向土壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -983,8 +912,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y2F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox60 = textBox1;
-						textBox60.Text = textBox60.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向土壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "2階\u3000X" + xtoori + "通 Y" + ytoori + "を始点とするY方向土壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -992,27 +920,23 @@ namespace dranevel
 				// even when the other direction has entries.
 				if (x2F_Taiyoso.coun == 0)
 				{
-					TextBox textBox61 = textBox1;
-					textBox61.Text += "2階X方向に耐力壁がありません。\r\n";
+					textBox1.Text += "2階X方向に耐力壁がありません。\r\n";
 					err_T = 0.0;
 				}
 				if (y2F_Taiyoso.coun == 0)
 				{
-					TextBox textBox62 = textBox1;
-					textBox62.Text += "2階Y方向に耐力壁がありません。\r\n";
+					textBox1.Text += "2階Y方向に耐力壁がありません。\r\n";
 					err_T = 0.0;
 				}
 				// No more than ten distinct wall ratings are allowed per direction.
 				if (x2F_Saiyobai.coun > 10)
 				{
-					TextBox textBox63 = textBox1;
-					textBox63.Text += "2階X方向の壁倍率が10種を超えています。10種以内とします。\r\n";
+					textBox1.Text += "2階X方向の壁倍率が10種を超えています。10種以内とします。\r\n";
 					err_T = 0.0;
 				}
 				if (y2F_Saiyobai.coun > 10)
 				{
-					TextBox textBox64 = textBox1;
-					textBox64.Text += "2階Y方向の壁倍率が10種を超えています。10種以内とします。\r\n";
+					textBox1.Text += "2階Y方向の壁倍率が10種を超えています。10種以内とします。\r\n";
 					err_T = 0.0;
 				}
 				// An opening may not overlap a second-floor bearing element on the same line. The
@@ -1028,8 +952,7 @@ namespace dranevel
 							xtoori = toori.ToString();
 							toori = (1008 - x2F_Taiyoso.c[taiyoso, 2]) / 36.0;
 							ytoori = toori.ToString();
-							TextBox textBox65 = textBox1;
-							textBox65.Text = textBox65.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							textBox1.Text = textBox1.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
 						if (x2F_Kaiko.ichi[row, 1] > x2F_Taiyoso.c[taiyoso, 1] && x2F_Kaiko.ichi[row, 1] < x2F_Taiyoso.c[taiyoso, 3] && x2F_Kaiko.ichi[row, 2] == x2F_Taiyoso.c[taiyoso, 2] && x2F_Kaiko.ichi[row, 3] > x2F_Taiyoso.c[taiyoso, 3] && x2F_Kaiko.ichi[row, 1] > 0)
@@ -1038,8 +961,7 @@ namespace dranevel
 							xtoori = toori.ToString();
 							toori = (1008 - x2F_Taiyoso.c[taiyoso, 2]) / 36.0;
 							ytoori = toori.ToString();
-							TextBox textBox66 = textBox1;
-							textBox66.Text = textBox66.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							textBox1.Text = textBox1.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
 						if (x2F_Kaiko.ichi[row, 1] < x2F_Taiyoso.c[taiyoso, 1] && x2F_Kaiko.ichi[row, 2] == x2F_Taiyoso.c[taiyoso, 2] && x2F_Kaiko.ichi[row, 3] > x2F_Taiyoso.c[taiyoso, 3] && x2F_Kaiko.ichi[row, 3] > x2F_Taiyoso.c[taiyoso, 1] && x2F_Kaiko.ichi[row, 1] > 0)
@@ -1048,8 +970,7 @@ namespace dranevel
 							xtoori = toori.ToString();
 							toori = (1008 - x2F_Taiyoso.c[taiyoso, 2]) / 36.0;
 							ytoori = toori.ToString();
-							TextBox textBox67 = textBox1;
-							textBox67.Text = textBox67.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
+							textBox1.Text = textBox1.Text + "2階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
 					}
@@ -1064,8 +985,7 @@ namespace dranevel
 							xtoori = toori.ToString();
 							toori = (1008 - y2F_Taiyoso.c[taiyoso, 2]) / 36.0;
 							ytoori = toori.ToString();
-							TextBox textBox68 = textBox1;
-							textBox68.Text = textBox68.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							textBox1.Text = textBox1.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
 						if (y2F_Kaiko.ichi[row, 2] > y2F_Taiyoso.c[taiyoso, 2] && y2F_Kaiko.ichi[row, 4] < y2F_Taiyoso.c[taiyoso, 2] && y2F_Kaiko.ichi[row, 3] == y2F_Taiyoso.c[taiyoso, 3] && y2F_Kaiko.ichi[row, 4] > y2F_Taiyoso.c[taiyoso, 4] && y2F_Kaiko.ichi[row, 4] > 0)
@@ -1074,8 +994,7 @@ namespace dranevel
 							xtoori = toori.ToString();
 							toori = (1008 - y2F_Taiyoso.c[taiyoso, 2]) / 36.0;
 							ytoori = toori.ToString();
-							TextBox textBox69 = textBox1;
-							textBox69.Text = textBox69.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							textBox1.Text = textBox1.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
 						if (y2F_Kaiko.ichi[row, 2] > y2F_Taiyoso.c[taiyoso, 2] && y2F_Kaiko.ichi[row, 3] == y2F_Taiyoso.c[taiyoso, 3] && y2F_Kaiko.ichi[row, 4] < y2F_Taiyoso.c[taiyoso, 4] && y2F_Kaiko.ichi[row, 4] > 0)
@@ -1084,8 +1003,7 @@ namespace dranevel
 							xtoori = toori.ToString();
 							toori = (1008 - y2F_Taiyoso.c[taiyoso, 2]) / 36.0;
 							ytoori = toori.ToString();
-							TextBox textBox70 = textBox1;
-							textBox70.Text = textBox70.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
+							textBox1.Text = textBox1.Text + "2階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向の耐力要素が開口部と重なっています。\r\n";
 							err_T = 0.0;
 						}
 					}
@@ -1101,8 +1019,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x1F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox71 = textBox1;
-						textBox71.Text = textBox71.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向面材壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向面材壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1114,8 +1031,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y1F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox72 = textBox1;
-						textBox72.Text = textBox72.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向面材壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向面材壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1127,8 +1043,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x1F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox73 = textBox1;
-						textBox73.Text = textBox73.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向筋カイが柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向筋カイが柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1140,8 +1055,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y1F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox74 = textBox1;
-						textBox74.Text = textBox74.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向筋カイが柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向筋カイが柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1153,8 +1067,7 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - x1F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox75 = textBox1;
-						textBox75.Text = textBox75.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向土壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階Y" + ytoori + "通 X" + xtoori + "を始点とするX方向土壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1166,33 +1079,28 @@ namespace dranevel
 						xtoori = toori.ToString();
 						toori = (1008 - y1F_Taiyoso.c[row, 2]) / 36.0;
 						ytoori = toori.ToString();
-						TextBox textBox76 = textBox1;
-						textBox76.Text = textBox76.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向土壁が柱に接続していません。\r\n";
+						textBox1.Text = textBox1.Text + "1階X" + xtoori + "通 Y" + ytoori + "を始点とするY方向土壁が柱に接続していません。\r\n";
 						err_T = 0.0;
 					}
 				}
 				if (x1F_Taiyoso.coun == 0)
 				{
-					TextBox textBox77 = textBox1;
-					textBox77.Text += "1階X方向に耐力壁がありません。\r\n";
+					textBox1.Text += "1階X方向に耐力壁がありません。\r\n";
 					err_T = 0.0;
 				}
 				if (y1F_Taiyoso.coun == 0)
 				{
-					TextBox textBox78 = textBox1;
-					textBox78.Text += "1階Y方向に耐力壁がありません。\r\n";
+					textBox1.Text += "1階Y方向に耐力壁がありません。\r\n";
 					err_T = 0.0;
 				}
 				if (x1F_Saiyobai.coun > 10)
 				{
-					TextBox textBox79 = textBox1;
-					textBox79.Text += "1階X方向の壁倍率が10種を超えています。10種以内とします。\r\n";
+					textBox1.Text += "1階X方向の壁倍率が10種を超えています。10種以内とします。\r\n";
 					err_T = 0.0;
 				}
 				if (y1F_Saiyobai.coun > 10)
 				{
-					TextBox textBox80 = textBox1;
-					textBox80.Text += "1階Y方向の壁倍率が10種を超えています。10種以内とします。\r\n";
+					textBox1.Text += "1階Y方向の壁倍率が10種を超えています。10種以内とします。\r\n";
 					err_T = 0.0;
 				}
 			}
@@ -1428,8 +1336,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox81 = textBox1;
-						textBox81.Text = textBox81.Text + "1階X方向壁または開口がX" + x01toori + ",Y" + y01toori + "でつながっていません。\r\n";
+						textBox1.Text = textBox1.Text + "1階X方向壁または開口がX" + x01toori + ",Y" + y01toori + "でつながっていません。\r\n";
 						err_T = 0.0;
 					}
 					if (F1x_Oobari.c[row, 1] > 0 && F1x_Oobari.c[row, 6] == -1)
@@ -1448,8 +1355,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox82 = textBox1;
-						textBox82.Text = textBox82.Text + "1階X方向壁または開口がX" + x02toori + ",Y" + y02toori + "でつながっていません。\r\n";
+						textBox1.Text = textBox1.Text + "1階X方向壁または開口がX" + x02toori + ",Y" + y02toori + "でつながっていません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1647,8 +1553,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox83 = textBox1;
-						textBox83.Text = textBox83.Text + "1階Y方向壁または開口がX" + x01toori + ",Y" + y01toori + "でつながっていません。\r\n";
+						textBox1.Text = textBox1.Text + "1階Y方向壁または開口がX" + x01toori + ",Y" + y01toori + "でつながっていません。\r\n";
 						err_T = 0.0;
 					}
 					if (F1y_Oobari.c[row, 1] > 0 && F1y_Oobari.c[row, 6] == -1)
@@ -1667,8 +1572,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox84 = textBox1;
-						textBox84.Text = textBox84.Text + "1階Y方向壁または開口がX" + x02toori + ",Y" + y02toori + "でつながっていません。\r\n";
+						textBox1.Text = textBox1.Text + "1階Y方向壁または開口がX" + x02toori + ",Y" + y02toori + "でつながっていません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1764,8 +1668,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox85 = textBox1;
-						textBox85.Text = textBox85.Text + "Ｘ方向耐力壁がX" + x01toori + ",Y" + y01toori + "で構造ブロックの外周辺にありません。\r\n";
+						textBox1.Text = textBox1.Text + "Ｘ方向耐力壁がX" + x01toori + ",Y" + y01toori + "で構造ブロックの外周辺にありません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1844,8 +1747,7 @@ namespace dranevel
 						x02toori = toori.ToString();
 						toori = (1008 - y02) / 36.0;
 						y02toori = toori.ToString();
-						TextBox textBox86 = textBox1;
-						textBox86.Text = textBox86.Text + "Ｙ方向耐力壁がX" + x01toori + ",Y" + y01toori + "で構造ブロックの外周辺にありません。\r\n";
+						textBox1.Text = textBox1.Text + "Ｙ方向耐力壁がX" + x01toori + ",Y" + y01toori + "で構造ブロックの外周辺にありません。\r\n";
 						err_T = 0.0;
 					}
 				}
@@ -1856,8 +1758,7 @@ namespace dranevel
 			// button1 and Flag.Insatsu unchanged.
 			if (err_T == 0.0)
 			{
-				TextBox textBox87 = textBox1;
-				textBox87.Text += "検証を中止します！";
+				textBox1.Text += "検証を中止します！";
 				textBox1.SelectionStart = 0;
 				// The first line of the message text is brought into view.
 				button1.Enabled = false;
@@ -1865,10 +1766,8 @@ namespace dranevel
 			}
 			if (err_T == 1.0)
 			{
-				TextBox textBox88 = textBox1;
-				textBox88.Text += "耐力壁の入力に矛盾はありません。\r\n";
-				TextBox textBox89 = textBox1;
-				textBox89.Text += "壁量チェックを始めます！";
+				textBox1.Text += "耐力壁の入力に矛盾はありません。\r\n";
+				textBox1.Text += "壁量チェックを始めます！";
 				textBox1.SelectionStart = 0;
 				button1.Enabled = true;
 				Flag.Insatsu = 2;
