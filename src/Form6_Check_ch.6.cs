@@ -262,25 +262,25 @@ namespace dranevel
                      Kisohan.c[p, 6] == 4 || Kisohan.c[p, 6] == 6 ||
                      Kisohan.c[p, 6] == 8 || Kisohan.c[p, 6] == 9 || Kisohan.c[p, 6] == 11)
                 { //第４０回　11にも適用
-                    double double1, double2;
-                    double1 = Kisohan.c[p, 8];
-                    double2 = Kisohan.c[p, 7];
+                    double kijun, ritsu;
+                    kijun = Kisohan.c[p, 8];
+                    ritsu = Kisohan.c[p, 7];
                     Kisohan.c[p, 10] = 100;
                     // Column 11 is the answer rate as a percentage of the threshold, rounded half
                     // up. For example, rate 40 against threshold 46 gives floor(4000 / 46 + 0.5) =
                     // 87. Column 10 is the fixed reference of 100.
-                    Kisohan.c[p, 11] = (int)(System.Math.Floor((100 * double2 / double1) + 0.5));
+                    Kisohan.c[p, 11] = (int)(System.Math.Floor((100 * ritsu / kijun) + 0.5));
                 }
 
                 //授業ID 5,7,10,12
                 if (Kisohan.c[p, 6] == 5 || Kisohan.c[p, 6] == 7 || Kisohan.c[p, 6] == 10 ||
                     Kisohan.c[p, 6] == 12)
                 {  //第４０回 12にも適用
-                    double double1, double2;
-                    double1 = Kisohan.c[p, 8];
-                    double2 = Kisohan.c[p, 7];
+                    double kijun, ritsu;
+                    kijun = Kisohan.c[p, 8];
+                    ritsu = Kisohan.c[p, 7];
                     Kisohan.c[p, 10] = 100;
-                    Kisohan.c[p, 11] = (int)(System.Math.Floor((100 * double2 / double1) + 0.5));
+                    Kisohan.c[p, 11] = (int)(System.Math.Floor((100 * ritsu / kijun) + 0.5));
                 }
             }
 
