@@ -736,7 +736,7 @@ namespace dranevel
             e.Graphics.DrawLine(Black_wk1, 837, 1044, 837,   1224);
 
             //屋根形状
-            int num = 0;
+            int kind = 0;
             // Roof rows run from index 1 up to and including coun; row 0 is never read.
             for (i = 1; i <= F1_Yane.coun; i++)
             {
@@ -744,7 +744,7 @@ namespace dranevel
                 y01 = F1_Yane.ichi[i, 2];
                 x02 = F1_Yane.ichi[i, 3];
                 y02 = F1_Yane.ichi[i, 4];
-                num = F1_Yane.ichi[i, 5];
+                kind = F1_Yane.ichi[i, 5];
                 //最終値に対する変形
                 Rectangle r;
 		        r = new System.Drawing.Rectangle();
@@ -776,7 +776,7 @@ namespace dranevel
                 r.Height = System.Math.Abs(y01 - y02);
                 Point p  = new Point(r.X + 4, r.Y + 4);
                 //屋根面積塗りつぶし
-                if((num >= 1) && (num <= 5))
+                if((kind >= 1) && (kind <= 5))
                 {
                     e.Graphics.FillRectangle(drawBrush5, r.X, r.Y, r.Width, r.Height);
                 }
@@ -1097,14 +1097,14 @@ namespace dranevel
             e.Graphics.DrawLine(Black_wk1, 837, 1044, 837,   1224);
 
             //屋根形状
-            int num = 0;
+            int kind = 0;
             for (i = 1; i <= F2_Yane.coun; i++)
             {
                 x01 = F2_Yane.ichi[i, 1];
                 y01 = F2_Yane.ichi[i, 2];
                 x02 = F2_Yane.ichi[i, 3];
                 y02 = F2_Yane.ichi[i, 4];
-                num = F2_Yane.ichi[i, 5];
+                kind = F2_Yane.ichi[i, 5];
                 //最終値に対する変形
                 Rectangle r;
 		        r = new System.Drawing.Rectangle();
@@ -1132,7 +1132,7 @@ namespace dranevel
                 r.Height = System.Math.Abs(y01 - y02);
                 Point p  = new Point(r.X + 4, r.Y + 4);
                 //屋根面積塗りつぶし
-                if((num >= 1) && (num <= 5))
+                if((kind >= 1) && (kind <= 5))
                 {
                     e.Graphics.FillRectangle(drawBrush5, r.X, r.Y, r.Width, r.Height);
                 }
@@ -2229,7 +2229,7 @@ namespace dranevel
             int height  = 0;
             int i       = 0;
             int j       = 0;
-            int num     = 0;
+            int kind     = 0;
             int num1    = 0;
             int num2    = 0;
             int nagasa  = 0;
@@ -2264,14 +2264,14 @@ namespace dranevel
                 if(Flag.Kaisuu == 2)			    //2階データがある場合
                 {
                     //【屋根形状】
-                    num = 0;
+                    kind = 0;
                     for (i = 1; i <= F2_Yane.coun; i++)
                     {
                         x01 = F2_Yane.ichi[i, 1];
                         y01 = F2_Yane.ichi[i, 2];
                         x02 = F2_Yane.ichi[i, 3];
                         y02 = F2_Yane.ichi[i, 4];
-                        num = F2_Yane.ichi[i, 5];
+                        kind = F2_Yane.ichi[i, 5];
                         //最終値に対する変形
                         Rectangle r;
 		                r = new System.Drawing.Rectangle();
@@ -2300,7 +2300,7 @@ namespace dranevel
                         Point p  = new Point(r.X + 4, r.Y + 4);
 
                         //屋根面積塗りつぶし
-                        if((num >= 1) && (num <= 5))
+                        if((kind >= 1) && (kind <= 5))
                         {
                             e.Graphics.FillRectangle(drawBrush6, r.X, r.Y, r.Width, r.Height);
                         }
@@ -2358,14 +2358,14 @@ namespace dranevel
                 if(Flag.Kaisuu == 2)			    //2階データがある場合
                 {
                     //【屋根形状】
-                    num = 0;
+                    kind = 0;
                     for (i = 1; i <= F2_Yane.coun; i++)
                     {
                         x01 = F2_Yane.ichi[i, 1];
                         y01 = F2_Yane.ichi[i, 2];
                         x02 = F2_Yane.ichi[i, 3];
                         y02 = F2_Yane.ichi[i, 4];
-                        num = F2_Yane.ichi[i, 5];
+                        kind = F2_Yane.ichi[i, 5];
                         //最終値に対する変形
                         Rectangle r;
 		                r = new System.Drawing.Rectangle();
@@ -2394,7 +2394,7 @@ namespace dranevel
                         Point p  = new Point(r.X + 4, r.Y + 4);
 
                         //屋根面積塗りつぶし
-                        if((num >= 1) && (num <= 5))
+                        if((kind >= 1) && (kind <= 5))
                         {
                             e.Graphics.FillRectangle(drawBrush6, r.X, r.Y, r.Width, r.Height);
                         }
@@ -2447,14 +2447,14 @@ namespace dranevel
                 if(Flag.Kaisuu == 2)			    //2階データがある場合
                 {
                     //【屋根形状】
-                    num = 0;
+                    kind = 0;
                     for (i = 1; i <= F2_Yane.coun; i++)
                     {
                         x01 = F2_Yane.ichi[i, 1];
                         y01 = F2_Yane.ichi[i, 2];
                         x02 = F2_Yane.ichi[i, 3];
                         y02 = F2_Yane.ichi[i, 4];
-                        num = F2_Yane.ichi[i, 5];
+                        kind = F2_Yane.ichi[i, 5];
                         //最終値に対する変形
                         Rectangle r;
 		                r = new System.Drawing.Rectangle();
@@ -2483,7 +2483,7 @@ namespace dranevel
                         Point p  = new Point(r.X + 4, r.Y + 4);
 
                         //屋根面積塗りつぶし
-                        if((num >= 1) && (num <= 5))
+                        if((kind >= 1) && (kind <= 5))
                         {
                             e.Graphics.FillRectangle(drawBrush6, r.X, r.Y, r.Width, r.Height);
                         }
@@ -2847,7 +2847,7 @@ namespace dranevel
             int height  = 0;
             int i       = 0;
             int j       = 0;
-            int num     = 0;
+            int kind     = 0;
             int num1    = 0;
             int num2    = 0;
             int nagasa  = 0;
@@ -2881,14 +2881,14 @@ namespace dranevel
 			    if(Flag.Kaisuu == 2)			    //2階データがある場合
                 {
                     //【屋根形状】
-                    num = 0;
+                    kind = 0;
                     for (i = 1; i <= F1_Yane.coun; i++)
                     {
                         x01 = F1_Yane.ichi[i, 1];
                         y01 = F1_Yane.ichi[i, 2];
                         x02 = F1_Yane.ichi[i, 3];
                         y02 = F1_Yane.ichi[i, 4];
-                        num = F1_Yane.ichi[i, 5];
+                        kind = F1_Yane.ichi[i, 5];
                         //最終値に対する変形
                         Rectangle r;
 		                r = new System.Drawing.Rectangle();
@@ -2917,7 +2917,7 @@ namespace dranevel
                         Point p  = new Point(r.X + 4, r.Y + 4);
 
                         //屋根面積塗りつぶし
-                        if((num >= 1) && (num <= 5))
+                        if((kind >= 1) && (kind <= 5))
                         {
                             e.Graphics.FillRectangle(drawBrush6, r.X, r.Y, r.Width, r.Height);
                         }
@@ -2986,14 +2986,14 @@ namespace dranevel
                 if(Flag.Kaisuu == 1)
                 {
                     //【屋根形状】
-                    num = 0;
+                    kind = 0;
                     for (i = 1; i <= F1_Yane.coun; i++)
                     {
                         x01 = F1_Yane.ichi[i, 1];
                         y01 = F1_Yane.ichi[i, 2];
                         x02 = F1_Yane.ichi[i, 3];
                         y02 = F1_Yane.ichi[i, 4];
-                        num = F1_Yane.ichi[i, 5];
+                        kind = F1_Yane.ichi[i, 5];
                         //最終値に対する変形
                         Rectangle r;
 		                r = new System.Drawing.Rectangle();
@@ -3022,7 +3022,7 @@ namespace dranevel
                         Point p  = new Point(r.X + 4, r.Y + 4);
 
                         //屋根面積塗りつぶし
-                        if((num >= 1) && (num <= 5))
+                        if((kind >= 1) && (kind <= 5))
                         {
                             e.Graphics.FillRectangle(drawBrush6, r.X, r.Y, r.Width, r.Height);
                         }
@@ -3077,14 +3077,14 @@ namespace dranevel
 			    if(Flag.Kaisuu >= 2)			    //2階データがある場合
                 {
                     //【屋根形状】
-                    num = 0;
+                    kind = 0;
                     for (i = 1; i <= F1_Yane.coun; i++)
                     {
                         x01 = F1_Yane.ichi[i, 1];
                         y01 = F1_Yane.ichi[i, 2];
                         x02 = F1_Yane.ichi[i, 3];
                         y02 = F1_Yane.ichi[i, 4];
-                        num = F1_Yane.ichi[i, 5];
+                        kind = F1_Yane.ichi[i, 5];
                         //最終値に対する変形
                         Rectangle r;
 		                r = new System.Drawing.Rectangle();
@@ -3113,7 +3113,7 @@ namespace dranevel
                         Point p  = new Point(r.X + 4, r.Y + 4);
 
                         //屋根面積塗りつぶし
-                        if((num >= 1) && (num <= 5))
+                        if((kind >= 1) && (kind <= 5))
                         {
                             e.Graphics.FillRectangle(drawBrush6, r.X, r.Y, r.Width, r.Height);
                         }
@@ -3180,14 +3180,14 @@ namespace dranevel
                 if(Flag.Kaisuu == 1)
                 {
                     //【屋根形状】
-                    num = 0;
+                    kind = 0;
                     for (i = 1; i <= F1_Yane.coun; i++)
                     {
                         x01 = F1_Yane.ichi[i, 1];
                         y01 = F1_Yane.ichi[i, 2];
                         x02 = F1_Yane.ichi[i, 3];
                         y02 = F1_Yane.ichi[i, 4];
-                        num = F1_Yane.ichi[i, 5];
+                        kind = F1_Yane.ichi[i, 5];
                         //最終値に対する変形
                         Rectangle r;
 		                r = new System.Drawing.Rectangle();
@@ -3216,7 +3216,7 @@ namespace dranevel
                         Point p  = new Point(r.X + 4, r.Y + 4);
 
                         //屋根面積塗りつぶし
-                        if((num >= 1) && (num <= 5))
+                        if((kind >= 1) && (kind <= 5))
                         {
                             e.Graphics.FillRectangle(drawBrush6, r.X, r.Y, r.Width, r.Height);
                         }
@@ -3274,14 +3274,14 @@ namespace dranevel
                 string txt  = "";
 
                 //【屋根形状】
-                num = 0;
+                kind = 0;
                 for (i = 1; i <= F1_Yane.coun; i++)
                 {
                     x01 = F1_Yane.ichi[i, 1];
                     y01 = F1_Yane.ichi[i, 2];
                     x02 = F1_Yane.ichi[i, 3];
                     y02 = F1_Yane.ichi[i, 4];
-                    num = F1_Yane.ichi[i, 5];
+                    kind = F1_Yane.ichi[i, 5];
                     //最終値に対する変形
                     Rectangle r;
 		            r = new System.Drawing.Rectangle();
@@ -3310,7 +3310,7 @@ namespace dranevel
                     Point p  = new Point(r.X + 4, r.Y + 4);
 
                     //屋根面積塗りつぶし
-                    if((num >= 1) && (num <= 5))
+                    if((kind >= 1) && (kind <= 5))
                     {
                         e.Graphics.FillRectangle(drawBrush6, r.X, r.Y, r.Width, r.Height);
                     }

@@ -295,16 +295,16 @@ namespace dranevel
                 }
                 else
                 {
-                    // The column kind is 1 or 2 from listBox1. With no selection, num stays 0.
-                    int num = 0;
+                    // The column kind is 1 or 2 from listBox1. With no selection, kind stays 0.
+                    int kind = 0;
                     switch (this.listBox1.SelectedIndex)
                     {
                         case 0:
-                            num = 1;
+                            kind = 1;
                             break;
 
                         case 1:
-                            num = 2;
+                            kind = 2;
                             break;
                     }
                     if (x1 < 0x48)
@@ -345,7 +345,7 @@ namespace dranevel
                         }
                         F1_Hashira.ichi[F1_Hashira.coun, 1] = x1;
                         F1_Hashira.ichi[F1_Hashira.coun, 2] = y1;
-                        F1_Hashira.ichi[F1_Hashira.coun, 3] = num;
+                        F1_Hashira.ichi[F1_Hashira.coun, 3] = kind;
                     }
                 }
                 this.pictureBox1.Refresh();
@@ -975,31 +975,31 @@ namespace dranevel
         /// </summary>
         private void D_inputcheck_F1_Hashira(int x1, int y1)
         {
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
+            int hx = 0;
+            int hy = 0;
+            int kind = 0;
             Flag.D_check = true;
             if (this.radioButton1.Checked)
             {
                 for (int i = 1; i <= F1_Hashira.coun; i++)
                 {
-                    num = F1_Hashira.ichi[i, 1];
-                    num2 = F1_Hashira.ichi[i, 2];
-                    if ((x1 == num) && (y1 == num2))
+                    hx = F1_Hashira.ichi[i, 1];
+                    hy = F1_Hashira.ichi[i, 2];
+                    if ((x1 == hx) && (y1 == hy))
                     {
                         MessageBox.Show("入力が重複しています。\n上書きします！");
                         Flag.D_check = false;
                         switch (this.listBox1.SelectedIndex)
                         {
                             case 0:
-                                num3 = 1;
+                                kind = 1;
                                 break;
 
                             case 1:
-                                num3 = 2;
+                                kind = 2;
                                 break;
                         }
-                        F1_Hashira.ichi[i, 3] = num3;
+                        F1_Hashira.ichi[i, 3] = kind;
                         this.pictureBox1.Refresh();
                     }
                 }
@@ -1012,15 +1012,15 @@ namespace dranevel
         /// </summary>
         private void Teisei_F1_Hashira(int x1, int y1)
         {
-            int num = 0;
-            int num2 = 0;
+            int hx = 0;
+            int hy = 0;
             if (this.radioButton1.Checked)
             {
                 for (int j = 1; j <= F1_Hashira.coun; j++)
                 {
-                    num = F1_Hashira.ichi[j, 1];
-                    num2 = F1_Hashira.ichi[j, 2];
-                    if ((x1 == num) && (y1 == num2))
+                    hx = F1_Hashira.ichi[j, 1];
+                    hy = F1_Hashira.ichi[j, 2];
+                    if ((x1 == hx) && (y1 == hy))
                     {
                         F1_Hashira.ichi[j, 1] = 0;
                         F1_Hashira.ichi[j, 2] = 0;
@@ -1057,25 +1057,25 @@ namespace dranevel
         /// </summary>
         private void Teisei_F1_Room_name(int x1, int y1)
         {
-            int num = 0;
-            int num2 = 0;
+            int rx = 0;
+            int ry = 0;
             if (this.radioButton7.Checked)
             {
                 for (int j = 1; j <= F1_Room.coun; j++)
                 {
                     if (F1_Room.ichi[j, 1] != "0")
                     {
-                        num = int.Parse(F1_Room.ichi[j, 1]);
+                        rx = int.Parse(F1_Room.ichi[j, 1]);
                     }
                     if (F1_Room.ichi[j, 1] != "0")
                     {
-                        num2 = int.Parse(F1_Room.ichi[j, 2]);
+                        ry = int.Parse(F1_Room.ichi[j, 2]);
                     }
                     // A label is removed when the click is within 12 units on both axes. A label
                     // at (300,500) is hit by clicks in 288..312 and 488..512.
-                    if ((num <= (x1 + 12)) && (num >= (x1 - 12)))
+                    if ((rx <= (x1 + 12)) && (rx >= (x1 - 12)))
                     {
-                        if ((num2 <= (y1 + 12)) && (num2 >= (y1 - 12)))
+                        if ((ry <= (y1 + 12)) && (ry >= (y1 - 12)))
                         {
                             F1_Room.ichi[j, 1] = "0";
                             F1_Room.ichi[j, 2] = "0";

@@ -439,8 +439,8 @@ namespace dranevel
                                 // pictureBox3_Paint overwrites these fields when the box repaints
                                 // behind the dialog, so they are kept in locals first.
                                 int t1 = x01, t2 = y01, t3 = x02, t4 = y02, t5 = Shubetsu, t6 = Muki;
-                                Form13_Tsuma componentA = new Form13_Tsuma();
-                                if (componentA.ShowDialog() != DialogResult.OK) x2F_Tsuma.coun--;
+                                Form13_Tsuma form13_Tsuma = new Form13_Tsuma();
+                                if (form13_Tsuma.ShowDialog() != DialogResult.OK) x2F_Tsuma.coun--;
                                 else
                                 {
                                     x2F_Tsuma.ichi[x2F_Tsuma.coun, 1] = t1;
@@ -570,8 +570,8 @@ namespace dranevel
                                 if (Shubetsu == 3 || Shubetsu == 4)
                                 {
                                     int t1 = x01, t2 = y01, t3 = x02, t4 = y02, t5 = Shubetsu, t6 = Muki;
-                                    Form13_Tsuma componentA = new Form13_Tsuma();
-                                    if (componentA.ShowDialog() != DialogResult.OK) y2F_Tsuma.coun--;
+                                    Form13_Tsuma form13_Tsuma = new Form13_Tsuma();
+                                    if (form13_Tsuma.ShowDialog() != DialogResult.OK) y2F_Tsuma.coun--;
                                     else
                                     {
                                         y2F_Tsuma.ichi[y2F_Tsuma.coun, 1] = t1;

@@ -530,7 +530,7 @@ namespace dranevel
         /// </summary>
         public void Kaberyou_NS_2F()
         {
-            int num = 0;
+            int kei = 0;
             int index = 0;
             if (Flag.Kaisuu == 2)
             {
@@ -545,9 +545,9 @@ namespace dranevel
                 // culture.
                 for (index = 1; index < 0x6f; index++)
                 {
-                    for (num = 1; num < 11; num++)
+                    for (kei = 1; kei < 11; kei++)
                     {
-                        Lx_Goukei_2F.c[index] += Lx_kei_2F.c[num, index] * Lx_kei_2F.c[num, 0x70];
+                        Lx_Goukei_2F.c[index] += Lx_kei_2F.c[kei, index] * Lx_kei_2F.c[kei, 0x70];
                         Lx_Goukei_2F.c[index] = double.Parse(Lx_Goukei_2F.c[index].ToString("0.00"));
                     }
                 }
@@ -623,15 +623,15 @@ namespace dranevel
         /// </summary>
         public void Kaberyou_WE_2F()
         {
-            int num = 0;
+            int kei = 0;
             int index = 0;
             if (Flag.Kaisuu == 2)
             {
                 for (index = 1; index < 0x4f; index++)
                 {
-                    for (num = 1; num < 11; num++)
+                    for (kei = 1; kei < 11; kei++)
                     {
-                        Ly_Goukei_2F.c[index] += Ly_kei_2F.c[num, index] * Ly_kei_2F.c[num, 80];
+                        Ly_Goukei_2F.c[index] += Ly_kei_2F.c[kei, index] * Ly_kei_2F.c[kei, 80];
                         Ly_Goukei_2F.c[index] = double.Parse(Ly_Goukei_2F.c[index].ToString("0.00"));
                     }
                 }

@@ -14,9 +14,9 @@ namespace dranevel
             // l walks the table rows 1 to 40, and m is the position in the combined display table.
             int l = 0, m = 0;
 
-            double num = 0;
-            double num1 = 0;
-            double num2 = 0;
+            double tate = 0;
+            double yoko = 0;
+            double menseki = 0;
 
 
             /*2F部合計*/
@@ -47,55 +47,55 @@ namespace dranevel
                             // module: difference × module in metres / 36. For example, a
                             // difference of 72 on the 910 grid gives 72 × 0.91 / 36 = 1.82 m.
                             // Math.Abs makes the order of the two positions irrelevant. If Grid_1
-                            // is none of the four values, num keeps whatever it held before.
-                            num = Math.Abs(Sokutan.N_2F[l, 2] - Sokutan.N_2F[l, 4]) * 0.91 / 36;
+                            // is none of the four values, tate keeps whatever it held before.
+                            tate = Math.Abs(Sokutan.N_2F[l, 2] - Sokutan.N_2F[l, 4]) * 0.91 / 36;
                         }
                         if (Flag.Grid_1 == 940)
                         {
-                            num = Math.Abs(Sokutan.N_2F[l, 2] - Sokutan.N_2F[l, 4]) * 0.94 / 36;
+                            tate = Math.Abs(Sokutan.N_2F[l, 2] - Sokutan.N_2F[l, 4]) * 0.94 / 36;
                         }
                         if (Flag.Grid_1 == 985)
                         {
-                            num = Math.Abs(Sokutan.N_2F[l, 2] - Sokutan.N_2F[l, 4]) * 0.985 / 36;
+                            tate = Math.Abs(Sokutan.N_2F[l, 2] - Sokutan.N_2F[l, 4]) * 0.985 / 36;
                         }
                         if (Flag.Grid_1 == 1000)
                         {
-                            num = Math.Abs(Sokutan.N_2F[l, 2] - Sokutan.N_2F[l, 4]) * 1 / 36;
+                            tate = Math.Abs(Sokutan.N_2F[l, 2] - Sokutan.N_2F[l, 4]) * 1 / 36;
                         }
 
                         // Rounds to two decimals through the same "0.00" text that is displayed,
                         // so the area below is computed from the figures the user sees.
-                        num = double.Parse(num.ToString("0.00"));
-                        Str_Sokutan.N_2F[l, 2] = num.ToString("0.00");
+                        tate = double.Parse(tate.ToString("0.00"));
+                        Str_Sokutan.N_2F[l, 2] = tate.ToString("0.00");
 
                         // Same conversion for the other pair of positions: column 3 minus column
                         // 1.
                         if (Flag.Grid_1 == 910)
                         {
-                            num1 = Math.Abs(Sokutan.N_2F[l, 3] - Sokutan.N_2F[l, 1]) * 0.91 / 36;
+                            yoko = Math.Abs(Sokutan.N_2F[l, 3] - Sokutan.N_2F[l, 1]) * 0.91 / 36;
                         }
                         if (Flag.Grid_1 == 940)
                         {
-                            num1 = Math.Abs(Sokutan.N_2F[l, 3] - Sokutan.N_2F[l, 1]) * 0.94 / 36;
+                            yoko = Math.Abs(Sokutan.N_2F[l, 3] - Sokutan.N_2F[l, 1]) * 0.94 / 36;
                         }
                         if (Flag.Grid_1 == 985)
                         {
-                            num1 = Math.Abs(Sokutan.N_2F[l, 3] - Sokutan.N_2F[l, 1]) * 0.985 / 36;
+                            yoko = Math.Abs(Sokutan.N_2F[l, 3] - Sokutan.N_2F[l, 1]) * 0.985 / 36;
                         }
                         if (Flag.Grid_1 == 1000)
                         {
-                            num1 = Math.Abs(Sokutan.N_2F[l, 3] - Sokutan.N_2F[l, 1]) * 1 / 36;
+                            yoko = Math.Abs(Sokutan.N_2F[l, 3] - Sokutan.N_2F[l, 1]) * 1 / 36;
                         }
 
-                        num1 = double.Parse(num1.ToString("0.00"));
-                        Str_Sokutan.N_2F[l, 3] = num1.ToString("0.00");
+                        yoko = double.Parse(yoko.ToString("0.00"));
+                        Str_Sokutan.N_2F[l, 3] = yoko.ToString("0.00");
 
                         // Area comes from the two rounded lengths and is rounded again. For
                         // example, 1.82 × 3.64 = 6.6248 gives 6.62.
-                        num2 = num * num1;
-                        num2 = double.Parse(num2.ToString("0.00"));
+                        menseki = tate * yoko;
+                        menseki = double.Parse(menseki.ToString("0.00"));
 
-                        Str_Sokutan.N_2F[l, 4] = num2.ToString("0.00");
+                        Str_Sokutan.N_2F[l, 4] = menseki.ToString("0.00");
                         Sokutan.N_2F_coun++;
 
 
@@ -154,48 +154,48 @@ namespace dranevel
 
                         if (Flag.Grid_1 == 910)
                         {
-                            num = Math.Abs(Sokutan.S_2F[l, 2] - Sokutan.S_2F[l, 4]) * 0.91 / 36;
+                            tate = Math.Abs(Sokutan.S_2F[l, 2] - Sokutan.S_2F[l, 4]) * 0.91 / 36;
                         }
                         if (Flag.Grid_1 == 940)
                         {
-                            num = Math.Abs(Sokutan.S_2F[l, 2] - Sokutan.S_2F[l, 4]) * 0.94 / 36;
+                            tate = Math.Abs(Sokutan.S_2F[l, 2] - Sokutan.S_2F[l, 4]) * 0.94 / 36;
                         }
                         if (Flag.Grid_1 == 985)
                         {
-                            num = Math.Abs(Sokutan.S_2F[l, 2] - Sokutan.S_2F[l, 4]) * 0.985 / 36;
+                            tate = Math.Abs(Sokutan.S_2F[l, 2] - Sokutan.S_2F[l, 4]) * 0.985 / 36;
                         }
                         if (Flag.Grid_1 == 1000)
                         {
-                            num = Math.Abs(Sokutan.S_2F[l, 2] - Sokutan.S_2F[l, 4]) * 1 / 36;
+                            tate = Math.Abs(Sokutan.S_2F[l, 2] - Sokutan.S_2F[l, 4]) * 1 / 36;
                         }
-                        num = double.Parse(num.ToString("0.00"));
-                        Str_Sokutan.S_2F[l, 2] = num.ToString("0.00");
+                        tate = double.Parse(tate.ToString("0.00"));
+                        Str_Sokutan.S_2F[l, 2] = tate.ToString("0.00");
 
 
                         if (Flag.Grid_1 == 910)
                         {
-                            num1 = Math.Abs(Sokutan.S_2F[l, 3] - Sokutan.S_2F[l, 1]) * 0.91 / 36;
+                            yoko = Math.Abs(Sokutan.S_2F[l, 3] - Sokutan.S_2F[l, 1]) * 0.91 / 36;
                         }
                         if (Flag.Grid_1 == 940)
                         {
-                            num1 = Math.Abs(Sokutan.S_2F[l, 3] - Sokutan.S_2F[l, 1]) * 0.94 / 36;
+                            yoko = Math.Abs(Sokutan.S_2F[l, 3] - Sokutan.S_2F[l, 1]) * 0.94 / 36;
                         }
                         if (Flag.Grid_1 == 985)
                         {
-                            num1 = Math.Abs(Sokutan.S_2F[l, 3] - Sokutan.S_2F[l, 1]) * 0.985 / 36;
+                            yoko = Math.Abs(Sokutan.S_2F[l, 3] - Sokutan.S_2F[l, 1]) * 0.985 / 36;
                         }
                         if (Flag.Grid_1 == 1000)
                         {
-                            num1 = Math.Abs(Sokutan.S_2F[l, 3] - Sokutan.S_2F[l, 1]) * 1 / 36;
+                            yoko = Math.Abs(Sokutan.S_2F[l, 3] - Sokutan.S_2F[l, 1]) * 1 / 36;
                         }
 
-                        num1 = double.Parse(num1.ToString("0.00"));
-                        Str_Sokutan.S_2F[l, 3] = num1.ToString("0.00");
+                        yoko = double.Parse(yoko.ToString("0.00"));
+                        Str_Sokutan.S_2F[l, 3] = yoko.ToString("0.00");
 
-                        num2 = num * num1;
-                        num2 = double.Parse(num2.ToString("0.00"));
+                        menseki = tate * yoko;
+                        menseki = double.Parse(menseki.ToString("0.00"));
 
-                        Str_Sokutan.S_2F[l, 4] = num2.ToString("0.00");
+                        Str_Sokutan.S_2F[l, 4] = menseki.ToString("0.00");
                         Sokutan.S_2F_coun++;
 
                     }
@@ -305,9 +305,9 @@ namespace dranevel
 
             int l = 0, m = 0;
 
-            double num = 0;
-            double num1 = 0;
-            double num2 = 0;
+            double tate = 0;
+            double yoko = 0;
+            double menseki = 0;
 
 
             /*2F部合計*/
@@ -331,54 +331,54 @@ namespace dranevel
                     {
 
                         // Grid difference × module / 36 gives metres. For example, 36 on the 985
-                        // grid gives 0.985 m. An unmatched Grid_1 leaves num as it was.
+                        // grid gives 0.985 m. An unmatched Grid_1 leaves tate as it was.
                         if (Flag.Grid_1 == 910)
                         {
-                            num = Math.Abs(Sokutan.W_2F[l, 2] - Sokutan.W_2F[l, 4]) * 0.91 / 36;
+                            tate = Math.Abs(Sokutan.W_2F[l, 2] - Sokutan.W_2F[l, 4]) * 0.91 / 36;
                         }
                         if (Flag.Grid_1 == 940)
                         {
-                            num = Math.Abs(Sokutan.W_2F[l, 2] - Sokutan.W_2F[l, 4]) * 0.94 / 36;
+                            tate = Math.Abs(Sokutan.W_2F[l, 2] - Sokutan.W_2F[l, 4]) * 0.94 / 36;
                         }
                         if (Flag.Grid_1 == 985)
                         {
-                            num = Math.Abs(Sokutan.W_2F[l, 2] - Sokutan.W_2F[l, 4]) * 0.985 / 36;
+                            tate = Math.Abs(Sokutan.W_2F[l, 2] - Sokutan.W_2F[l, 4]) * 0.985 / 36;
                         }
                         if (Flag.Grid_1 == 1000)
                         {
-                            num = Math.Abs(Sokutan.W_2F[l, 2] - Sokutan.W_2F[l, 4]) * 1 / 36;
+                            tate = Math.Abs(Sokutan.W_2F[l, 2] - Sokutan.W_2F[l, 4]) * 1 / 36;
                         }
                         // Rounding through the displayed text keeps the area consistent with the
                         // shown lengths.
-                        num = double.Parse(num.ToString("0.00"));
-                        Str_Sokutan.W_2F[l, 2] = num.ToString("0.00");
+                        tate = double.Parse(tate.ToString("0.00"));
+                        Str_Sokutan.W_2F[l, 2] = tate.ToString("0.00");
 
 
                         if (Flag.Grid_1 == 910)
                         {
-                            num1 = Math.Abs(Sokutan.W_2F[l, 3] - Sokutan.W_2F[l, 1]) * 0.91 / 36;
+                            yoko = Math.Abs(Sokutan.W_2F[l, 3] - Sokutan.W_2F[l, 1]) * 0.91 / 36;
                         }
                         if (Flag.Grid_1 == 940)
                         {
-                            num1 = Math.Abs(Sokutan.W_2F[l, 3] - Sokutan.W_2F[l, 1]) * 0.94 / 36;
+                            yoko = Math.Abs(Sokutan.W_2F[l, 3] - Sokutan.W_2F[l, 1]) * 0.94 / 36;
                         }
                         if (Flag.Grid_1 == 985)
                         {
-                            num1 = Math.Abs(Sokutan.W_2F[l, 3] - Sokutan.W_2F[l, 1]) * 0.985 / 36;
+                            yoko = Math.Abs(Sokutan.W_2F[l, 3] - Sokutan.W_2F[l, 1]) * 0.985 / 36;
                         }
                         if (Flag.Grid_1 == 1000)
                         {
-                            num1 = Math.Abs(Sokutan.W_2F[l, 3] - Sokutan.W_2F[l, 1]) * 1 / 36;
+                            yoko = Math.Abs(Sokutan.W_2F[l, 3] - Sokutan.W_2F[l, 1]) * 1 / 36;
                         }
 
-                        num1 = double.Parse(num1.ToString("0.00"));
-                        Str_Sokutan.W_2F[l, 3] = num1.ToString("0.00");
+                        yoko = double.Parse(yoko.ToString("0.00"));
+                        Str_Sokutan.W_2F[l, 3] = yoko.ToString("0.00");
 
                         // Area from the two rounded lengths, rounded again to two decimals.
-                        num2 = num * num1;
-                        num2 = double.Parse(num2.ToString("0.00"));
+                        menseki = tate * yoko;
+                        menseki = double.Parse(menseki.ToString("0.00"));
 
-                        Str_Sokutan.W_2F[l, 4] = num2.ToString("0.00");
+                        Str_Sokutan.W_2F[l, 4] = menseki.ToString("0.00");
                         Sokutan.W_2F_coun++;
 
 
@@ -432,48 +432,48 @@ namespace dranevel
 
                         if (Flag.Grid_1 == 910)
                         {
-                            num = Math.Abs(Sokutan.E_2F[l, 2] - Sokutan.E_2F[l, 4]) * 0.91 / 36;
+                            tate = Math.Abs(Sokutan.E_2F[l, 2] - Sokutan.E_2F[l, 4]) * 0.91 / 36;
                         }
                         if (Flag.Grid_1 == 940)
                         {
-                            num = Math.Abs(Sokutan.E_2F[l, 2] - Sokutan.E_2F[l, 4]) * 0.94 / 36;
+                            tate = Math.Abs(Sokutan.E_2F[l, 2] - Sokutan.E_2F[l, 4]) * 0.94 / 36;
                         }
                         if (Flag.Grid_1 == 985)
                         {
-                            num = Math.Abs(Sokutan.E_2F[l, 2] - Sokutan.E_2F[l, 4]) * 0.985 / 36;
+                            tate = Math.Abs(Sokutan.E_2F[l, 2] - Sokutan.E_2F[l, 4]) * 0.985 / 36;
                         }
                         if (Flag.Grid_1 == 1000)
                         {
-                            num = Math.Abs(Sokutan.E_2F[l, 2] - Sokutan.E_2F[l, 4]) * 1 / 36;
+                            tate = Math.Abs(Sokutan.E_2F[l, 2] - Sokutan.E_2F[l, 4]) * 1 / 36;
                         }
-                        num = double.Parse(num.ToString("0.00"));
-                        Str_Sokutan.E_2F[l, 2] = num.ToString("0.00");
+                        tate = double.Parse(tate.ToString("0.00"));
+                        Str_Sokutan.E_2F[l, 2] = tate.ToString("0.00");
 
 
                         if (Flag.Grid_1 == 910)
                         {
-                            num1 = Math.Abs(Sokutan.E_2F[l, 3] - Sokutan.E_2F[l, 1]) * 0.91 / 36;
+                            yoko = Math.Abs(Sokutan.E_2F[l, 3] - Sokutan.E_2F[l, 1]) * 0.91 / 36;
                         }
                         if (Flag.Grid_1 == 940)
                         {
-                            num1 = Math.Abs(Sokutan.E_2F[l, 3] - Sokutan.E_2F[l, 1]) * 0.94 / 36;
+                            yoko = Math.Abs(Sokutan.E_2F[l, 3] - Sokutan.E_2F[l, 1]) * 0.94 / 36;
                         }
                         if (Flag.Grid_1 == 985)
                         {
-                            num1 = Math.Abs(Sokutan.E_2F[l, 3] - Sokutan.E_2F[l, 1]) * 0.985 / 36;
+                            yoko = Math.Abs(Sokutan.E_2F[l, 3] - Sokutan.E_2F[l, 1]) * 0.985 / 36;
                         }
                         if (Flag.Grid_1 == 1000)
                         {
-                            num1 = Math.Abs(Sokutan.E_2F[l, 3] - Sokutan.E_2F[l, 1]) * 1 / 36;
+                            yoko = Math.Abs(Sokutan.E_2F[l, 3] - Sokutan.E_2F[l, 1]) * 1 / 36;
                         }
 
-                        num1 = double.Parse(num1.ToString("0.00"));
-                        Str_Sokutan.E_2F[l, 3] = num1.ToString("0.00");
+                        yoko = double.Parse(yoko.ToString("0.00"));
+                        Str_Sokutan.E_2F[l, 3] = yoko.ToString("0.00");
 
-                        num2 = num * num1;
-                        num2 = double.Parse(num2.ToString("0.00"));
+                        menseki = tate * yoko;
+                        menseki = double.Parse(menseki.ToString("0.00"));
 
-                        Str_Sokutan.E_2F[l, 4] = num2.ToString("0.00");
+                        Str_Sokutan.E_2F[l, 4] = menseki.ToString("0.00");
                         Sokutan.E_2F_coun++;
 
                     }

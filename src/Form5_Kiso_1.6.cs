@@ -530,25 +530,25 @@ namespace dranevel
         {
             if (this.radioButton22.Checked)
             {
-                int num;
+                int oobiki;
                 // New input that lies strictly inside a row splits it. The part past x2 is
                 // appended at coun+1 and the row is cut back to x1, leaving x1..x2 free. Example:
                 // row 100..500 with input 200..300 gives 100..200 and 300..500. The loop bound
                 // re-reads coun, so the appended row is visited too. Its start is x2, which is not
                 // below x1, so it is not split again.
-                for (num = 1; num <= x1F_OObiki.coun; num++)
+                for (oobiki = 1; oobiki <= x1F_OObiki.coun; oobiki++)
                 {
-                    if ((((x1 > x1F_OObiki.ichi[num, 1]) && (y1 == x1F_OObiki.ichi[num, 2])) && (x1 < x1F_OObiki.ichi[num, 3])) && ((x2 < x1F_OObiki.ichi[num, 3]) && (x1 != x2)))
+                    if ((((x1 > x1F_OObiki.ichi[oobiki, 1]) && (y1 == x1F_OObiki.ichi[oobiki, 2])) && (x1 < x1F_OObiki.ichi[oobiki, 3])) && ((x2 < x1F_OObiki.ichi[oobiki, 3]) && (x1 != x2)))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
                         x1F_OObiki.ichi[x1F_OObiki.coun + 1, 1] = x2;
-                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 2] = x1F_OObiki.ichi[num, 2];
-                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 3] = x1F_OObiki.ichi[num, 3];
-                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 4] = x1F_OObiki.ichi[num, 4];
-                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 5] = x1F_OObiki.ichi[num, 5];
-                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 6] = x1F_OObiki.ichi[num, 6];
+                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 2] = x1F_OObiki.ichi[oobiki, 2];
+                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 3] = x1F_OObiki.ichi[oobiki, 3];
+                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 4] = x1F_OObiki.ichi[oobiki, 4];
+                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 5] = x1F_OObiki.ichi[oobiki, 5];
+                        x1F_OObiki.ichi[x1F_OObiki.coun + 1, 6] = x1F_OObiki.ichi[oobiki, 6];
                         x1F_OObiki.coun++;
-                        x1F_OObiki.ichi[num, 3] = x1;
+                        x1F_OObiki.ichi[oobiki, 3] = x1;
                         // Set on every trim in this method. Nothing here clears it.
                         Flag.D_check = true;
                     }
@@ -556,39 +556,39 @@ namespace dranevel
                 // Input that starts inside a row and reaches its end or beyond cuts the row back
                 // to x1. Example: row 100..500 with input 300..600 gives 100..300. A row already
                 // split above now ends at x1 and no longer matches.
-                for (num = 1; num <= x1F_OObiki.coun; num++)
+                for (oobiki = 1; oobiki <= x1F_OObiki.coun; oobiki++)
                 {
-                    if ((((x1 > x1F_OObiki.ichi[num, 1]) && (y1 == x1F_OObiki.ichi[num, 2])) && (x1 < x1F_OObiki.ichi[num, 3])) && (x2 >= x1F_OObiki.ichi[num, 3]))
+                    if ((((x1 > x1F_OObiki.ichi[oobiki, 1]) && (y1 == x1F_OObiki.ichi[oobiki, 2])) && (x1 < x1F_OObiki.ichi[oobiki, 3])) && (x2 >= x1F_OObiki.ichi[oobiki, 3]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        x1F_OObiki.ichi[num, 3] = x1;
+                        x1F_OObiki.ichi[oobiki, 3] = x1;
                         Flag.D_check = true;
                     }
                 }
                 // Input that starts at or before a row's start and ends inside it moves the row's
                 // start to x2. Example: row 100..500 with input 50..200 gives 200..500.
-                for (num = 1; num <= x1F_OObiki.coun; num++)
+                for (oobiki = 1; oobiki <= x1F_OObiki.coun; oobiki++)
                 {
-                    if (((((x1 <= x1F_OObiki.ichi[num, 1]) && (x2 > x1F_OObiki.ichi[num, 1])) && ((y1 == x1F_OObiki.ichi[num, 2]) && (x2 < x1F_OObiki.ichi[num, 3]))) && (y1 == x1F_OObiki.ichi[num, 2])) && (x2 < x1F_OObiki.ichi[num, 3]))
+                    if (((((x1 <= x1F_OObiki.ichi[oobiki, 1]) && (x2 > x1F_OObiki.ichi[oobiki, 1])) && ((y1 == x1F_OObiki.ichi[oobiki, 2]) && (x2 < x1F_OObiki.ichi[oobiki, 3]))) && (y1 == x1F_OObiki.ichi[oobiki, 2])) && (x2 < x1F_OObiki.ichi[oobiki, 3]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        x1F_OObiki.ichi[num, 1] = x2;
+                        x1F_OObiki.ichi[oobiki, 1] = x2;
                         Flag.D_check = true;
                     }
                 }
                 // Input covering the whole row removes it. The hole is closed by the compaction
                 // below.
-                for (num = x1F_OObiki.coun; num >= 1; num--)
+                for (oobiki = x1F_OObiki.coun; oobiki >= 1; oobiki--)
                 {
-                    if (((x1 <= x1F_OObiki.ichi[num, 1]) && (y1 == x1F_OObiki.ichi[num, 2])) && (x2 >= x1F_OObiki.ichi[num, 3]))
+                    if (((x1 <= x1F_OObiki.ichi[oobiki, 1]) && (y1 == x1F_OObiki.ichi[oobiki, 2])) && (x2 >= x1F_OObiki.ichi[oobiki, 3]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        x1F_OObiki.ichi[num, 1] = 0;
-                        x1F_OObiki.ichi[num, 2] = 0;
-                        x1F_OObiki.ichi[num, 3] = 0;
-                        x1F_OObiki.ichi[num, 4] = 0;
-                        x1F_OObiki.ichi[num, 5] = 0;
-                        x1F_OObiki.ichi[num, 6] = 0;
+                        x1F_OObiki.ichi[oobiki, 1] = 0;
+                        x1F_OObiki.ichi[oobiki, 2] = 0;
+                        x1F_OObiki.ichi[oobiki, 3] = 0;
+                        x1F_OObiki.ichi[oobiki, 4] = 0;
+                        x1F_OObiki.ichi[oobiki, 5] = 0;
+                        x1F_OObiki.ichi[oobiki, 6] = 0;
                         x1F_OObiki.coun--;
                         Flag.D_check = true;
                     }
@@ -598,7 +598,7 @@ namespace dranevel
                 // moves valid rows at most one slot down past a gap, so 49 passes close any gap in
                 // rows 1..50. Row 50 is read as i+1, so ichi needs at least 51 rows. Rows past 50
                 // are never moved.
-                for (num = 1; num <= 0x31; num++)
+                for (oobiki = 1; oobiki <= 0x31; oobiki++)
                 {
                     for (int i = 1; i <= 0x31; i++)
                     {
@@ -623,63 +623,63 @@ namespace dranevel
                 // in place and appends y2..old end at coun+1. Example: row 800..400 with input
                 // 700..500 gives 800..700 and 500..400. The appended row starts at y2, which is
                 // below y1, so it is not split again.
-                for (num = 1; num <= y1F_OObiki.coun; num++)
+                for (oobiki = 1; oobiki <= y1F_OObiki.coun; oobiki++)
                 {
-                    if ((((x1 == y1F_OObiki.ichi[num, 1]) && (y1 < y1F_OObiki.ichi[num, 2])) && (y1 > y1F_OObiki.ichi[num, 4])) && ((y2 > y1F_OObiki.ichi[num, 4]) && (y1 != y2)))
+                    if ((((x1 == y1F_OObiki.ichi[oobiki, 1]) && (y1 < y1F_OObiki.ichi[oobiki, 2])) && (y1 > y1F_OObiki.ichi[oobiki, 4])) && ((y2 > y1F_OObiki.ichi[oobiki, 4]) && (y1 != y2)))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 1] = y1F_OObiki.ichi[num, 1];
+                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 1] = y1F_OObiki.ichi[oobiki, 1];
                         y1F_OObiki.ichi[y1F_OObiki.coun + 1, 2] = y2;
-                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 3] = y1F_OObiki.ichi[num, 3];
-                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 4] = y1F_OObiki.ichi[num, 4];
-                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 5] = y1F_OObiki.ichi[num, 5];
-                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 6] = y1F_OObiki.ichi[num, 6];
+                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 3] = y1F_OObiki.ichi[oobiki, 3];
+                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 4] = y1F_OObiki.ichi[oobiki, 4];
+                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 5] = y1F_OObiki.ichi[oobiki, 5];
+                        y1F_OObiki.ichi[y1F_OObiki.coun + 1, 6] = y1F_OObiki.ichi[oobiki, 6];
                         y1F_OObiki.coun++;
-                        y1F_OObiki.ichi[num, 4] = y1;
+                        y1F_OObiki.ichi[oobiki, 4] = y1;
                         Flag.D_check = true;
                     }
                 }
                 // Input that starts at or above the row's start and ends inside it moves the start
                 // to y2. Example: row 800..400 with input 900..600 gives 600..400.
-                for (num = 1; num <= y1F_OObiki.coun; num++)
+                for (oobiki = 1; oobiki <= y1F_OObiki.coun; oobiki++)
                 {
-                    if ((((x1 == y1F_OObiki.ichi[num, 1]) && (y1 >= y1F_OObiki.ichi[num, 2])) && (y2 < y1F_OObiki.ichi[num, 2])) && (y2 > y1F_OObiki.ichi[num, 4]))
+                    if ((((x1 == y1F_OObiki.ichi[oobiki, 1]) && (y1 >= y1F_OObiki.ichi[oobiki, 2])) && (y2 < y1F_OObiki.ichi[oobiki, 2])) && (y2 > y1F_OObiki.ichi[oobiki, 4]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        y1F_OObiki.ichi[num, 2] = y2;
+                        y1F_OObiki.ichi[oobiki, 2] = y2;
                         Flag.D_check = true;
                     }
                 }
                 // Input that starts inside a row and reaches its end or beyond cuts the end back
                 // to y1. Example: row 800..400 with input 600..300 gives 800..600.
-                for (num = 1; num <= y1F_OObiki.coun; num++)
+                for (oobiki = 1; oobiki <= y1F_OObiki.coun; oobiki++)
                 {
-                    if ((((x1 == y1F_OObiki.ichi[num, 1]) && (y1 < y1F_OObiki.ichi[num, 2])) && (y1 > y1F_OObiki.ichi[num, 4])) && (y2 <= y1F_OObiki.ichi[num, 4]))
+                    if ((((x1 == y1F_OObiki.ichi[oobiki, 1]) && (y1 < y1F_OObiki.ichi[oobiki, 2])) && (y1 > y1F_OObiki.ichi[oobiki, 4])) && (y2 <= y1F_OObiki.ichi[oobiki, 4]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        y1F_OObiki.ichi[num, 4] = y1;
+                        y1F_OObiki.ichi[oobiki, 4] = y1;
                         Flag.D_check = true;
                     }
                 }
                 // Input covering the whole row removes it, and the compaction below closes the
                 // hole.
-                for (num = y1F_OObiki.coun; num >= 1; num--)
+                for (oobiki = y1F_OObiki.coun; oobiki >= 1; oobiki--)
                 {
-                    if (((x1 == y1F_OObiki.ichi[num, 1]) && (y1 >= y1F_OObiki.ichi[num, 2])) && (y2 <= y1F_OObiki.ichi[num, 4]))
+                    if (((x1 == y1F_OObiki.ichi[oobiki, 1]) && (y1 >= y1F_OObiki.ichi[oobiki, 2])) && (y2 <= y1F_OObiki.ichi[oobiki, 4]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        y1F_OObiki.ichi[num, 1] = 0;
-                        y1F_OObiki.ichi[num, 2] = 0;
-                        y1F_OObiki.ichi[num, 3] = 0;
-                        y1F_OObiki.ichi[num, 4] = 0;
-                        y1F_OObiki.ichi[num, 5] = 0;
-                        y1F_OObiki.ichi[num, 6] = 0;
+                        y1F_OObiki.ichi[oobiki, 1] = 0;
+                        y1F_OObiki.ichi[oobiki, 2] = 0;
+                        y1F_OObiki.ichi[oobiki, 3] = 0;
+                        y1F_OObiki.ichi[oobiki, 4] = 0;
+                        y1F_OObiki.ichi[oobiki, 5] = 0;
+                        y1F_OObiki.ichi[oobiki, 6] = 0;
                         y1F_OObiki.coun--;
                         Flag.D_check = true;
                     }
                 }
                 // Same compaction as for the horizontal list, using the same start-point ranges.
-                for (num = 1; num <= 0x31; num++)
+                for (oobiki = 1; oobiki <= 0x31; oobiki++)
                 {
                     for (int j = 1; j <= 0x31; j++)
                     {

@@ -13,48 +13,48 @@ namespace dranevel
             // 布の放落ち(ほーらく)チェック
             int[] dummy1 = new int[23];
 
-            for (int num1 = 1; num1 <= 100; num1++)
+            for (int xb = 1; xb <= 100; xb++)
             {
-                for (int num2 = 1; num2 <= 100; num2++)
+                for (int yb = 1; yb <= 100; yb++)
                 {
-                    if ((xBase_1.ichi[num1, 1] == yBase_1.ichi[num2, 1])
-                        && (xBase_1.ichi[num1, 2] == yBase_1.ichi[num2, 2]))
+                    if ((xBase_1.ichi[xb, 1] == yBase_1.ichi[yb, 1])
+                        && (xBase_1.ichi[xb, 2] == yBase_1.ichi[yb, 2]))
                     {
-                        yBase_1.ichi[num2, 7] = xBase_1.ichi[num1, 6];
-                        yBase_1.ichi[num2, 10] = xBase_1.ichi[num1, 9];
+                        yBase_1.ichi[yb, 7] = xBase_1.ichi[xb, 6];
+                        yBase_1.ichi[yb, 10] = xBase_1.ichi[xb, 9];
 
-                        xBase_1.ichi[num1, 7] = yBase_1.ichi[num2, 6];
-                        xBase_1.ichi[num1, 10] = yBase_1.ichi[num2, 9];
+                        xBase_1.ichi[xb, 7] = yBase_1.ichi[yb, 6];
+                        xBase_1.ichi[xb, 10] = yBase_1.ichi[yb, 9];
                     }
 
-                    if ((xBase_1.ichi[num1, 3] == yBase_1.ichi[num2, 1])
-                        && (xBase_1.ichi[num1, 4] == yBase_1.ichi[num2, 2]))
+                    if ((xBase_1.ichi[xb, 3] == yBase_1.ichi[yb, 1])
+                        && (xBase_1.ichi[xb, 4] == yBase_1.ichi[yb, 2]))
                     {
-                        yBase_1.ichi[num2, 7] = xBase_1.ichi[num1, 9];
-                        yBase_1.ichi[num2, 10] = xBase_1.ichi[num1, 6];
+                        yBase_1.ichi[yb, 7] = xBase_1.ichi[xb, 9];
+                        yBase_1.ichi[yb, 10] = xBase_1.ichi[xb, 6];
 
-                        xBase_1.ichi[num1, 8] = yBase_1.ichi[num2, 9];
-                        xBase_1.ichi[num1, 11] = yBase_1.ichi[num2, 6];
+                        xBase_1.ichi[xb, 8] = yBase_1.ichi[yb, 9];
+                        xBase_1.ichi[xb, 11] = yBase_1.ichi[yb, 6];
                     }
 
-                    if ((xBase_1.ichi[num1, 1] == yBase_1.ichi[num2, 1])
-                        && (xBase_1.ichi[num1, 2] == yBase_1.ichi[num2, 4]))
+                    if ((xBase_1.ichi[xb, 1] == yBase_1.ichi[yb, 1])
+                        && (xBase_1.ichi[xb, 2] == yBase_1.ichi[yb, 4]))
                     {
-                        yBase_1.ichi[num2, 8] = xBase_1.ichi[num1, 9];
-                        yBase_1.ichi[num2, 11] = xBase_1.ichi[num1, 6];
+                        yBase_1.ichi[yb, 8] = xBase_1.ichi[xb, 9];
+                        yBase_1.ichi[yb, 11] = xBase_1.ichi[xb, 6];
 
-                        xBase_1.ichi[num1, 7] = yBase_1.ichi[num2, 9];
-                        xBase_1.ichi[num1, 10] = yBase_1.ichi[num2, 6];
+                        xBase_1.ichi[xb, 7] = yBase_1.ichi[yb, 9];
+                        xBase_1.ichi[xb, 10] = yBase_1.ichi[yb, 6];
                     }
 
-                    if ((xBase_1.ichi[num1, 3] == yBase_1.ichi[num2, 3])
-                        && (xBase_1.ichi[num1, 4] == yBase_1.ichi[num2, 4]))
+                    if ((xBase_1.ichi[xb, 3] == yBase_1.ichi[yb, 3])
+                        && (xBase_1.ichi[xb, 4] == yBase_1.ichi[yb, 4]))
                     {
-                        yBase_1.ichi[num2, 8] = xBase_1.ichi[num1, 6];
-                        yBase_1.ichi[num2, 11] = xBase_1.ichi[num1, 9];
+                        yBase_1.ichi[yb, 8] = xBase_1.ichi[xb, 6];
+                        yBase_1.ichi[yb, 11] = xBase_1.ichi[xb, 9];
 
-                        xBase_1.ichi[num1, 8] = yBase_1.ichi[num2, 6];
-                        xBase_1.ichi[num1, 11] = yBase_1.ichi[num2, 9];
+                        xBase_1.ichi[xb, 8] = yBase_1.ichi[yb, 6];
+                        xBase_1.ichi[xb, 11] = yBase_1.ichi[yb, 9];
                     }
                 }
             }
@@ -94,132 +94,132 @@ namespace dranevel
                 }
             }
 
-            for (int num1 = 1; num1 <= 100; num1++)
+            for (int pass = 1; pass <= 100; pass++)
             {
-                for (int num2 = 1; num2 <= 99; num2++)
+                for (int yb = 1; yb <= 99; yb++)
                 {
-                    if (yBase_1.ichi[num2, 1] > yBase_1.ichi[(num2 + 1), 1] && yBase_1.ichi[(num2 + 1), 1] > 0)
+                    if (yBase_1.ichi[yb, 1] > yBase_1.ichi[(yb + 1), 1] && yBase_1.ichi[(yb + 1), 1] > 0)
                     {
-                        for (int num3 = 1; num3 <= 22; num3++)
+                        for (int col = 1; col <= 22; col++)
                         {
-                            dummy1[num3] = yBase_1.ichi[num2, num3];
-                            yBase_1.ichi[num2, num3] = yBase_1.ichi[(num2 + 1), num3];
-                            yBase_1.ichi[(num2 + 1), num3] = dummy1[num3];
+                            dummy1[col] = yBase_1.ichi[yb, col];
+                            yBase_1.ichi[yb, col] = yBase_1.ichi[(yb + 1), col];
+                            yBase_1.ichi[(yb + 1), col] = dummy1[col];
                         }
                     }
                 }
             }
 
-            for (int num1 = 1; num1 <= 100; num1++)
+            for (int pass = 1; pass <= 100; pass++)
             {
-                for (int num2 = 1; num2 <= 99; num2++)
+                for (int yb = 1; yb <= 99; yb++)
                 {
-                    if (yBase_1.ichi[num2, 2] < yBase_1.ichi[(num2 + 1), 2]
-                        && yBase_1.ichi[(num2 + 1), 2] > 0
-                        && yBase_1.ichi[num2, 1] == yBase_1.ichi[(num2 + 1), 1]
-                        && yBase_1.ichi[(num2 + 1), 1] > 0)
+                    if (yBase_1.ichi[yb, 2] < yBase_1.ichi[(yb + 1), 2]
+                        && yBase_1.ichi[(yb + 1), 2] > 0
+                        && yBase_1.ichi[yb, 1] == yBase_1.ichi[(yb + 1), 1]
+                        && yBase_1.ichi[(yb + 1), 1] > 0)
                     {
-                        for (int num3 = 1; num3 <= 22; num3++)
+                        for (int col = 1; col <= 22; col++)
                         {
-                            dummy1[num3] = yBase_1.ichi[num2, num3];
-                            yBase_1.ichi[num2, num3] = yBase_1.ichi[(num2 + 1), num3];
-                            yBase_1.ichi[(num2 + 1), num3] = dummy1[num3];
+                            dummy1[col] = yBase_1.ichi[yb, col];
+                            yBase_1.ichi[yb, col] = yBase_1.ichi[(yb + 1), col];
+                            yBase_1.ichi[(yb + 1), col] = dummy1[col];
                         }
                     }
                 }
             }
 
-            for (int num1 = 1; num1 <= 99; num1++)
+            for (int xb = 1; xb <= 99; xb++)
             {
-                for (int num2 = 1; num2 <= 99; num2++)
+                for (int yb = 1; yb <= 99; yb++)
                 {
-                    if (xBase_1.ichi[num1, 1] > 0 &&
-                        xBase_1.ichi[num1, 3] == yBase_1.ichi[num2, 3] &&
-                        xBase_1.ichi[num1, 4] == yBase_1.ichi[num2, 4] &&
-                        xBase_1.ichi[num1 + 1, 1] > 0 &&
-                        xBase_1.ichi[num1 + 1, 1] == yBase_1.ichi[num2, 3] &&
-                        xBase_1.ichi[num1 + 1, 2] == yBase_1.ichi[num2, 4])
+                    if (xBase_1.ichi[xb, 1] > 0 &&
+                        xBase_1.ichi[xb, 3] == yBase_1.ichi[yb, 3] &&
+                        xBase_1.ichi[xb, 4] == yBase_1.ichi[yb, 4] &&
+                        xBase_1.ichi[xb + 1, 1] > 0 &&
+                        xBase_1.ichi[xb + 1, 1] == yBase_1.ichi[yb, 3] &&
+                        xBase_1.ichi[xb + 1, 2] == yBase_1.ichi[yb, 4])
                     {
-                        xBase_1.ichi[num1, 8] = yBase_1.ichi[num2, 6];
-                        xBase_1.ichi[num1 + 1, 7] = yBase_1.ichi[num2, 9];
+                        xBase_1.ichi[xb, 8] = yBase_1.ichi[yb, 6];
+                        xBase_1.ichi[xb + 1, 7] = yBase_1.ichi[yb, 9];
 
-                        yBase_1.ichi[num2, 8] = xBase_1.ichi[num1, 6];
-                        yBase_1.ichi[num2, 11] = xBase_1.ichi[num1 + 1, 6];
+                        yBase_1.ichi[yb, 8] = xBase_1.ichi[xb, 6];
+                        yBase_1.ichi[yb, 11] = xBase_1.ichi[xb + 1, 6];
                     }
 
-                    if (xBase_1.ichi[num1, 1] > 0 &&
-                        xBase_1.ichi[num1, 3] == yBase_1.ichi[num2, 1] &&
-                        xBase_1.ichi[num1, 4] == yBase_1.ichi[num2, 2] &&
-                        xBase_1.ichi[num1 + 1, 1] > 0 &&
-                        xBase_1.ichi[num1 + 1, 1] == yBase_1.ichi[num2, 1] &&
-                        xBase_1.ichi[num1 + 1, 2] == yBase_1.ichi[num2, 2])
+                    if (xBase_1.ichi[xb, 1] > 0 &&
+                        xBase_1.ichi[xb, 3] == yBase_1.ichi[yb, 1] &&
+                        xBase_1.ichi[xb, 4] == yBase_1.ichi[yb, 2] &&
+                        xBase_1.ichi[xb + 1, 1] > 0 &&
+                        xBase_1.ichi[xb + 1, 1] == yBase_1.ichi[yb, 1] &&
+                        xBase_1.ichi[xb + 1, 2] == yBase_1.ichi[yb, 2])
                     {
-                        xBase_1.ichi[num1, 11] = yBase_1.ichi[num2, 6];
-                        xBase_1.ichi[num1 + 1, 10] = yBase_1.ichi[num2, 9];
+                        xBase_1.ichi[xb, 11] = yBase_1.ichi[yb, 6];
+                        xBase_1.ichi[xb + 1, 10] = yBase_1.ichi[yb, 9];
 
-                        yBase_1.ichi[num2, 7] = xBase_1.ichi[num1, 9];
-                        yBase_1.ichi[num2, 10] = xBase_1.ichi[num1 + 1, 9];
+                        yBase_1.ichi[yb, 7] = xBase_1.ichi[xb, 9];
+                        yBase_1.ichi[yb, 10] = xBase_1.ichi[xb + 1, 9];
                     }
                 }
             }
 
-            for (int num1 = 1; num1 <= 99; num1++)
+            for (int yb = 1; yb <= 99; yb++)
             {
-                for (int num2 = 1; num2 <= 100; num2++)
+                for (int xb = 1; xb <= 100; xb++)
                 {
-                    if (yBase_1.ichi[num1, 1] > 0 &&
-                        yBase_1.ichi[num1, 3] == xBase_1.ichi[num2, 1] &&
-                        yBase_1.ichi[num1, 4] == xBase_1.ichi[num2, 2] &&
-                        yBase_1.ichi[num1 + 1, 1] > 0 &&
-                        yBase_1.ichi[num1 + 1, 1] == xBase_1.ichi[num2, 1] &&
-                        yBase_1.ichi[num1 + 1, 2] == xBase_1.ichi[num2, 2])
+                    if (yBase_1.ichi[yb, 1] > 0 &&
+                        yBase_1.ichi[yb, 3] == xBase_1.ichi[xb, 1] &&
+                        yBase_1.ichi[yb, 4] == xBase_1.ichi[xb, 2] &&
+                        yBase_1.ichi[yb + 1, 1] > 0 &&
+                        yBase_1.ichi[yb + 1, 1] == xBase_1.ichi[xb, 1] &&
+                        yBase_1.ichi[yb + 1, 2] == xBase_1.ichi[xb, 2])
                     {
-                        xBase_1.ichi[num2, 7] = yBase_1.ichi[num1, 9];
-                        xBase_1.ichi[num2, 10] = yBase_1.ichi[num1 + 1, 9];
+                        xBase_1.ichi[xb, 7] = yBase_1.ichi[yb, 9];
+                        xBase_1.ichi[xb, 10] = yBase_1.ichi[yb + 1, 9];
 
-                        yBase_1.ichi[num1, 11] = xBase_1.ichi[num2, 6];
-                        yBase_1.ichi[num1 + 1, 10] = xBase_1.ichi[num2, 9];
+                        yBase_1.ichi[yb, 11] = xBase_1.ichi[xb, 6];
+                        yBase_1.ichi[yb + 1, 10] = xBase_1.ichi[xb, 9];
                     }
 
-                    if (yBase_1.ichi[num1, 1] > 0 &&
-                        yBase_1.ichi[num1, 3] == xBase_1.ichi[num2, 3] &&
-                        yBase_1.ichi[num1, 4] == xBase_1.ichi[num2, 4] &&
-                        yBase_1.ichi[num1 + 1, 1] > 0 &&
-                        yBase_1.ichi[num1 + 1, 1] == xBase_1.ichi[num2, 3] &&
-                        yBase_1.ichi[num1 + 1, 2] == xBase_1.ichi[num2, 4])
+                    if (yBase_1.ichi[yb, 1] > 0 &&
+                        yBase_1.ichi[yb, 3] == xBase_1.ichi[xb, 3] &&
+                        yBase_1.ichi[yb, 4] == xBase_1.ichi[xb, 4] &&
+                        yBase_1.ichi[yb + 1, 1] > 0 &&
+                        yBase_1.ichi[yb + 1, 1] == xBase_1.ichi[xb, 3] &&
+                        yBase_1.ichi[yb + 1, 2] == xBase_1.ichi[xb, 4])
                     {
-                        xBase_1.ichi[num2, 8] = yBase_1.ichi[num1, 6];
-                        xBase_1.ichi[num2, 11] = yBase_1.ichi[num1 + 1, 6];
+                        xBase_1.ichi[xb, 8] = yBase_1.ichi[yb, 6];
+                        xBase_1.ichi[xb, 11] = yBase_1.ichi[yb + 1, 6];
 
-                        yBase_1.ichi[num1, 8] = xBase_1.ichi[num2, 6];
-                        yBase_1.ichi[num1 + 1, 7] = xBase_1.ichi[num2, 9];
+                        yBase_1.ichi[yb, 8] = xBase_1.ichi[xb, 6];
+                        yBase_1.ichi[yb + 1, 7] = xBase_1.ichi[xb, 9];
                     }
                 }
             }
 
-            for (int num = 1; num <= 99; num++)
+            for (int xb = 1; xb <= 99; xb++)
             {
-                for (int num2 = 1; num2 <= 100; num2++)
+                for (int yb = 1; yb <= 100; yb++)
                 {
-                    if (yBase_1.ichi[num2, 1] > 0 &&
-                        xBase_1.ichi[num + 1, 1] == yBase_1.ichi[num2 + 1, 1] &&
-                        xBase_1.ichi[num + 1, 2] == yBase_1.ichi[num2 + 1, 2] &&
-                        xBase_1.ichi[num, 3] == yBase_1.ichi[num2 + 1, 1] &&
-                        xBase_1.ichi[num, 4] == yBase_1.ichi[num2 + 1, 2] &&
-                        xBase_1.ichi[num + 1, 1] == yBase_1.ichi[num2, 3] &&
-                        xBase_1.ichi[num + 1, 2] == yBase_1.ichi[num2, 4] &&
-                        xBase_1.ichi[num, 3] == yBase_1.ichi[num2, 3] &&
-                        xBase_1.ichi[num, 4] == yBase_1.ichi[num2, 4])
+                    if (yBase_1.ichi[yb, 1] > 0 &&
+                        xBase_1.ichi[xb + 1, 1] == yBase_1.ichi[yb + 1, 1] &&
+                        xBase_1.ichi[xb + 1, 2] == yBase_1.ichi[yb + 1, 2] &&
+                        xBase_1.ichi[xb, 3] == yBase_1.ichi[yb + 1, 1] &&
+                        xBase_1.ichi[xb, 4] == yBase_1.ichi[yb + 1, 2] &&
+                        xBase_1.ichi[xb + 1, 1] == yBase_1.ichi[yb, 3] &&
+                        xBase_1.ichi[xb + 1, 2] == yBase_1.ichi[yb, 4] &&
+                        xBase_1.ichi[xb, 3] == yBase_1.ichi[yb, 3] &&
+                        xBase_1.ichi[xb, 4] == yBase_1.ichi[yb, 4])
                     {
-                        xBase_1.ichi[num, 8] = yBase_1.ichi[num2, 6];
-                        xBase_1.ichi[num, 11] = yBase_1.ichi[num2 + 1, 6];
-                        xBase_1.ichi[num + 1, 7] = yBase_1.ichi[num2, 9];
-                        xBase_1.ichi[num + 1, 10] = yBase_1.ichi[num2 + 1, 9];
+                        xBase_1.ichi[xb, 8] = yBase_1.ichi[yb, 6];
+                        xBase_1.ichi[xb, 11] = yBase_1.ichi[yb + 1, 6];
+                        xBase_1.ichi[xb + 1, 7] = yBase_1.ichi[yb, 9];
+                        xBase_1.ichi[xb + 1, 10] = yBase_1.ichi[yb + 1, 9];
 
-                        yBase_1.ichi[num2, 8] = xBase_1.ichi[num, 6];
-                        yBase_1.ichi[num2, 11] = xBase_1.ichi[num + 1, 6];
-                        yBase_1.ichi[num2 + 1, 7] = xBase_1.ichi[num, 9];
-                        yBase_1.ichi[num2 + 1, 10] = xBase_1.ichi[num + 1, 9];
+                        yBase_1.ichi[yb, 8] = xBase_1.ichi[xb, 6];
+                        yBase_1.ichi[yb, 11] = xBase_1.ichi[xb + 1, 6];
+                        yBase_1.ichi[yb + 1, 7] = xBase_1.ichi[xb, 9];
+                        yBase_1.ichi[yb + 1, 10] = xBase_1.ichi[xb + 1, 9];
                     }
                 }
             }
@@ -387,30 +387,30 @@ namespace dranevel
                     }
                 }
 
-                for (int num1 = 1; num1 <= 49; num1++)
+                for (int pass = 1; pass <= 49; pass++)
                 {
-                    for (int num2 = 1; num2 <= 49; num2++)
+                    for (int xn = 1; xn <= 49; xn++)
                     {
-                        if (!(xGL_Nuno.ichi[num2, 1] >= 0x48 &&
-                              xGL_Nuno.ichi[num2, 1] <= 0x2f4 &&
-                              xGL_Nuno.ichi[num2, 2] >= 0x24) ||
-                            xGL_Nuno.ichi[num2, 2] > 0x3f0)
+                        if (!(xGL_Nuno.ichi[xn, 1] >= 0x48 &&
+                              xGL_Nuno.ichi[xn, 1] <= 0x2f4 &&
+                              xGL_Nuno.ichi[xn, 2] >= 0x24) ||
+                            xGL_Nuno.ichi[xn, 2] > 0x3f0)
                         {
-                            xGL_Nuno.ichi[num2, 1] = xGL_Nuno.ichi[num2 + 1, 1];
-                            xGL_Nuno.ichi[num2, 2] = xGL_Nuno.ichi[num2 + 1, 2];
-                            xGL_Nuno.ichi[num2, 3] = xGL_Nuno.ichi[num2 + 1, 3];
-                            xGL_Nuno.ichi[num2, 4] = xGL_Nuno.ichi[num2 + 1, 4];
-                            xGL_Nuno.ichi[num2, 5] = xGL_Nuno.ichi[num2 + 1, 5];
-                            xGL_Nuno.ichi[num2, 6] = xGL_Nuno.ichi[num2 + 1, 6];
-                            xGL_Nuno.ichi[num2, 7] = xGL_Nuno.ichi[num2 + 1, 7];
+                            xGL_Nuno.ichi[xn, 1] = xGL_Nuno.ichi[xn + 1, 1];
+                            xGL_Nuno.ichi[xn, 2] = xGL_Nuno.ichi[xn + 1, 2];
+                            xGL_Nuno.ichi[xn, 3] = xGL_Nuno.ichi[xn + 1, 3];
+                            xGL_Nuno.ichi[xn, 4] = xGL_Nuno.ichi[xn + 1, 4];
+                            xGL_Nuno.ichi[xn, 5] = xGL_Nuno.ichi[xn + 1, 5];
+                            xGL_Nuno.ichi[xn, 6] = xGL_Nuno.ichi[xn + 1, 6];
+                            xGL_Nuno.ichi[xn, 7] = xGL_Nuno.ichi[xn + 1, 7];
 
-                            xGL_Nuno.ichi[num2 + 1, 1] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 2] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 3] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 4] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 5] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 6] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 7] = 0;
+                            xGL_Nuno.ichi[xn + 1, 1] = 0;
+                            xGL_Nuno.ichi[xn + 1, 2] = 0;
+                            xGL_Nuno.ichi[xn + 1, 3] = 0;
+                            xGL_Nuno.ichi[xn + 1, 4] = 0;
+                            xGL_Nuno.ichi[xn + 1, 5] = 0;
+                            xGL_Nuno.ichi[xn + 1, 6] = 0;
+                            xGL_Nuno.ichi[xn + 1, 7] = 0;
                         }
                     }
                 }
@@ -625,32 +625,32 @@ namespace dranevel
                     }
                 }
 
-                for (int num1 = 1; num1 <= 49; num1++)
+                for (int pass = 1; pass <= 49; pass++)
                 {
-                    for (int num2 = 1; num2 <= 49; num2++)
+                    for (int xn = 1; xn <= 49; xn++)
                     {
-                        if (!(xGL_Nuno.ichi[num2, 1] >= 0x48 &&
-                              xGL_Nuno.ichi[num2, 1] <= 0x2f4 &&
-                              xGL_Nuno.ichi[num2, 2] >= 0x24) ||
-                            xGL_Nuno.ichi[num2, 2] > 0x3f0)
+                        if (!(xGL_Nuno.ichi[xn, 1] >= 0x48 &&
+                              xGL_Nuno.ichi[xn, 1] <= 0x2f4 &&
+                              xGL_Nuno.ichi[xn, 2] >= 0x24) ||
+                            xGL_Nuno.ichi[xn, 2] > 0x3f0)
                         {
-                            xGL_Nuno.ichi[num2, 0] = xGL_Nuno.ichi[num2 + 1, 0];
-                            xGL_Nuno.ichi[num2, 1] = xGL_Nuno.ichi[num2 + 1, 1];
-                            xGL_Nuno.ichi[num2, 2] = xGL_Nuno.ichi[num2 + 1, 2];
-                            xGL_Nuno.ichi[num2, 3] = xGL_Nuno.ichi[num2 + 1, 3];
-                            xGL_Nuno.ichi[num2, 4] = xGL_Nuno.ichi[num2 + 1, 4];
-                            xGL_Nuno.ichi[num2, 5] = xGL_Nuno.ichi[num2 + 1, 5];
-                            xGL_Nuno.ichi[num2, 6] = xGL_Nuno.ichi[num2 + 1, 6];
-                            xGL_Nuno.ichi[num2, 7] = xGL_Nuno.ichi[num2 + 1, 7];
+                            xGL_Nuno.ichi[xn, 0] = xGL_Nuno.ichi[xn + 1, 0];
+                            xGL_Nuno.ichi[xn, 1] = xGL_Nuno.ichi[xn + 1, 1];
+                            xGL_Nuno.ichi[xn, 2] = xGL_Nuno.ichi[xn + 1, 2];
+                            xGL_Nuno.ichi[xn, 3] = xGL_Nuno.ichi[xn + 1, 3];
+                            xGL_Nuno.ichi[xn, 4] = xGL_Nuno.ichi[xn + 1, 4];
+                            xGL_Nuno.ichi[xn, 5] = xGL_Nuno.ichi[xn + 1, 5];
+                            xGL_Nuno.ichi[xn, 6] = xGL_Nuno.ichi[xn + 1, 6];
+                            xGL_Nuno.ichi[xn, 7] = xGL_Nuno.ichi[xn + 1, 7];
 
-                            xGL_Nuno.ichi[num2 + 1, 0] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 1] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 2] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 3] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 4] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 5] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 6] = 0;
-                            xGL_Nuno.ichi[num2 + 1, 7] = 0;
+                            xGL_Nuno.ichi[xn + 1, 0] = 0;
+                            xGL_Nuno.ichi[xn + 1, 1] = 0;
+                            xGL_Nuno.ichi[xn + 1, 2] = 0;
+                            xGL_Nuno.ichi[xn + 1, 3] = 0;
+                            xGL_Nuno.ichi[xn + 1, 4] = 0;
+                            xGL_Nuno.ichi[xn + 1, 5] = 0;
+                            xGL_Nuno.ichi[xn + 1, 6] = 0;
+                            xGL_Nuno.ichi[xn + 1, 7] = 0;
                         }
                     }
                 }
@@ -677,32 +677,32 @@ namespace dranevel
                     }
                 }
 
-                for (int num1 = 1; num1 <= 49; num1++)
+                for (int pass = 1; pass <= 49; pass++)
                 {
-                    for (int num2 = 1; num2 <= 49; num2++)
+                    for (int yn = 1; yn <= 49; yn++)
                     {
-                        if (!(yGL_Nuno.ichi[num2, 1] >= 0x48 &&
-                              yGL_Nuno.ichi[num2, 1] <= 0x2f4 &&
-                              yGL_Nuno.ichi[num2, 2] >= 0x24) ||
-                            yGL_Nuno.ichi[num2, 2] > 0x3f0)
+                        if (!(yGL_Nuno.ichi[yn, 1] >= 0x48 &&
+                              yGL_Nuno.ichi[yn, 1] <= 0x2f4 &&
+                              yGL_Nuno.ichi[yn, 2] >= 0x24) ||
+                            yGL_Nuno.ichi[yn, 2] > 0x3f0)
                         {
-                            yGL_Nuno.ichi[num2, 0] = yGL_Nuno.ichi[num2 + 1, 0];
-                            yGL_Nuno.ichi[num2, 1] = yGL_Nuno.ichi[num2 + 1, 1];
-                            yGL_Nuno.ichi[num2, 2] = yGL_Nuno.ichi[num2 + 1, 2];
-                            yGL_Nuno.ichi[num2, 3] = yGL_Nuno.ichi[num2 + 1, 3];
-                            yGL_Nuno.ichi[num2, 4] = yGL_Nuno.ichi[num2 + 1, 4];
-                            yGL_Nuno.ichi[num2, 5] = yGL_Nuno.ichi[num2 + 1, 5];
-                            yGL_Nuno.ichi[num2, 6] = yGL_Nuno.ichi[num2 + 1, 6];
-                            yGL_Nuno.ichi[num2, 7] = yGL_Nuno.ichi[num2 + 1, 7];
+                            yGL_Nuno.ichi[yn, 0] = yGL_Nuno.ichi[yn + 1, 0];
+                            yGL_Nuno.ichi[yn, 1] = yGL_Nuno.ichi[yn + 1, 1];
+                            yGL_Nuno.ichi[yn, 2] = yGL_Nuno.ichi[yn + 1, 2];
+                            yGL_Nuno.ichi[yn, 3] = yGL_Nuno.ichi[yn + 1, 3];
+                            yGL_Nuno.ichi[yn, 4] = yGL_Nuno.ichi[yn + 1, 4];
+                            yGL_Nuno.ichi[yn, 5] = yGL_Nuno.ichi[yn + 1, 5];
+                            yGL_Nuno.ichi[yn, 6] = yGL_Nuno.ichi[yn + 1, 6];
+                            yGL_Nuno.ichi[yn, 7] = yGL_Nuno.ichi[yn + 1, 7];
 
-                            yGL_Nuno.ichi[num2 + 1, 0] = 0;
-                            yGL_Nuno.ichi[num2 + 1, 1] = 0;
-                            yGL_Nuno.ichi[num2 + 1, 2] = 0;
-                            yGL_Nuno.ichi[num2 + 1, 3] = 0;
-                            yGL_Nuno.ichi[num2 + 1, 4] = 0;
-                            yGL_Nuno.ichi[num2 + 1, 5] = 0;
-                            yGL_Nuno.ichi[num2 + 1, 6] = 0;
-                            yGL_Nuno.ichi[num2 + 1, 7] = 0;
+                            yGL_Nuno.ichi[yn + 1, 0] = 0;
+                            yGL_Nuno.ichi[yn + 1, 1] = 0;
+                            yGL_Nuno.ichi[yn + 1, 2] = 0;
+                            yGL_Nuno.ichi[yn + 1, 3] = 0;
+                            yGL_Nuno.ichi[yn + 1, 4] = 0;
+                            yGL_Nuno.ichi[yn + 1, 5] = 0;
+                            yGL_Nuno.ichi[yn + 1, 6] = 0;
+                            yGL_Nuno.ichi[yn + 1, 7] = 0;
                         }
                     }
                 }

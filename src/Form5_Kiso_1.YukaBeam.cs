@@ -13,57 +13,57 @@ namespace dranevel
         {
             if (this.radioButton21.Checked)
             {
-                int num;
-                for (num = 1; num <= x1F_YukaBeam.coun; num++)
+                int beam;
+                for (beam = 1; beam <= x1F_YukaBeam.coun; beam++)
                 {
-                    if ((((x1 > x1F_YukaBeam.ichi[num, 1]) && (y1 == x1F_YukaBeam.ichi[num, 2])) && (x1 < x1F_YukaBeam.ichi[num, 3])) && ((x2 < x1F_YukaBeam.ichi[num, 3]) && (x1 != x2)))
+                    if ((((x1 > x1F_YukaBeam.ichi[beam, 1]) && (y1 == x1F_YukaBeam.ichi[beam, 2])) && (x1 < x1F_YukaBeam.ichi[beam, 3])) && ((x2 < x1F_YukaBeam.ichi[beam, 3]) && (x1 != x2)))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
                         x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 1] = x2;
-                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 2] = x1F_YukaBeam.ichi[num, 2];
-                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 3] = x1F_YukaBeam.ichi[num, 3];
-                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 4] = x1F_YukaBeam.ichi[num, 4];
-                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 5] = x1F_YukaBeam.ichi[num, 5];
-                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 6] = x1F_YukaBeam.ichi[num, 6];
+                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 2] = x1F_YukaBeam.ichi[beam, 2];
+                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 3] = x1F_YukaBeam.ichi[beam, 3];
+                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 4] = x1F_YukaBeam.ichi[beam, 4];
+                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 5] = x1F_YukaBeam.ichi[beam, 5];
+                        x1F_YukaBeam.ichi[x1F_YukaBeam.coun + 1, 6] = x1F_YukaBeam.ichi[beam, 6];
                         x1F_YukaBeam.coun++;
-                        x1F_YukaBeam.ichi[num, 3] = x1;
+                        x1F_YukaBeam.ichi[beam, 3] = x1;
                         Flag.D_check = true;
                     }
                 }
-                for (num = 1; num <= x1F_YukaBeam.coun; num++)
+                for (beam = 1; beam <= x1F_YukaBeam.coun; beam++)
                 {
-                    if ((((x1 > x1F_YukaBeam.ichi[num, 1]) && (y1 == x1F_YukaBeam.ichi[num, 2])) && (x1 < x1F_YukaBeam.ichi[num, 3])) && (x2 >= x1F_YukaBeam.ichi[num, 3]))
+                    if ((((x1 > x1F_YukaBeam.ichi[beam, 1]) && (y1 == x1F_YukaBeam.ichi[beam, 2])) && (x1 < x1F_YukaBeam.ichi[beam, 3])) && (x2 >= x1F_YukaBeam.ichi[beam, 3]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        x1F_YukaBeam.ichi[num, 3] = x1;
+                        x1F_YukaBeam.ichi[beam, 3] = x1;
                         Flag.D_check = true;
                     }
                 }
-                for (num = 1; num <= x1F_YukaBeam.coun; num++)
+                for (beam = 1; beam <= x1F_YukaBeam.coun; beam++)
                 {
-                    if (((((x1 <= x1F_YukaBeam.ichi[num, 1]) && (x2 > x1F_YukaBeam.ichi[num, 1])) && ((y1 == x1F_YukaBeam.ichi[num, 2]) && (x2 < x1F_YukaBeam.ichi[num, 3]))) && (y1 == x1F_YukaBeam.ichi[num, 2])) && (x2 < x1F_YukaBeam.ichi[num, 3]))
+                    if (((((x1 <= x1F_YukaBeam.ichi[beam, 1]) && (x2 > x1F_YukaBeam.ichi[beam, 1])) && ((y1 == x1F_YukaBeam.ichi[beam, 2]) && (x2 < x1F_YukaBeam.ichi[beam, 3]))) && (y1 == x1F_YukaBeam.ichi[beam, 2])) && (x2 < x1F_YukaBeam.ichi[beam, 3]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        x1F_YukaBeam.ichi[num, 1] = x2;
+                        x1F_YukaBeam.ichi[beam, 1] = x2;
                         Flag.D_check = true;
                     }
                 }
-                for (num = x1F_YukaBeam.coun; num >= 1; num--)
+                for (beam = x1F_YukaBeam.coun; beam >= 1; beam--)
                 {
-                    if (((x1 <= x1F_YukaBeam.ichi[num, 1]) && (y1 == x1F_YukaBeam.ichi[num, 2])) && (x2 >= x1F_YukaBeam.ichi[num, 3]))
+                    if (((x1 <= x1F_YukaBeam.ichi[beam, 1]) && (y1 == x1F_YukaBeam.ichi[beam, 2])) && (x2 >= x1F_YukaBeam.ichi[beam, 3]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        x1F_YukaBeam.ichi[num, 1] = 0;
-                        x1F_YukaBeam.ichi[num, 2] = 0;
-                        x1F_YukaBeam.ichi[num, 3] = 0;
-                        x1F_YukaBeam.ichi[num, 4] = 0;
-                        x1F_YukaBeam.ichi[num, 5] = 0;
-                        x1F_YukaBeam.ichi[num, 6] = 0;
+                        x1F_YukaBeam.ichi[beam, 1] = 0;
+                        x1F_YukaBeam.ichi[beam, 2] = 0;
+                        x1F_YukaBeam.ichi[beam, 3] = 0;
+                        x1F_YukaBeam.ichi[beam, 4] = 0;
+                        x1F_YukaBeam.ichi[beam, 5] = 0;
+                        x1F_YukaBeam.ichi[beam, 6] = 0;
                         x1F_YukaBeam.coun--;
                         Flag.D_check = true;
                     }
                 }
-                for (num = 1; num <= 0x31; num++)
+                for (beam = 1; beam <= 0x31; beam++)
                 {
                     for (int i = 1; i <= 0x31; i++)
                     {
@@ -84,56 +84,56 @@ namespace dranevel
                         }
                     }
                 }
-                for (num = 1; num <= y1F_YukaBeam.coun; num++)
+                for (beam = 1; beam <= y1F_YukaBeam.coun; beam++)
                 {
-                    if ((((x1 == y1F_YukaBeam.ichi[num, 1]) && (y1 < y1F_YukaBeam.ichi[num, 2])) && (y1 > y1F_YukaBeam.ichi[num, 4])) && ((y2 > y1F_YukaBeam.ichi[num, 4]) && (y1 != y2)))
+                    if ((((x1 == y1F_YukaBeam.ichi[beam, 1]) && (y1 < y1F_YukaBeam.ichi[beam, 2])) && (y1 > y1F_YukaBeam.ichi[beam, 4])) && ((y2 > y1F_YukaBeam.ichi[beam, 4]) && (y1 != y2)))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 1] = y1F_YukaBeam.ichi[num, 1];
+                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 1] = y1F_YukaBeam.ichi[beam, 1];
                         y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 2] = y2;
-                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 3] = y1F_YukaBeam.ichi[num, 3];
-                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 4] = y1F_YukaBeam.ichi[num, 4];
-                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 5] = y1F_YukaBeam.ichi[num, 5];
-                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 6] = y1F_YukaBeam.ichi[num, 6];
+                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 3] = y1F_YukaBeam.ichi[beam, 3];
+                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 4] = y1F_YukaBeam.ichi[beam, 4];
+                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 5] = y1F_YukaBeam.ichi[beam, 5];
+                        y1F_YukaBeam.ichi[y1F_YukaBeam.coun + 1, 6] = y1F_YukaBeam.ichi[beam, 6];
                         y1F_YukaBeam.coun++;
-                        y1F_YukaBeam.ichi[num, 4] = y1;
+                        y1F_YukaBeam.ichi[beam, 4] = y1;
                         Flag.D_check = true;
                     }
                 }
-                for (num = 1; num <= y1F_YukaBeam.coun; num++)
+                for (beam = 1; beam <= y1F_YukaBeam.coun; beam++)
                 {
-                    if ((((x1 == y1F_YukaBeam.ichi[num, 1]) && (y1 >= y1F_YukaBeam.ichi[num, 2])) && (y2 < y1F_YukaBeam.ichi[num, 2])) && (y2 > y1F_YukaBeam.ichi[num, 4]))
+                    if ((((x1 == y1F_YukaBeam.ichi[beam, 1]) && (y1 >= y1F_YukaBeam.ichi[beam, 2])) && (y2 < y1F_YukaBeam.ichi[beam, 2])) && (y2 > y1F_YukaBeam.ichi[beam, 4]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        y1F_YukaBeam.ichi[num, 2] = y2;
+                        y1F_YukaBeam.ichi[beam, 2] = y2;
                         Flag.D_check = true;
                     }
                 }
-                for (num = 1; num <= y1F_YukaBeam.coun; num++)
+                for (beam = 1; beam <= y1F_YukaBeam.coun; beam++)
                 {
-                    if ((((x1 == y1F_YukaBeam.ichi[num, 1]) && (y1 < y1F_YukaBeam.ichi[num, 2])) && (y1 > y1F_YukaBeam.ichi[num, 4])) && (y2 <= y1F_YukaBeam.ichi[num, 4]))
+                    if ((((x1 == y1F_YukaBeam.ichi[beam, 1]) && (y1 < y1F_YukaBeam.ichi[beam, 2])) && (y1 > y1F_YukaBeam.ichi[beam, 4])) && (y2 <= y1F_YukaBeam.ichi[beam, 4]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        y1F_YukaBeam.ichi[num, 4] = y1;
+                        y1F_YukaBeam.ichi[beam, 4] = y1;
                         Flag.D_check = true;
                     }
                 }
-                for (num = y1F_YukaBeam.coun; num >= 1; num--)
+                for (beam = y1F_YukaBeam.coun; beam >= 1; beam--)
                 {
-                    if (((x1 == y1F_YukaBeam.ichi[num, 1]) && (y1 >= y1F_YukaBeam.ichi[num, 2])) && (y2 <= y1F_YukaBeam.ichi[num, 4]))
+                    if (((x1 == y1F_YukaBeam.ichi[beam, 1]) && (y1 >= y1F_YukaBeam.ichi[beam, 2])) && (y2 <= y1F_YukaBeam.ichi[beam, 4]))
                     {
                         MessageBox.Show("入力が重複しています。\n重複部分をカットします！");
-                        y1F_YukaBeam.ichi[num, 1] = 0;
-                        y1F_YukaBeam.ichi[num, 2] = 0;
-                        y1F_YukaBeam.ichi[num, 3] = 0;
-                        y1F_YukaBeam.ichi[num, 4] = 0;
-                        y1F_YukaBeam.ichi[num, 5] = 0;
-                        y1F_YukaBeam.ichi[num, 6] = 0;
+                        y1F_YukaBeam.ichi[beam, 1] = 0;
+                        y1F_YukaBeam.ichi[beam, 2] = 0;
+                        y1F_YukaBeam.ichi[beam, 3] = 0;
+                        y1F_YukaBeam.ichi[beam, 4] = 0;
+                        y1F_YukaBeam.ichi[beam, 5] = 0;
+                        y1F_YukaBeam.ichi[beam, 6] = 0;
                         y1F_YukaBeam.coun--;
                         Flag.D_check = true;
                     }
                 }
-                for (num = 1; num <= 0x31; num++)
+                for (beam = 1; beam <= 0x31; beam++)
                 {
                     for (int j = 1; j <= 0x31; j++)
                     {

@@ -13,7 +13,7 @@ namespace dranevel
             double zwari = 0, zwari_mu = 0, zwari_ue = 0, yane_kizai_h = 0, ita_mu = 0;
             double ita_ue = 0, mai_mu = 0, mai_ue = 0, yane = 0, mai_tol = 0, mai_1 = 0, tani = 0;
             double Tatefudan = 0, wari = 0, warisita = 0, nokizai_mai = 0;
-            int num, kaisu_num = 0, roofbuka = 0;
+            int count, kaisu_num = 0, roofbuka = 0;
 	     int i=0, j=0, k=0,l=0;
 
             for (i = 1; i <= 400; i++)
@@ -26,8 +26,8 @@ namespace dranevel
             }
 
             ///// 柱
-            num = F2_Jokai.coun;
-            for (i = 1; i <= num; i++)
+            count = F2_Jokai.coun;
+            for (i = 1; i <= count; i++)
             {
                 kaisu_num = F2_Jokai.c[i,  8];
                 if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
@@ -70,8 +70,8 @@ namespace dranevel
                 }
             }
             ///// 屋根
-            num = F1_Roof.coun;
-            for (i = 1; i <= num; i++)
+            count = F1_Roof.coun;
+            for (i = 1; i <= count; i++)
             {
                 if (F1_Roof.c[i,  7] <= 2)
                 {
@@ -406,8 +406,8 @@ namespace dranevel
                 }
             }
             /////  納め
-            num = F1_Noki.coun;
-            for (i = 1; i <= num; i++)
+            count = F1_Noki.coun;
+            for (i = 1; i <= count; i++)
             {
                 kaisu_num = F1_Noki.c[i, 6];
                 if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
@@ -574,8 +574,8 @@ namespace dranevel
             //////
 
             ////// 降り棟
-            num = F1_Koya.coun;
-            for (i = 1; i <= num; i++)
+            count = F1_Koya.coun;
+            for (i = 1; i <= count; i++)
             {
                 kaisu_num = F1_Koya.c[i,  6];
                 if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
@@ -668,8 +668,8 @@ namespace dranevel
             //////
             
             /////  妻軒              
-            num = F1_Gable.coun;
-            for (i = 1; i <= num; i++)
+            count = F1_Gable.coun;
+            for (i = 1; i <= count; i++)
             {
                 kaisu_num = F1_Gable.c[i,  8];
                 if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
@@ -762,8 +762,8 @@ namespace dranevel
             //////
 
             ///// 外壁
-            num = F1_Gai.coun;
-            for (i = 1; i <= num; i++)
+            count = F1_Gai.coun;
+            for (i = 1; i <= count; i++)
             {
                 kaisu_num = F1_Gai.c[i,  8];
                 if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
@@ -888,8 +888,8 @@ namespace dranevel
             /////
 
             ///// 内壁
-            num = F1_Nai.coun;
-            for (i = 1; i <= num; i++)
+            count = F1_Nai.coun;
+            for (i = 1; i <= count; i++)
             {
                 kaisu_num = F1_Nai.c[i,  8];
                 if (kaisu_num == 1 || kaisu_num == 3 || kaisu_num == 5 || kaisu_num == 7 || kaisu_num == 9 || kaisu_num == 11)
@@ -1018,8 +1018,8 @@ namespace dranevel
 
             if (Flag.Kisokeishiki == 2)
             {
-                num = FB_RoofN.coun;
-                for (i = 1; i <= num; i++)
+                count = FB_RoofN.coun;
+                for (i = 1; i <= count; i++)
                 {
                     if (FB_RoofN.c[i, 9] <= 2)
                     {
@@ -1081,8 +1081,8 @@ namespace dranevel
             if (Flag.Kisokeishiki == 1)
             {
 
-                num = FB_Roof.coun;
-                for (i = 1; i <= num; i++)
+                count = FB_Roof.coun;
+                for (i = 1; i <= count; i++)
                 {
                     if (FB_Roof.c[i, 7] <= 2)
                     {
@@ -1349,8 +1349,8 @@ namespace dranevel
                 }
             }
 
-            num = FB_Tachi.coun;
-            for (i = 1; i <= num; i++)
+            count = FB_Tachi.coun;
+            for (i = 1; i <= count; i++)
             {
                 if (FB_Tachi.c[i, 5] == 1.0)
                 {
