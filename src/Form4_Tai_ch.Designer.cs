@@ -2,957 +2,549 @@ using System;
 
 namespace dranevel
 {
-    public partial class Form4_Tai_ch
+    partial class Form4_Tai_ch
     {
-
-        public void Kabe_2F_Check()
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        public void Sokuhitsu_WE_1F()
         {
             int i = 0;
             int j = 0;
-            int m = 0;
-            int[] work = new int[31 + 1 + 5];
-            int[] tsumi = new int[5 + 2 + 1];
-
-            int ow = 0;
-            int oh = 0;
-
-            int dantt = 0;
+            int coun = 0;
+            int[] TEMP = new int[6];
+            double W_M2 = 0;
+            double DD_W = 0;
+            double DB_W = 0;
 
             if (Flag.Kaisuu == 2)
             {
-                //自重 壁量
-                for (i = 0; i <= 100; i++)
+                //側端（西）2階床面積
+                for (coun = 1; coun <= 40; coun++)
                 {
-                    for (j = 0; j <= 10; j++)
+                    i = 1;
+                    while (i <= 39)
                     {
-                        x2F_Taiyoso.c[i, j] = 0;
-                        y2F_Taiyoso.c[i, j] = 0;
-                    }
-                }
-
-                //壁
-
-                //X
-
-                //並び替え
-                for (j = 1; j <= 99; j++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        if (x2F_Wall.ichi[i, 1] >= 72 & x2F_Wall.ichi[i, 1] <= 756)
+                        j = 1;
+                        while (j <= 5)
                         {
-                            if (x2F_Wall.ichi[i + 1, 1] >= 72 & x2F_Wall.ichi[i + 1, 1] <= 756)
+                            if (Sokutan.W[i, 5] == 1 && Sokutan.W[i + 1, 5] == 3)
                             {
-                                if (x2F_Wall.ichi[i, 2] > x2F_Wall.ichi[i + 1, 2])
-                                {
-                                    for (m = 1; m <= 6; m++)
-                                    {
-                                        tsumi[m] = x2F_Wall.ichi[i, m];
-                                        x2F_Wall.ichi[i, m] = x2F_Wall.ichi[i + 1, m];
-                                        x2F_Wall.ichi[i + 1, m] = tsumi[m];
-                                    }
-                                }
+                                TEMP[j] = Sokutan.W[i, j];
+                                Sokutan.W[i, j] = Sokutan.W[i + 1, j];
+                                Sokutan.W[i + 1, j] = TEMP[j];
                             }
+                            j = j + 1;
                         }
+                        i = i + 1;
                     }
                 }
 
-
-                //Y
-                //並び替え
-                for (j = 1; j <= 99; j++)
+                Sokutan.W_coun = 0;
+                for (i = 1; i <= 40; i++)
                 {
-                    for (i = 1; i <= 99; i++)
+                    if (Sokutan.W[i, 5] == 3)
                     {
-                        if (y2F_Wall.ichi[i, 2] >= 36 & y2F_Wall.ichi[i, 2] <= 1008)
+                        Str_Sokutan.W[i, 1] = "2階1F";
+                    }
+
+                    if (Sokutan.W[i, 5] == 1)
+                    {
+                        Str_Sokutan.W[i, 1] = "下屋";
+                    }
+
+                    if (Sokutan.W[i, 5] > 0)
+                    {
+                        if (Flag.Grid_1 == 910)
                         {
-                            if (y2F_Wall.ichi[i + 1, 2] >= 36 & y2F_Wall.ichi[i + 1, 2] <= 1008)
+                            DD_W = Math.Abs(Sokutan.W[i, 2] - Sokutan.W[i, 4]) * 0.910 / 36;
+                        }
+                        if (Flag.Grid_1 == 940)
+                        {
+                            DD_W = Math.Abs(Sokutan.W[i, 2] - Sokutan.W[i, 4]) * 0.940 / 36;
+                        }
+                        if (Flag.Grid_1 == 985)
+                        {
+                            DD_W = Math.Abs(Sokutan.W[i, 2] - Sokutan.W[i, 4]) * 0.985 / 36;
+                        }
+                        if (Flag.Grid_1 == 1000)
+                        {
+                            DD_W = Math.Abs(Sokutan.W[i, 2] - Sokutan.W[i, 4]) * 1.000 / 36;
+                        }
+                        DD_W = double.Parse(DD_W.ToString("0.00"));
+                        Str_Sokutan.W[i, 2] = DD_W.ToString("0.00");
+
+                        if (Flag.Grid_1 == 910)
+                        {
+                            DB_W = Math.Abs(Sokutan.W[i, 3] - Sokutan.W[i, 1]) * 0.910 / 36;
+                        }
+                        if (Flag.Grid_1 == 940)
+                        {
+                            DB_W = Math.Abs(Sokutan.W[i, 3] - Sokutan.W[i, 1]) * 0.940 / 36;
+                        }
+                        if (Flag.Grid_1 == 985)
+                        {
+                            DB_W = Math.Abs(Sokutan.W[i, 3] - Sokutan.W[i, 1]) * 0.985 / 36;
+                        }
+                        if (Flag.Grid_1 == 1000)
+                        {
+                            DB_W = Math.Abs(Sokutan.W[i, 3] - Sokutan.W[i, 1]) * 1.000 / 36;
+                        }
+                        DB_W = double.Parse(DB_W.ToString("0.00"));
+                        Str_Sokutan.W[i, 3] = DB_W.ToString("0.00");
+                        W_M2 = DD_W * DB_W;
+                        W_M2 = double.Parse(W_M2.ToString("0.00"));
+                        Str_Sokutan.W[i, 4] = W_M2.ToString("0.00");
+                        Sokutan.W_coun = Sokutan.W_coun + 1;
+                    }
+                }
+
+                double Wsouatu_1F = 0;
+                double Wsouatu_MONBAN = 0;
+
+                for (i = 1; i <= 40; i++)
+                {
+                    if (Sokutan.W[i, 5] == 3) // 2F
+                    {
+                        Str_Sokutan.W[i, 5] = Str_Sokutan.W[i, 4];
+                    }
+                }
+
+                for (i = 1; i <= 39; i++)
+                {
+                    if (Sokutan.W[i, 5] == 3 && Sokutan.W[i + 1, 5] == 3)
+                    {
+                        Wsouatu_1F = double.Parse(Str_Sokutan.W[i, 5]) + double.Parse(Str_Sokutan.W[i + 1, 5]);
+                        Str_Sokutan.W[i + 1, 5] = Wsouatu_1F.ToString("0.00");
+                    }
+                }
+
+                for (i = 1; i <= 40; i++)
+                {
+                    if (Sokutan.W[i, 5] == 1)
+                    {
+                        Str_Sokutan.W[i, 5] = Str_Sokutan.W[i, 4];
+                    }
+                }
+
+                for (i = 1; i <= 39; i++)
+                {
+                    if (Sokutan.W[i, 5] == 1 && Sokutan.W[i + 1, 5] == 1)
+                    {
+                        Wsouatu_MONBAN = double.Parse(Str_Sokutan.W[i, 5]) + double.Parse(Str_Sokutan.W[i + 1, 5]);
+                        Str_Sokutan.W[i + 1, 5] = Wsouatu_MONBAN.ToString("0.00");
+                    }
+                }
+
+                //側端（東）2階床面積
+                for (coun = 1; coun <= 40; coun++)
+                {
+                    i = 1;
+                    while (i <= 39)
+                    {
+                        j = 1;
+                        while (j <= 5)
+                        {
+                            if (Sokutan.E[i, 5] == 1 && Sokutan.E[i + 1, 5] == 3)
                             {
-                                if (y2F_Wall.ichi[i, 1] > y2F_Wall.ichi[i + 1, 1])
-                                {
-                                    for (m = 1; m <= 6; m++)
-                                    {
-                                        tsumi[m] = y2F_Wall.ichi[i, m];
-                                        y2F_Wall.ichi[i, m] = y2F_Wall.ichi[i + 1, m];
-                                        y2F_Wall.ichi[i + 1, m] = tsumi[m];
-                                    }
-                                }
+                                TEMP[j] = Sokutan.E[i, j];
+                                Sokutan.E[i, j] = Sokutan.E[i + 1, j];
+                                Sokutan.E[i + 1, j] = TEMP[j];
                             }
+                            j = j + 1;
                         }
+                        i = i + 1;
                     }
                 }
 
-                // 耐力壁 
-
-                x2F_Taiyoso.coun = x2F_Wall.coun;
-                y2F_Taiyoso.coun = y2F_Wall.coun;
-
-                //自重 壁量
-                for (i = 0; i <= 100; i++)
+                Sokutan.E_coun = 0;
+                for (i = 1; i <= 40; i++)
                 {
-                    for (j = 1; j <= 4; j++)
+                    if (Sokutan.E[i, 5] == 3)
                     {
-                        if (x2F_Wall.ichi[i, 1] > 0)
+                        Str_Sokutan.E[i, 1] = "2階1F";
+                    }
+
+                    if (Sokutan.E[i, 5] == 1)
+                    {
+                        Str_Sokutan.E[i, 1] = "下屋";
+                    }
+
+                    if (Sokutan.E[i, 5] > 0)
+                    {
+                        if (Flag.Grid_1 == 910)
                         {
-                            x2F_Taiyoso.c[i, j] = x2F_Wall.ichi[i, j];
+                            DD_W = Math.Abs(Sokutan.E[i, 2] - Sokutan.E[i, 4]) * 0.910 / 36;
                         }
-
-                        if (x2F_Wall.ichi[i, 1] > 0)
+                        if (Flag.Grid_1 == 940)
                         {
-                            ow = x2F_Wall.ichi[i, 5];
-                            switch (ow )
-                            {
-                                case 0: //なし
-                                    dantt = 0;
-                                    break;
-                                case 1:
-                                    dantt = (int)(Flag.Menzai[1] * 10);
-                                    break;
-                                case 2:
-                                    dantt = (int)(Flag.Menzai[2] * 10);
-                                    break;
-                                case 3:
-                                    dantt = (int)(Flag.Menzai[3] * 10);
-                                    break;
-                                case 4:
-                                    dantt = (int)(Flag.Menzai[4] * 10);
-                                    break;
-                                case 5:
-                                    dantt = (int)(Flag.Menzai[5] * 10);
-                                    break;
-                                case 6:
-                                    dantt = (int)(Flag.Menzai[6] * 10);
-                                    break;
-                            }
-
-                            x2F_Taiyoso.c[i, 5] = dantt;
-
+                            DD_W = Math.Abs(Sokutan.E[i, 2] - Sokutan.E[i, 4]) * 0.940 / 36;
                         }
-
-                    }
-                }
-                //Y方向
-                for (i = 0; i <= 100; i++)
-                {
-                    for (j = 1; j <= 4; j++)
-                    {
-                        if (y2F_Wall.ichi[i, 1] > 0)
+                        if (Flag.Grid_1 == 985)
                         {
-                            y2F_Taiyoso.c[i, j] = y2F_Wall.ichi[i, j];
+                            DD_W = Math.Abs(Sokutan.E[i, 2] - Sokutan.E[i, 4]) * 0.985 / 36;
                         }
-                    }
-
-                    if (y2F_Wall.ichi[i, 1] > 0)
-                    {
-                        ow = y2F_Wall.ichi[i, 5];
-                        switch (ow)
+                        if (Flag.Grid_1 == 1000)
                         {
-                            case 0: //なし
-                                dantt = 0;
-                                break;
-                            case 1:
-                                dantt = (int)(Flag.Menzai[1] * 10);
-                                break;
-                            case 2:
-                                dantt = (int)(Flag.Menzai[2] * 10);
-                                break;
-                            case 3:
-                                dantt = (int)(Flag.Menzai[3] * 10);
-                                break;
-                            case 4:
-                                dantt = (int)(Flag.Menzai[4] * 10);
-                                break;
-                            case 5:
-                                dantt = (int)(Flag.Menzai[5] * 10);
-                                break;
-                            case 6:
-                                dantt = (int)(Flag.Menzai[6] * 10);
-                                break;
+                            DD_W = Math.Abs(Sokutan.E[i, 2] - Sokutan.E[i, 4]) * 1.000 / 36;
                         }
+                        DD_W = double.Parse(DD_W.ToString("0.00"));
+                        Str_Sokutan.E[i, 2] = DD_W.ToString("0.00");
 
-                        y2F_Taiyoso.c[i, 5] = dantt;
-
-                    }
-
-                }
-
-                for (m = 1; m <= 31; m++)
-                {
-                    work[m] = 0;
-                }
-
-                //ABNO順に並び替え
-                for (j = 1; j <= 100; j++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        if (x2F_Taiyoso.c[i, 2] > x2F_Taiyoso.c[i + 1, 2] & x2F_Taiyoso.c[i + 1, 2] > 0)
+                        if (Flag.Grid_1 == 910)
                         {
-                            for (m = 1; m <= 10; m++)
-                            {
-                                work[m] = x2F_Taiyoso.c[i, m];
-                                x2F_Taiyoso.c[i, m] = x2F_Taiyoso.c[i + 1, m];
-                                x2F_Taiyoso.c[i + 1, m] = work[m];
-                            }
+                            DB_W = Math.Abs(Sokutan.E[i, 3] - Sokutan.E[i, 1]) * 0.910 / 36;
                         }
-                    }
-                }
-                for (j = 1; j <= 100; j++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        if (x2F_Taiyoso.c[i, 2] == x2F_Taiyoso.c[i + 1, 2] & x2F_Taiyoso.c[i, 1] > x2F_Taiyoso.c[i + 1, 1])
+                        if (Flag.Grid_1 == 940)
                         {
-                            for (m = 1; m <= 10; m++)
-                            {
-                                work[m] = x2F_Taiyoso.c[i, m];
-                                x2F_Taiyoso.c[i, m] = x2F_Taiyoso.c[i + 1, m];
-                                x2F_Taiyoso.c[i + 1, m] = work[m];
-                            }
+                            DB_W = Math.Abs(Sokutan.E[i, 3] - Sokutan.E[i, 1]) * 0.940 / 36;
                         }
-                    }
-                }
-
-                for (j = 1; j <= 100; j++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        if (y2F_Taiyoso.c[i, 1] > y2F_Taiyoso.c[i + 1, 1] & y2F_Taiyoso.c[i + 1, 2] > 0)
+                        if (Flag.Grid_1 == 985)
                         {
-                            for (m = 1; m <= 10; m++)
-                            {
-                                work[m] = y2F_Taiyoso.c[i, m];
-                                y2F_Taiyoso.c[i, m] = y2F_Taiyoso.c[i + 1, m];
-                                y2F_Taiyoso.c[i + 1, m] = work[m];
-                            }
+                            DB_W = Math.Abs(Sokutan.E[i, 3] - Sokutan.E[i, 1]) * 0.985 / 36;
                         }
-                    }
-                }
-
-                for (j = 1; j <= 100; j++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        if (y2F_Taiyoso.c[i, 1] == y2F_Taiyoso.c[i + 1, 1] & y2F_Taiyoso.c[i, 2] < y2F_Taiyoso.c[i + 1, 2])
+                        if (Flag.Grid_1 == 1000)
                         {
-                            for (m = 1; m <= 10; m++)
-                            {
-                                work[m] = y2F_Taiyoso.c[i, m];
-                                y2F_Taiyoso.c[i, m] = y2F_Taiyoso.c[i + 1, m];
-                                y2F_Taiyoso.c[i + 1, m] = work[m];
-                            }
+                            DB_W = Math.Abs(Sokutan.E[i, 3] - Sokutan.E[i, 1]) * 1.000 / 36;
                         }
+                        DB_W = double.Parse(DB_W.ToString("0.00"));
+                        Str_Sokutan.E[i, 3] = DB_W.ToString("0.00");
+                        W_M2 = DD_W * DB_W;
+                        W_M2 = double.Parse(W_M2.ToString("0.00"));
+                        Str_Sokutan.E[i, 4] = W_M2.ToString("0.00");
+                        Sokutan.E_coun = Sokutan.E_coun + 1;
                     }
                 }
 
-                // 梁端部耐力壁
+                Wsouatu_1F = 0;
+                Wsouatu_MONBAN = 0;
 
-
-                //壁
-
-                //梁端部耐力壁
-
-                //並び替え
-                for (j = 1; j <= 99; j++)
+                for (i = 1; i <= 40; i++)
                 {
-                    for (i = 1; i <= 99; i++)
+                    if (Sokutan.E[i, 5] == 3) // 2F
                     {
-                        if (x2F_Br.ichi[i, 1] >= 72 & x2F_Br.ichi[i, 1] <= 756)
-                        {
-                            if (x2F_Br.ichi[i + 1, 1] >= 72 & x2F_Br.ichi[i + 1, 1] <= 756)
-                            {
-                                if (x2F_Br.ichi[i, 2] > x2F_Br.ichi[i + 1, 2])
-                                {
-                                    for (m = 1; m <= 7; m++)
-                                    {
-                                        tsumi[m] = x2F_Br.ichi[i, m];
-                                        x2F_Br.ichi[i, m] = x2F_Br.ichi[i + 1, m];
-                                        x2F_Br.ichi[i + 1, m] = tsumi[m];
-                                    }
-                                }
-                            }
-                        }
+                        Str_Sokutan.E[i, 5] = Str_Sokutan.E[i, 4];
                     }
                 }
 
-                //集約
-                for (i = 1; i <= x2F_Br.coun; i++)
+                for (i = 1; i <= 39; i++)
                 {
-                    j = x2F_Taiyoso.coun + i;
-                    for (m = 1; m <= 7; m++)
+                    if (Sokutan.E[i, 5] == 3 && Sokutan.E[i + 1, 5] == 3)
                     {
-                        x2F_Taiyoso.c[j, m] = x2F_Br.ichi[i, m];
+                        Wsouatu_1F = double.Parse(Str_Sokutan.E[i, 5]) + double.Parse(Str_Sokutan.E[i + 1, 5]);
+                        Str_Sokutan.E[i + 1, 5] = Wsouatu_1F.ToString("0.00");
                     }
                 }
-                for (i = x2F_Taiyoso.coun + 1; i <= x2F_Taiyoso.coun + x2F_Br.coun; i++)
+
+                for (i = 1; i <= 40; i++)
                 {
-                    ow = x2F_Taiyoso.c[i, 5];
-                    Muki = x2F_Taiyoso.c[i, 6];
-
-                    switch (ow)
+                    if (Sokutan.E[i, 5] == 1)
                     {
-                        case 0:
-                            dantt = 0;
-                            break;
-                        case 90:
-                            dantt = 30;
-                            break;
-                        case 45:
-                            dantt = 20;
-                            break;
-                        case 30:
-                            dantt = 15;
-                            break;
-                        case 15:
-                            dantt = 10;
-                            break;
-                        case 9090:
-                            dantt = 50;
-                            break;
-                        case 4545:
-                            dantt = 40;
-                            break;
-                        case 3030:
-                            dantt = 30;
-                            break;
-                        case 1515:
-                            dantt = 20;
-                            break;
+                        Str_Sokutan.E[i, 5] = Str_Sokutan.E[i, 4];
                     }
-
-                    switch (ow)
-                    {
-                        case 0:
-                            oh = 0;
-                            break;
-                        case 90:
-                            oh = 90;
-                            break;
-                        case 45:
-                            oh = 45;
-                            break;
-                        case 30:
-                            oh = 30;
-                            break;
-                        case 15:
-                            oh = 15;
-                            break;
-                        case 9090:
-                            oh = 9090;
-                            break;
-                        case 4545:
-                            oh = 4545;
-                            break;
-                        case 3030:
-                            oh = 3030;
-                            break;
-                        case 1515:
-                            oh = 1515;
-                            break;
-                    }
-
-                    if (Math.Abs(x2F_Taiyoso.c[i, 1] - x2F_Taiyoso.c[i, 3]) < 36)
-                    {
-                        dantt = 0;
-                    }
-
-                    x2F_Taiyoso.c[i, 5] = dantt;
-                    x2F_Taiyoso.c[i, 6] = oh;
-                    x2F_Taiyoso.c[i, 7] = Muki;
                 }
 
-                //Y方向
-
-                //壁
-
-                //梁端部耐力壁
-
-                //並び替え
-                for (j = 1; j <= 99; j++)
+                for (i = 1; i <= 39; i++)
                 {
-                    for (i = 1; i <= 99; i++)
+                    if (Sokutan.E[i, 5] == 1 && Sokutan.E[i + 1, 5] == 1)
                     {
-                        if (y2F_Br.ichi[i, 1] >= 36 & y2F_Br.ichi[i, 1] <= 1008)
-                        {
-                            if (y2F_Br.ichi[i + 1, 1] >= 36 & y2F_Br.ichi[i + 1, 1] <= 1008)
-                            {
-                                if (y2F_Br.ichi[i, 2] > y2F_Br.ichi[i + 1, 2])
-                                {
-                                    for (m = 1; m <= 7; m++)
-                                    {
-                                        tsumi[m] = y2F_Br.ichi[i, m];
-                                        y2F_Br.ichi[i, m] = y2F_Br.ichi[i + 1, m];
-                                        y2F_Br.ichi[i + 1, m] = tsumi[m];
-                                    }
-                                }
-                            }
-                        }
+                        Wsouatu_MONBAN = double.Parse(Str_Sokutan.E[i, 5]) + double.Parse(Str_Sokutan.E[i + 1, 5]);
+                        Str_Sokutan.E[i + 1, 5] = Wsouatu_MONBAN.ToString("0.00");
                     }
                 }
-
-                //集約
-                for (i = 1; i <= y2F_Br.coun; i++)
-                {
-                    j = y2F_Taiyoso.coun + i;
-                    for (m = 1; m <= 7; m++)
-                    {
-                        y2F_Taiyoso.c[j, m] = y2F_Br.ichi[i, m];
-                    }
-                }
-                for (i = y2F_Taiyoso.coun + 1; i <= y2F_Taiyoso.coun + y2F_Br.coun; i++)
-                {
-                    ow = y2F_Taiyoso.c[i, 5];
-                    Muki = y2F_Taiyoso.c[i, 6];
-
-                    switch (ow)
-                    {
-                        case 0:
-                            dantt = 0;
-                            break;
-                        case 90:
-                            dantt = 30;
-                            break;
-                        case 45:
-                            dantt = 20;
-                            break;
-                        case 30:
-                            dantt = 15;
-                            break;
-                        case 15:
-                            dantt = 10;
-                            break;
-                        case 9090:
-                            dantt = 50;
-                            break;
-                        case 4545:
-                            dantt = 40;
-                            break;
-                        case 3030:
-                            dantt = 30;
-                            break;
-                        case 1515:
-                            dantt = 20;
-                            break;
-                    }
-
-                    switch (ow)
-                    {
-                        case 0:
-                            oh = 0;
-                            break;
-                        case 90:
-                            oh = 90;
-                            break;
-                        case 45:
-                            oh = 45;
-                            break;
-                        case 30:
-                            oh = 30;
-                            break;
-                        case 15:
-                            oh = 15;
-                            break;
-                        case 9090:
-                            oh = 9090;
-                            break;
-                        case 4545:
-                            oh = 4545;
-                            break;
-                        case 3030:
-                            oh = 3030;
-                            break;
-                        case 1515:
-                            oh = 1515;
-                            break;
-                    }
-
-                    if (Math.Abs(y2F_Taiyoso.c[i, 2] - y2F_Taiyoso.c[i, 4]) < 36)
-                    {
-                        dantt = 0;
-                    }
-
-                    y2F_Taiyoso.c[i, 5] = dantt;
-                    y2F_Taiyoso.c[i, 6] = oh;
-                    y2F_Taiyoso.c[i, 7] = Muki;
-                }
-
-
-                x2F_Taiyoso.coun = x2F_Taiyoso.coun + x2F_Br.coun;
-                y2F_Taiyoso.coun = y2F_Taiyoso.coun + y2F_Br.coun;
-
-
-                //火打耐力壁  ※火打梁の軸力は持たせないから登録しない
-                //壁
-
-                //並び替え
-                for (j = 1; j <= 99; j++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        if (x2F_Tsuchi.ichi[i, 1] >= 72 & x2F_Tsuchi.ichi[i, 1] <= 756)
-                        {
-                            if (x2F_Tsuchi.ichi[i + 1, 1] >= 72 & x2F_Tsuchi.ichi[i + 1, 1] <= 756)
-                            {
-                                if (x2F_Tsuchi.ichi[i, 2] > x2F_Tsuchi.ichi[i + 1, 2])
-                                {
-                                    for (m = 1; m <= 6; m++)
-                                    {
-                                        tsumi[m] = x2F_Tsuchi.ichi[i, m];
-                                        x2F_Tsuchi.ichi[i, m] = x2F_Tsuchi.ichi[i + 1, m];
-                                        x2F_Tsuchi.ichi[i + 1, m] = tsumi[m];
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-
-                //集約
-                for (i = 1; i <= x2F_Tsuchi.coun; i++)
-                {
-                    j = x2F_Taiyoso.coun + i;
-                    for (m = 1; m <= 6; m++)
-                    {
-                        x2F_Taiyoso.c[j, m] = x2F_Tsuchi.ichi[i, m];
-                    }
-                }
-                for (i = x2F_Taiyoso.coun + 1; i <= x2F_Taiyoso.coun + x2F_Tsuchi.coun; i++)
-                {
-                    Atsu = x2F_Taiyoso.c[i, 5];
-
-                    switch (Atsu)
-                    {
-                        case 0:
-                            dantt = 0;
-                            break;
-                        case 1:
-                            dantt = 10;
-                            break;
-                        case 2:
-                            dantt = 10;
-                            break;
-                        case 3:
-                            dantt = 15;
-                            break;
-                    }
-
-
-                    if (Math.Abs(x2F_Taiyoso.c[i, 1] - x2F_Taiyoso.c[i, 3]) < 36)
-                    {
-                        dantt = 0;
-                    }
-
-                    x2F_Taiyoso.c[i, 5] = dantt;
-                    x2F_Taiyoso.c[i, 8] = Atsu;
-                }
-
-                x2F_Taiyoso.coun = x2F_Taiyoso.coun + x2F_Tsuchi.coun;
-
-                //Y方向
-
-                //壁
-
-                //並び替え
-                for (j = 1; j <= 99; j++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        if (y2F_Tsuchi.ichi[i, 1] >= 36 & y2F_Tsuchi.ichi[i, 1] <= 1088)
-                        {
-                            if (y2F_Tsuchi.ichi[i + 1, 1] >= 36 & y2F_Tsuchi.ichi[i + 1, 1] <= 1088)
-                            {
-                                if (y2F_Tsuchi.ichi[i, 2] > y2F_Tsuchi.ichi[i + 1, 2])
-                                {
-                                    for (m = 1; m <= 6; m++)
-                                    {
-                                        tsumi[m] = y2F_Tsuchi.ichi[i, m];
-                                        y2F_Tsuchi.ichi[i, m] = y2F_Tsuchi.ichi[i + 1, m];
-                                        y2F_Tsuchi.ichi[i + 1, m] = tsumi[m];
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-
-                //集約
-                for (i = 1; i <= y2F_Tsuchi.coun; i++)
-                {
-                    j = y2F_Taiyoso.coun + i;
-                    for (m = 1; m <= 6; m++)
-                    {
-                        y2F_Taiyoso.c[j, m] = y2F_Tsuchi.ichi[i, m];
-                    }
-                }
-                for (i = y2F_Taiyoso.coun + 1; i <= y2F_Taiyoso.coun + y2F_Tsuchi.coun; i++)
-                {
-                    Atsu = y2F_Taiyoso.c[i, 5];
-
-                    switch (Atsu)
-                    {
-                        case 0:
-                            dantt = 0;
-                            break;
-                        case 1:
-                            dantt = 10;
-                            break;
-                        case 2:
-                            dantt = 10;
-                            break;
-                        case 3:
-                            dantt = 15;
-                            break;
-                    }
-
-
-
-                    if (Math.Abs(y2F_Taiyoso.c[i, 2] - y2F_Taiyoso.c[i, 4]) < 36)
-                    {
-                        dantt = 0;
-                    }
-
-                    y2F_Taiyoso.c[i, 5] = dantt;
-                    y2F_Taiyoso.c[i, 8] = Atsu;
-
-                }
-
-                y2F_Taiyoso.coun = y2F_Taiyoso.coun + y2F_Tsuchi.coun;
-
-
-
-                //耐力壁柱（１．５Ｔ以下の壁が包含されている柱）
-                //耐力壁
-
-                for (i = 1; i <= 100; i++)
-                {
-                    for (j = 1; j <= F2_Hashira.coun; j++)
-                    {
-                        if (x2F_Taiyoso.c[i, 1] == F2_Hashira.ichi[j, 1] & x2F_Taiyoso.c[i, 2] == F2_Hashira.ichi[j, 2])
-                        {
-                            x2F_Taiyoso.c[i, 9] = 1;
-                        }
-                    }
-                }
-
-                for (i = 1; i <= 100; i++)
-                {
-                    for (j = 1; j <= F2_Hashira.coun; j++)
-                    {
-                        if (x2F_Taiyoso.c[i, 3] == F2_Hashira.ichi[j, 1] & x2F_Taiyoso.c[i, 4] == F2_Hashira.ichi[j, 2])
-                        {
-                            x2F_Taiyoso.c[i, 9] = x2F_Taiyoso.c[i, 9] + 1;
-                        }
-                    }
-                }
-
-                //同じ場所に存在する壁を消去
-
-                for (i = 1; i <= 99; i++)
-                {
-                    for (m = i + 1; m <= 100; m++)
-                    {
-                        if (x2F_Taiyoso.c[i, 1] == x2F_Taiyoso.c[m, 1] & x2F_Taiyoso.c[i, 2] == x2F_Taiyoso.c[m, 2] & x2F_Taiyoso.c[i, 3] == x2F_Taiyoso.c[m, 3] & x2F_Taiyoso.c[i, 4] == x2F_Taiyoso.c[m, 4] & x2F_Taiyoso.c[i, 1] > 0)
-                        {
-                            if (x2F_Taiyoso.c[m, 6] > 0 | x2F_Taiyoso.c[m, 8] > 0)
-                            {
-                                for (j = 5; j <= 9; j++)
-                                {
-                                    //一つの要素にくっつける
-                                    x2F_Taiyoso.c[i, j] = x2F_Taiyoso.c[i, j] + x2F_Taiyoso.c[m, j];
-
-                                    //くっつけた要素は消去
-                                    x2F_Taiyoso.c[m, j] = 0;
-                                }
-                            }
-                        }
-                    }
-                }
-
-                //ポイントが0で若い順に壁を消去
-                for (j = 1; j <= 100; j++)
-                {
-                    if (x2F_Taiyoso.c[j, 5] == 0)
-                    {
-                        for (i = 1; i <= 10; i++)
-                        {
-                            x2F_Taiyoso.c[j, i] = 0;
-                        }
-                    }
-                }
-
-                //必要壁量を超える耐力棄損
-                for (j = 1; j <= 100; j++)
-                {
-                    if (x2F_Taiyoso.c[j, 5] > 50)
-                    {
-                        x2F_Taiyoso.c[j, 5] = 50;
-                    }
-                }
-
-
-                //X
-
-                //下部壁の部分以下の壁を上げる
-                for (i = 1; i <= 99; i++)
-                {
-                    for (j = 1; j <= 99; j++)
-                    {
-                        if (x2F_Taiyoso.c[j + 1, 1] >= 72 & x2F_Taiyoso.c[j, 1] == 0 & x2F_Taiyoso.c[j + 1, 3] >= 72 & x2F_Taiyoso.c[j, 3] == 0)
-                        {
-                            for (m = 1; m <= 10; m++)
-                            {
-                                x2F_Taiyoso.c[j, m] = x2F_Taiyoso.c[j + 1, m];
-                                x2F_Taiyoso.c[j + 1, m] = 0;
-                            }
-                        }
-                    }
-                }
-
-
-                //柱
-                for (i = 1; i <= 100; i++)
-                {
-                    x2F_Saiyobai.c[i] = 0;
-                }
-
-                dantt = 0;
-                for (i = 1; i <= 100; i++)
-                {
-                    if (x2F_Taiyoso.c[i, 5] > 0)
-                    {
-                        dantt = dantt + 1;
-                        x2F_Saiyobai.c[dantt] = x2F_Taiyoso.c[i, 5];
-                    }
-                }
-
-                for (m = 1; m <= 100; m++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        for (j = i + 1; j <= 100; j++)
-                        {
-                            if (x2F_Saiyobai.c[i] == x2F_Saiyobai.c[j] & x2F_Saiyobai.c[i] > 0)
-                            {
-                                x2F_Saiyobai.c[j] = 0;
-                            }
-
-                            if (x2F_Saiyobai.c[i] == 0 & x2F_Saiyobai.c[i + 1] > 0)
-                            {
-                                x2F_Saiyobai.c[i] = x2F_Saiyobai.c[i + 1];
-                                x2F_Saiyobai.c[i + 1] = 0;
-                            }
-                        }
-                    }
-                }
-
-                x2F_Taiyoso.coun = 0;
-                x2F_Saiyobai.coun = 0;
-
-                for (i = 1; i <= 100; i++)
-                {
-                    if (x2F_Taiyoso.c[i, 1] > 0)
-                    {
-                        x2F_Taiyoso.coun = x2F_Taiyoso.coun + 1;
-                    }
-                }
-
-                for (i = 1; i <= 100; i++)
-                {
-                    if (x2F_Saiyobai.c[i] > 0)
-                    {
-                        x2F_Saiyobai.coun = x2F_Saiyobai.coun + 1;
-                    }
-                }
-
-
-
-                //Y
-
-                //耐力壁柱（１．５Ｔ以下の壁が包含されている柱）
-                //耐力壁
-
-                for (i = 1; i <= 100; i++)
-                {
-                    for (j = 1; j <= F2_Hashira.coun; j++)
-                    {
-                        if (y2F_Taiyoso.c[i, 1] == F2_Hashira.ichi[j, 1] & y2F_Taiyoso.c[i, 2] == F2_Hashira.ichi[j, 2])
-                        {
-                            y2F_Taiyoso.c[i, 9] = 1;
-                        }
-                    }
-                }
-
-                for (i = 1; i <= 100; i++)
-                {
-                    for (j = 1; j <= F2_Hashira.coun; j++)
-                    {
-                        if (y2F_Taiyoso.c[i, 3] == F2_Hashira.ichi[j, 1] & y2F_Taiyoso.c[i, 4] == F2_Hashira.ichi[j, 2])
-                        {
-                            y2F_Taiyoso.c[i, 9] = y2F_Taiyoso.c[i, 9] + 1;
-                        }
-                    }
-                }
-
-                //同じ場所に存在する壁を消去
-                for (i = 1; i <= 99; i++)
-                {
-                    for (m = i + 1; m <= 100; m++)
-                    {
-                        if (y2F_Taiyoso.c[i, 1] == y2F_Taiyoso.c[m, 1] & y2F_Taiyoso.c[i, 2] == y2F_Taiyoso.c[m, 2] & y2F_Taiyoso.c[i, 3] == y2F_Taiyoso.c[m, 3] & y2F_Taiyoso.c[i, 4] == y2F_Taiyoso.c[m, 4] & y2F_Taiyoso.c[i, 1] > 0)
-                        {
-                            if (y2F_Taiyoso.c[m, 6] > 0 | y2F_Taiyoso.c[m, 8] > 0)
-                            {
-                                for (j = 5; j <= 9; j++)
-                                {
-                                    //一つの要素にくっつける
-                                    y2F_Taiyoso.c[i, j] = y2F_Taiyoso.c[i, j] + y2F_Taiyoso.c[m, j];
-
-                                    //くっつけた要素は消去
-                                    y2F_Taiyoso.c[m, j] = 0;
-                                }
-                            }
-                        }
-                    }
-                }
-
-                //ポイントが0で若い順に壁を消去
-                for (j = 1; j <= 100; j++)
-                {
-                    if (y2F_Taiyoso.c[j, 5] == 0)
-                    {
-                        for (i = 1; i <= 10; i++)
-                        {
-                            y2F_Taiyoso.c[j, i] = 0;
-                        }
-                    }
-                }
-
-                //必要壁量を超える耐力棄損
-                for (j = 1; j <= 100; j++)
-                {
-                    if (y2F_Taiyoso.c[j, 5] > 50)
-                    {
-                        y2F_Taiyoso.c[j, 5] = 50;
-                    }
-                }
-
-                //下部壁の部分以下の壁を上げる
-                for (i = 1; i <= 99; i++)
-                {
-                    for (j = 1; j <= 99; j++)
-                    {
-                        if (y2F_Taiyoso.c[j + 1, 2] >= 36 & y2F_Taiyoso.c[j, 2] == 0 & y2F_Taiyoso.c[j + 1, 4] >= 36 & y2F_Taiyoso.c[j, 4] == 0)
-                        {
-                            for (m = 1; m <= 10; m++)
-                            {
-                                y2F_Taiyoso.c[j, m] = y2F_Taiyoso.c[j + 1, m];
-                                y2F_Taiyoso.c[j + 1, m] = 0;
-                            }
-                        }
-                    }
-                }
-
-
-                //柱
-                for (i = 1; i <= 100; i++)
-                {
-                    y2F_Saiyobai.c[i] = 0;
-                }
-                dantt = 0;
-                for (i = 1; i <= 100; i++)
-                {
-                    if (y2F_Taiyoso.c[i, 5] > 0)
-                    {
-                        dantt = dantt + 1;
-                        y2F_Saiyobai.c[dantt] = y2F_Taiyoso.c[i, 5];
-                    }
-                }
-
-                for (m = 1; m <= 100; m++)
-                {
-                    for (i = 1; i <= 99; i++)
-                    {
-                        for (j = i + 1; j <= 100; j++)
-                        {
-                            if (y2F_Saiyobai.c[i] == y2F_Saiyobai.c[j] & y2F_Saiyobai.c[i] > 0)
-                            {
-                                y2F_Saiyobai.c[j] = 0;
-                            }
-
-                            if (y2F_Saiyobai.c[i] == 0 & y2F_Saiyobai.c[i + 1] > 0)
-                            {
-                                y2F_Saiyobai.c[i] = y2F_Saiyobai.c[i + 1];
-                                y2F_Saiyobai.c[i + 1] = 0;
-                            }
-                        }
-                    }
-                }
-
-                y2F_Taiyoso.coun = 0;
-                y2F_Saiyobai.coun = 0;
-
-                for (i = 1; i <= 100; i++)
-                {
-                    if (y2F_Taiyoso.c[i, 1] > 0)
-                    {
-                        y2F_Taiyoso.coun = y2F_Taiyoso.coun + 1;
-                    }
-                }
-
-                for (i = 1; i <= 100; i++)
-                {
-                    if (y2F_Saiyobai.c[i] > 0)
-                    {
-                        y2F_Saiyobai.coun = y2F_Saiyobai.coun + 1;
-                    }
-                }
-
-
-                //開口部（柱、間柱がある部分の開口は、開口が小さくても対象）
-                //伏図で柱と開口の位置を合わせて確認する
-                //梁端部 < 梁上下の開口 < 柱心（柱心で確認していいのか？グラフで解析して落ちた壁は含めない）
-                //柱心 > 梁上下の開口 > 梁端部（梁長さが１８３０未満の場合）
-                for (i = 1; i <= x2F_Kaiko.coun; i++)
-                {
-                    for (j = 1; j <= x2F_Taiyoso.coun; j++)
-                    {
-                        if (x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2] & x2F_Kaiko.ichi[i, 3] < x2F_Taiyoso.c[j, 3] & x2F_Kaiko.ichi[i, 1] > 0)
-                        {
-                            x2F_Taiyoso.c[j, 10] = 2;
-                        }
-                        if (x2F_Kaiko.ichi[i, 1] > x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 3] & x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2] & x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 3] & x2F_Kaiko.ichi[i, 1] > 0)
-                        {
-                            x2F_Taiyoso.c[j, 10] = 2;
-                        }
-                        if (x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2] & x2F_Kaiko.ichi[i, 3] < x2F_Taiyoso.c[j, 3] & x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 1] & x2F_Kaiko.ichi[i, 1] > 0)
-                        {
-                            x2F_Taiyoso.c[j, 10] = 2;
-                        }
-                    }
-                }
-
-                for (i = 1; i <= y2F_Kaiko.coun; i++)
-                {
-                    for (j = 1; j <= y2F_Taiyoso.coun; j++)
-                    {
-                        if (y2F_Kaiko.ichi[i, 2] < y2F_Taiyoso.c[j, 2] & y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 4] & y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3] & y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 4] & y2F_Kaiko.ichi[i, 4] > 0)
-                        {
-                            y2F_Taiyoso.c[j, 10] = 2;
-                        }
-                        if (y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 2] & y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 2] & y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3] & y2F_Kaiko.ichi[i, 4] > y2F_Taiyoso.c[j, 4] & y2F_Kaiko.ichi[i, 4] > 0)
-                        {
-                            y2F_Taiyoso.c[j, 10] = 2;
-                        }
-                        if (y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 2] & y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3] & y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 4] & y2F_Kaiko.ichi[i, 4] > 0)
-                        {
-                            y2F_Taiyoso.c[j, 10] = 2;
-                        }
-                    }
-                }
-
-
             }
 
+
+            if (Flag.Kaisuu == 1)
+            {
+                //側端（西）
+                Sokutan.W_coun = 0;
+                for (i = 1; i <= 40; i++)
+                {
+                    if (Sokutan.W[i, 5] == 1)
+                    {
+                        Sokuhitsu.W[i, 1] = 1;
+                        Str_Sokutan.W[i, 1] = "下屋部";
+                    }
+
+                    if (Sokutan.W[i, 5] > 0)
+                    {
+                        if (Flag.Grid_1 == 910)
+                        {
+                            DD_W = Math.Abs(Sokutan.W[i, 2] - Sokutan.W[i, 4]) * 0.910 / 36;
+                        }
+                        if (Flag.Grid_1 == 940)
+                        {
+                            DD_W = Math.Abs(Sokutan.W[i, 2] - Sokutan.W[i, 4]) * 0.940 / 36;
+                        }
+                        if (Flag.Grid_1 == 985)
+                        {
+                            DD_W = Math.Abs(Sokutan.W[i, 2] - Sokutan.W[i, 4]) * 0.985 / 36;
+                        }
+                        if (Flag.Grid_1 == 1000)
+                        {
+                            DD_W = Math.Abs(Sokutan.W[i, 2] - Sokutan.W[i, 4]) * 1.000 / 36;
+                        }
+                        DD_W = double.Parse(DD_W.ToString("0.00"));
+                        Str_Sokutan.W[i, 2] = DD_W.ToString("0.00");
+
+                        if (Flag.Grid_1 == 910)
+                        {
+                            DB_W = Math.Abs(Sokutan.W[i, 3] - Sokutan.W[i, 1]) * 0.910 / 36;
+                        }
+                        if (Flag.Grid_1 == 940)
+                        {
+                            DB_W = Math.Abs(Sokutan.W[i, 3] - Sokutan.W[i, 1]) * 0.940 / 36;
+                        }
+                        if (Flag.Grid_1 == 985)
+                        {
+                            DB_W = Math.Abs(Sokutan.W[i, 3] - Sokutan.W[i, 1]) * 0.985 / 36;
+                        }
+                        if (Flag.Grid_1 == 1000)
+                        {
+                            DB_W = Math.Abs(Sokutan.W[i, 3] - Sokutan.W[i, 1]) * 1.000 / 36;
+                        }
+                        DB_W = double.Parse(DB_W.ToString("0.00"));
+                        Str_Sokutan.W[i, 3] = DB_W.ToString("0.00");
+                        W_M2 = DD_W * DB_W;
+                        W_M2 = double.Parse(W_M2.ToString("0.00"));
+                        Str_Sokutan.W[i, 4] = W_M2.ToString("0.00");
+                        Sokutan.W_coun = Sokutan.W_coun + 1;
+                    }
+                }
+
+                double Wsouatu_MONBAN = 0;
+
+                for (i = 1; i <= 40; i++)
+                {
+                    if (Sokutan.W[i, 5] == 1)
+                    {
+                        Str_Sokutan.W[i, 5] = Str_Sokutan.W[i, 4];
+                    }
+                }
+
+                for (i = 1; i <= 39; i++)
+                {
+                    if (Sokutan.W[i, 5] == 1 && Sokutan.W[i + 1, 5] == 1)
+                    {
+                        Wsouatu_MONBAN = double.Parse(Str_Sokutan.W[i, 5]) + double.Parse(Str_Sokutan.W[i + 1, 5]);
+                        Str_Sokutan.W[i + 1, 5] = Wsouatu_MONBAN.ToString("0.00");
+                    }
+                }
+
+                //側端（東）
+                Sokutan.E_coun = 0;
+                for (i = 1; i <= 40; i++)
+                {
+                    if (Sokutan.E[i, 5] == 1)
+                    {
+                        Sokuhitsu.E[i, 1] = 1;
+                        Str_Sokutan.E[i, 1] = "下屋部";
+                    }
+
+                    if (Sokutan.E[i, 5] > 0)
+                    {
+                        if (Flag.Grid_1 == 910)
+                        {
+                            DD_W = Math.Abs(Sokutan.E[i, 2] - Sokutan.E[i, 4]) * 0.910 / 36;
+                        }
+                        if (Flag.Grid_1 == 940)
+                        {
+                            DD_W = Math.Abs(Sokutan.E[i, 2] - Sokutan.E[i, 4]) * 0.940 / 36;
+                        }
+                        if (Flag.Grid_1 == 985)
+                        {
+                            DD_W = Math.Abs(Sokutan.E[i, 2] - Sokutan.E[i, 4]) * 0.985 / 36;
+                        }
+                        if (Flag.Grid_1 == 1000)
+                        {
+                            DD_W = Math.Abs(Sokutan.E[i, 2] - Sokutan.E[i, 4]) * 1.000 / 36;
+                        }
+                        DD_W = double.Parse(DD_W.ToString("0.00"));
+                        Str_Sokutan.E[i, 2] = DD_W.ToString("0.00");
+
+                        if (Flag.Grid_1 == 910)
+                        {
+                            DB_W = Math.Abs(Sokutan.E[i, 3] - Sokutan.E[i, 1]) * 0.910 / 36;
+                        }
+                        if (Flag.Grid_1 == 940)
+                        {
+                            DB_W = Math.Abs(Sokutan.E[i, 3] - Sokutan.E[i, 1]) * 0.940 / 36;
+                        }
+                        if (Flag.Grid_1 == 985)
+                        {
+                            DB_W = Math.Abs(Sokutan.E[i, 3] - Sokutan.E[i, 1]) * 0.985 / 36;
+                        }
+                        if (Flag.Grid_1 == 1000)
+                        {
+                            DB_W = Math.Abs(Sokutan.E[i, 3] - Sokutan.E[i, 1]) * 1.000 / 36;
+                        }
+                        DB_W = double.Parse(DB_W.ToString("0.00"));
+                        Str_Sokutan.E[i, 3] = DB_W.ToString("0.00");
+                        W_M2 = DD_W * DB_W;
+                        W_M2 = double.Parse(W_M2.ToString("0.00"));
+                        Str_Sokutan.E[i, 4] = W_M2.ToString("0.00");
+                        Sokutan.E_coun = Sokutan.E_coun + 1;
+                    }
+                }
+
+                for (i = 1; i <= 40; i++)
+                {
+                    if (Sokutan.E[i, 5] == 1)
+                    {
+                        Str_Sokutan.E[i, 5] = Str_Sokutan.E[i, 4];
+                    }
+                }
+
+                for (i = 1; i <= 39; i++)
+                {
+                    if (Sokutan.E[i, 5] == 1 && Sokutan.E[i + 1, 5] == 1)
+                    {
+                        Wsouatu_MONBAN = double.Parse(Str_Sokutan.E[i, 5]) + double.Parse(Str_Sokutan.E[i + 1, 5]);
+                        Str_Sokutan.E[i + 1, 5] = Wsouatu_MONBAN.ToString("0.00");
+                    }
+                }
+            }
+
+            int k = 1;
+            while (k <= 40)
+            {
+                Grid_Sokutan.WE[0, k] = "";
+                Grid_Sokutan.WE[1, k] = "";
+                Grid_Sokutan.WE[2, k] = "";
+                Grid_Sokutan.WE[3, k] = "";
+                Grid_Sokutan.WE[4, k] = "";
+                Grid_Sokutan.WE[5, k] = "";
+                k = k + 1;
+            }
+
+            Grid_Sokutan.WE[0, 0] = "側端";
+            Grid_Sokutan.WE[1, 0] = "区分";
+            Grid_Sokutan.WE[2, 0] = "　縦";
+            Grid_Sokutan.WE[3, 0] = "　横";
+            Grid_Sokutan.WE[4, 0] = "面積";
+            Grid_Sokutan.WE[5, 0] = "　計";
+
+            i = 1;
+            for (i = 1; i <= Sokutan.W_coun; i++)
+            {
+                Grid_Sokutan.WE[0, i] = "西1/4";
+                Grid_Sokutan.WE[1, i] = Str_Sokutan.W[i, 1];
+                Grid_Sokutan.WE[2, i] = Str_Sokutan.W[i, 2];
+                Grid_Sokutan.WE[3, i] = Str_Sokutan.W[i, 3];
+                Grid_Sokutan.WE[4, i] = Str_Sokutan.W[i, 4];
+
+                if (Str_Sokutan.W[i, 1] != Str_Sokutan.W[i + 1, 1])
+                {
+                    Grid_Sokutan.WE[5, i] = Str_Sokutan.W[i, 5];
+                }
+            }
+
+            i = 1;
+            for (i = 1; i <= Sokutan.E_coun; i++)
+            {
+                j = i + Sokutan.W_coun;
+
+                Grid_Sokutan.WE[0, j] = "東1/4";
+                Grid_Sokutan.WE[1, j] = Str_Sokutan.E[i, 1];
+                Grid_Sokutan.WE[2, j] = Str_Sokutan.E[i, 2];
+                Grid_Sokutan.WE[3, j] = Str_Sokutan.E[i, 3];
+                Grid_Sokutan.WE[4, j] = Str_Sokutan.E[i, 4];
+
+                if (Str_Sokutan.E[i, 1] != Str_Sokutan.E[i + 1, 1])
+                {
+                    Grid_Sokutan.WE[5, j] = Str_Sokutan.E[i, 5];
+                }
+            }
         }
+        /// <summary>
+        /// 使用されているすべてのリソースをクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナーで生成されたコード
+
+        /// <summary>
+        /// デザイナー サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディターで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.button2 = new System.Windows.Forms.Button();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.button1 = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // button2
+            // 
+            this.button2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.button2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.button2.Location = new System.Drawing.Point(257, 259);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(135, 30);
+            this.button2.TabIndex = 13;
+            this.button2.Text = "戻る";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // textBox1
+            // 
+            this.textBox1.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox1.Font = new System.Drawing.Font("MS UI Gothic", 12F);
+            this.textBox1.Location = new System.Drawing.Point(12, 12);
+            this.textBox1.Multiline = true;
+            this.textBox1.Name = "textBox1";
+            this.textBox1.ReadOnly = true;
+            this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox1.Size = new System.Drawing.Size(420, 180);
+            this.textBox1.TabIndex = 12;
+            // 
+            // button1
+            // 
+            this.button1.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.button1.Location = new System.Drawing.Point(257, 224);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(136, 29);
+            this.button1.TabIndex = 11;
+            this.button1.Text = "検定開始";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // Form4_Tai_ch
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(444, 326);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.button1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.MaximumSize = new System.Drawing.Size(450, 353);
+            this.MinimumSize = new System.Drawing.Size(450, 353);
+            this.Name = "Form4_Tai_ch";
+            this.Text = "壁量チェック";
+            this.Load += new System.EventHandler(this.Form4_Tai_ch_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.Button button1;
+
+
     }
 }
