@@ -137,7 +137,7 @@ namespace dranevel
 
         /// <summary>
         /// Design loads of roof (1) and (2) on one floor, long- and short-term rows, worked as the
-        /// roof-load checks (Form6_Check_ch.2.cs, .10.cs) work them: the larger pitch of X and Y
+        /// roof-load checks (Form6_Check_ch.KajuFutan_1F.cs, .KajuFutan_2F.cs) work them: the larger pitch of X and Y
         /// (60 degrees or more counts as 0) gives μb = √cos(1.5β) to two places; snow weighs 30
         /// N/m2 per cm; the long-term load takes 0.7 of the snow only from a depth of 100 cm, the
         /// short-term load all of it.
