@@ -44,9 +44,9 @@ namespace dranevel
             Hasei();
         }
 
-        // Every change goes at once to F1.Ippan and f.item: the save menus test f.item[3] before
-        // Hozon copies F1.Ippan over. An empty box stores "0", the value the checks take as not
-        // entered.
+        // Every change goes at once to F1.Ippan and Class_Files.item: the save menus test
+        // Class_Files.item[3] before Hozon copies F1.Ippan over. An empty box stores "0", the value
+        // the checks take as not entered.
         private void textBox_TextChanged(object sender, EventArgs e)
         {
             if (yomikomi) return;
@@ -69,7 +69,7 @@ namespace dranevel
         private void Kakikomi(int k, string s)
         {
             F1.Ippan[k] = s;
-            f.item[k] = s;
+            Class_Files.item[k] = s;
         }
 
         // The number in item k; text that is not a number counts as 0.

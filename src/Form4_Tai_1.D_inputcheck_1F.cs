@@ -30,8 +30,8 @@ namespace dranevel
             if (double.Parse(textBox6.Text) > 0) Flag.Menzai[6] = double.Parse(textBox6.Text);
 
 
-            // Slots 125..130 hold Menzai[1]..[6], so slot = index + 124. Tai_Yomikomu reads f.item
-            // back through the same mapping, so both ranges must change together.
+            // Slots 125..130 hold Menzai[1]..[6], so slot = index + 124. Tai_Yomikomu reads
+            // Class_Files.item back through the same mapping, so both ranges must change together.
             F1.Ippan[125] = Flag.Menzai[1].ToString();
             F1.Ippan[126] = Flag.Menzai[2].ToString();
             F1.Ippan[127] = Flag.Menzai[3].ToString();
@@ -41,7 +41,7 @@ namespace dranevel
             int index = 1;
             for (int i = 125; i <= 130; i++)
             {
-                f.item[i] = Flag.Menzai[index].ToString();
+                Class_Files.item[i] = Flag.Menzai[index].ToString();
                 index++;
             }
         }
@@ -53,7 +53,7 @@ namespace dranevel
                 // There is no positive check on reading, so a stored 0 is loaded as is. A slot
                 // that is not a number makes double.Parse throw and leaves the later entries
                 // unchanged.
-                Flag.Menzai[index] = double.Parse(f.item[i]);
+                Flag.Menzai[index] = double.Parse(Class_Files.item[i]);
                 index++;
             }
         }

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
-using Class_Files = dranevel.f;
 
 namespace dranevel
 {

@@ -7,7 +7,7 @@ namespace dranevel
     /// Every class in this file holds only static fields, so one copy is shared by all forms for
     /// the whole run. Values from a previously opened file remain until something overwrites them.
     /// </summary>
-    public class f
+    public class Class_Files
     {
         /// <summary>
         /// There are 21482 slots, indices 0 to 21481. Unset slots are null, not empty strings.

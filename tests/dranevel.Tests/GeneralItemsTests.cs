@@ -95,9 +95,9 @@ namespace dranevel.Tests
                 }
 
                 main.Hozon();
-                var counts = Enumerable.Range(151, 21481 - 151).Where(i => f.item[i].StartsWith("//----") && f.item[i].EndsWith("数")).ToList();
+                var counts = Enumerable.Range(151, 21481 - 151).Where(i => Class_Files.item[i].StartsWith("//----") && Class_Files.item[i].EndsWith("数")).ToList();
                 Assert.Equal(44, counts.Count);
-                Assert.All(counts, i => Assert.Equal("0", f.item[i + 1]));
+                Assert.All(counts, i => Assert.Equal("0", Class_Files.item[i + 1]));
                 Assert.Equal(0, Flag.Insatsu_2);
             });
         }

@@ -19,14 +19,14 @@ namespace dranevel.Tests
                 main.Hozon();
                 string path = Path.GetTempFileName();
                 using (var sw = File.CreateText(path))
-                    for (int i = 1; i <= 21481; i++) sw.WriteLine(f.item[i]);
+                    for (int i = 1; i <= 21481; i++) sw.WriteLine(Class_Files.item[i]);
 
                 main.Class_Shokika();
                 Assert.Equal(0, F1_Hashira.ichi[1, 1]);
                 Assert.Equal("0", F1.Ippan[3]);
 
                 using (var sr = File.OpenText(path))
-                    for (int i = 1; i <= 21481; i++) f.item[i] = sr.ReadLine();
+                    for (int i = 1; i <= 21481; i++) Class_Files.item[i] = sr.ReadLine();
                 main.Yomikomu();
                 File.Delete(path);
 

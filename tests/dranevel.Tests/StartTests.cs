@@ -10,12 +10,12 @@ namespace dranevel.Tests
         {
             Ui.Run(() =>
             {
-                f.item[5] = "leftover";
+                Class_Files.item[5] = "leftover";
                 Flag.Shinki = false;
                 var main = Ui.StartMain();
                 Assert.True(main.Visible);
                 Assert.True(main.IsMdiContainer);
-                Assert.All(Enumerable.Range(0, 21482), i => Assert.Equal("0", f.item[i]));
+                Assert.All(Enumerable.Range(0, 21482), i => Assert.Equal("0", Class_Files.item[i]));
                 Assert.True(Flag.Shinki);
                 Assert.False(Flag.Kizon);
             });
