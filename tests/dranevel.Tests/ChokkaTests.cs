@@ -21,7 +21,8 @@ namespace dranevel.Tests
             return (Form3_Chokka)main.MdiChildren.Single();
         }
 
-        // The plan painted once, as the screen paints it; the figures it drew, by field name.
+        // The wall and post sheets painted once, as the screen paints them; the figures they drew,
+        // by field name.
         static string[] Drawn(Form3_Chokka screen, params string[] fields)
         {
             using (var b = new Bitmap(950, 1200))
@@ -29,6 +30,7 @@ namespace dranevel.Tests
             {
                 var r = new Rectangle(0, 0, 950, 1200);
                 Ui.Call(screen, "pictureBox1_Paint", screen, new PaintEventArgs(g, r));
+                Ui.Call(screen, "pictureBox2_Paint", screen, new PaintEventArgs(g, r));
             }
             return fields.Select(f => Ui.Get<string>(screen, f)).ToArray();
         }
@@ -75,20 +77,12 @@ namespace dranevel.Tests
             Ui.Run(() =>
             {
                 var screen = Chokka(Sample.Open());
-                using (var b = new Bitmap(950, 1200))
-                using (var g = Graphics.FromImage(b))
-                {
-                    var r = new Rectangle(0, 0, 950, 1200);
-                    Ui.Call(screen, "pictureBox1_Paint", screen, new PaintEventArgs(g, r));
-                    Ui.Call(screen, "pictureBox2_Paint", screen, new PaintEventArgs(g, r));
-                }
-                var drawn = new[] { "Str_Jufu_x", "Str_Jufu_y", "Str_Naga_x", "Str_Naga_y", "Str_Kabe_Chokka", "Str_Jufu_Hon", "Str_Col_Hon", "Str_Col_Chokkaritsu" };
                 // Walls in 0.91 m modules: 2F X lines Y4, Y7, Y10 are 8 each, all over 1F walls or
                 // openings (24 of 24); 2F Y lines X2, X10 (6 each) stand on 1F walls, the X6
                 // partition (3) on none (12 of 15); 36/39. Posts: of the 12 2F posts all but X6 on
                 // Y7 and on Y4 have a 1F post below: 10/12.
                 Assert.Equal(new[] { "21.84", "10.92", "21.84", "13.65", "0.92", "10", "12", "0.83" },
-                             drawn.Select(f => Ui.Get<string>(screen, f)));
+                             Drawn(screen, "Str_Jufu_x", "Str_Jufu_y", "Str_Naga_x", "Str_Naga_y", "Str_Kabe_Chokka", "Str_Jufu_Hon", "Str_Col_Hon", "Str_Col_Chokkaritsu"));
             });
         }
 
