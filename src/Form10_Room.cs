@@ -43,8 +43,8 @@ namespace dranevel
             {
                 Str_1 = kai + "室名の入力制限50個を越えています。\n";
                 Str_1 += "不要な" + kai + "室名を削除してください！";
-                MessageBox.Show(Str_1);
                 coun--;
+                MessageBox.Show(Str_1);
                 return;
             }
             if (coun == 50)

@@ -199,8 +199,8 @@ namespace dranevel
                             {
                                 Str_1 = "1階屋根・２階床矩形の入力制限20個を越えています。\n";
                                 Str_1 += "不要な1階屋根・２階床矩形を削除してください！";
-                                MessageBox.Show(Str_1);
                                 F1_Yane.coun--;
+                                MessageBox.Show(Str_1);
                                 p.num = 0;
                                 goto Exit;
                             }
@@ -353,8 +353,8 @@ namespace dranevel
                                 {
                                     Str_1 = "1階Y方向妻壁の入力制限20個を越えています。\n";
                                     Str_1 += "不要な1階Y方向妻壁を削除してください！";
-                                    MessageBox.Show(Str_1);
                                     y1F_Tsuma.coun--;
+                                    MessageBox.Show(Str_1);
                                     p.num = 0;
                                     goto Exit;
                                 }
@@ -461,8 +461,8 @@ namespace dranevel
                                     {
                                         Str_1 = "1階X方向妻壁の入力制限20個を越えています。\n";
                                         Str_1 += "不要な1階X方向妻壁を削除してください！";
-                                        MessageBox.Show(Str_1);
                                         x1F_Tsuma.coun--;
+                                        MessageBox.Show(Str_1);
                                         p.num = 0;
                                         goto Exit;
                                     }

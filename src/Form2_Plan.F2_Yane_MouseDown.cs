@@ -245,9 +245,9 @@ namespace dranevel
                         {
                             Str_1 = "2階屋根矩形の入力制限20個を越えています。\n";
                             Str_1 += "不要な2階屋根矩形を削除してください！";
+                            F2_Yane.coun--;
                             MessageBox.Show(Str_1);
 
-                            F2_Yane.coun--;
                             p.num = 0;
                             goto FREE;
                         }
@@ -407,9 +407,9 @@ namespace dranevel
                             {
                                 Str_1 = "2階X方向妻壁の入力制限20個を越えています。\n";
                                 Str_1 += "不要な2階X方向妻壁を削除してください！";
+                                x2F_Tsuma.coun--;
                                 MessageBox.Show(Str_1);
 
-                                x2F_Tsuma.coun--;
                                 p.num = 0;
                                 goto X2F;
                             }
@@ -542,9 +542,9 @@ namespace dranevel
                                 {
                                     Str_1 = "2階Y方向妻壁の入力制限20個を越えています。\n";
                                     Str_1 += "不要な2階Y方向妻壁を削除してください！";
+                                    y2F_Tsuma.coun--;
                                     MessageBox.Show(Str_1);
 
-                                    y2F_Tsuma.coun--;
                                     p.num = 0;
                                     goto X2F;
                                 }

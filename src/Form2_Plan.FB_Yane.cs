@@ -505,7 +505,7 @@ namespace dranevel {
 							if(FB_Yane.coun == 21) {
 								Str_1 = "1階床矩形の入力制限20個を越えています。\n";
 								Str_1 += "不要な1階床矩形を削除してください！";
-								MessageBox.Show(Str_1); FB_Yane.coun--; p.num = 0;
+								FB_Yane.coun--; MessageBox.Show(Str_1); p.num = 0;
 							} else {
 								if(FB_Yane.coun == 20) {
 									Str_1 = "1階床矩形の入力制限20個に達しました。\n";

@@ -332,8 +332,8 @@ namespace dranevel
                     {
                         text = "柱の入力制限100個を越えました。\n";
                         text = text + "不要な柱を削除してください！";
-                        MessageBox.Show(text);
                         F1_Hashira.coun--;
+                        MessageBox.Show(text);
                     }
                     else
                     {
@@ -446,8 +446,8 @@ namespace dranevel
                         {
                             this.Str_1 = "1階Ｘ方向開口の入力制限100個を越えています。\n";
                             this.Str_1 = this.Str_1 + "不要な1階Ｘ方向開口を削除してください！";
-                            MessageBox.Show(this.Str_1);
                             x1F_Kaiko.coun--;
+                            MessageBox.Show(this.Str_1);
                             p.num = 0;
                         }
                         else
@@ -557,8 +557,8 @@ namespace dranevel
                         {
                             this.Str_1 = "1階Ｙ方向開口の入力制限100個を越えています。\n";
                             this.Str_1 = this.Str_1 + "不要な1階Ｙ方向開口を削除してください！";
-                            MessageBox.Show(this.Str_1);
                             y1F_Kaiko.coun--;
+                            MessageBox.Show(this.Str_1);
                             p.num = 0;
                         }
                         else
@@ -704,8 +704,8 @@ namespace dranevel
                         {
                             this.Str_1 = "1階Ｘ方向壁の入力制限100個を越えています。\n";
                             this.Str_1 = this.Str_1 + "不要な1階Ｘ方向壁を削除してください！";
-                            MessageBox.Show(this.Str_1);
                             x1F_Kabe.coun--;
+                            MessageBox.Show(this.Str_1);
                             p.num = 0;
                         }
                         else
@@ -818,8 +818,8 @@ namespace dranevel
                         {
                             this.Str_1 = "1階Ｙ方向壁の入力制限100個を越えています。\n";
                             this.Str_1 = this.Str_1 + "不要な1階Ｙ方向壁を削除してください！";
-                            MessageBox.Show(this.Str_1);
                             y1F_Kabe.coun--;
+                            MessageBox.Show(this.Str_1);
                             p.num = 0;
                         }
                         else

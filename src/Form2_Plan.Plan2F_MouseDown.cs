@@ -237,8 +237,8 @@ namespace dranevel
                         {
                             T = "柱の入力制限100個を越えました。\n";
                             T += "不要な柱を削除してください！";
-                            System.Windows.Forms.MessageBox.Show(T);
                             F2_Hashira.coun--;
+                            System.Windows.Forms.MessageBox.Show(T);
                         }
                         else
                         {
@@ -366,8 +366,8 @@ namespace dranevel
                             {
                                 Str_1 = "2階Ｘ方向開口の入力制限100個を越えています。\n";
                                 Str_1 += "不要な2階Ｘ方向開口を削除してください！";
-                                System.Windows.Forms.MessageBox.Show(Str_1);
                                 x2F_Kaiko.coun--;
+                                System.Windows.Forms.MessageBox.Show(Str_1);
                                 // Clearing p.num on refusal makes the next left click a new first
                                 // point.
                                 p.num = 0;
@@ -461,8 +461,8 @@ namespace dranevel
                             {
                                 Str_1 = "2階Ｙ方向開口の入力制限100個を越えています。\n";
                                 Str_1 += "不要な2階Ｙ方向開口を削除してください！";
-                                System.Windows.Forms.MessageBox.Show(Str_1);
                                 y2F_Kaiko.coun--;
+                                System.Windows.Forms.MessageBox.Show(Str_1);
                                 p.num = 0;
                             }
                             else
@@ -637,8 +637,8 @@ namespace dranevel
                             {
                                 Str_1 = "2階Ｘ方向壁の入力制限100個を越えています。\n";
                                 Str_1 += "不要な2階Ｘ方向壁を削除してください！";
-                                System.Windows.Forms.MessageBox.Show(Str_1);
                                 x2F_Kabe.coun--;
+                                System.Windows.Forms.MessageBox.Show(Str_1);
                                 p.num = 0;
                             }
                             else
@@ -726,8 +726,8 @@ namespace dranevel
                             {
                                 Str_1 = "2階Ｙ方向壁の入力制限100個を越えています。\n";
                                 Str_1 += "不要な2階Ｙ方向壁を削除してください！";
-                                System.Windows.Forms.MessageBox.Show(Str_1);
                                 y2F_Kabe.coun--;
+                                System.Windows.Forms.MessageBox.Show(Str_1);
                                 p.num = 0;
                             }
                             else

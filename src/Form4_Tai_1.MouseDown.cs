@@ -182,8 +182,8 @@ namespace dranevel
 								{
 									Str_1  = "1階X方向面材壁の入力制限100個を越えています。\n";
 									Str_1 += "不要な1階X方向面材壁を削除してください！";
-									MessageBox.Show(Str_1);
 									x1F_Wall.coun=x1F_Wall.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -261,8 +261,8 @@ namespace dranevel
 								{
 									Str_1  = "1階Ｙ方向面材壁の入力制限100個を越えています。\n";
 									Str_1 += "不要な1階Ｙ方向面材壁を削除してください!";
-									MessageBox.Show(Str_1);
 									y1F_Wall.coun=y1F_Wall.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -401,8 +401,8 @@ namespace dranevel
 								{
 									Str_1  = "1階Ｘ方向筋交いの入力制限100個を越えています。\n";
 									Str_1 += "不要な1階Ｘ方向筋交いを削除してください！";
-									MessageBox.Show(Str_1);
 									x1F_Br.coun=x1F_Br.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -489,8 +489,8 @@ namespace dranevel
 								{
 									Str_1  = "1階Ｙ方向筋交いの入力制限100個を越えています。\n";
 									Str_1 += "不要な1階Ｙ方向筋交いを削除してください!";
-									MessageBox.Show(Str_1);
 									y1F_Br.coun=y1F_Br.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -601,8 +601,8 @@ namespace dranevel
 								{
 									Str_1  = "1階Ｘ方向土壁の入力制限100個を越えています。\n";
 									Str_1 += "不要な1階Ｘ方向土壁を削除してください！";
-									MessageBox.Show(Str_1);
 									x1F_Tsuchi.coun=x1F_Tsuchi.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -664,8 +664,8 @@ namespace dranevel
 								{
 									Str_1  = "1階Ｙ方向土壁の入力制限100個を越えています。\n";
 									Str_1 += "不要な1階Ｙ方向土壁を削除してください!";
-									MessageBox.Show(Str_1);
 									y1F_Tsuchi.coun=y1F_Tsuchi.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -778,8 +778,8 @@ namespace dranevel
 								{
 									Str_1  = "2階Ｘ方向面材壁の入力制限100個を越えています。\n";
 									Str_1 += "不要な2階Ｘ方向面材壁を削除してください！";
-									MessageBox.Show(Str_1);
 									x2F_Wall.coun=x2F_Wall.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -844,8 +844,8 @@ namespace dranevel
 								{
 									Str_1  = "2階Ｙ方向面材壁の入力制限100個を越えています。\n";
 									Str_1 += "不要な2階Ｙ方向面材壁を削除してください!";
-									MessageBox.Show(Str_1);
 									y2F_Wall.coun=y2F_Wall.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -970,8 +970,8 @@ namespace dranevel
 								{
 									Str_1  = "2階Ｘ方向筋交いの入力制限100個を越えています。\n";
 									Str_1 += "不要な2階Ｘ方向筋交いを削除してください！";
-									MessageBox.Show(Str_1);
 									x2F_Br.coun=x2F_Br.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -1052,8 +1052,8 @@ namespace dranevel
 								{
 									Str_1  = "2階Ｙ方向筋交いの入力制限100個を越えています。\n";
 									Str_1 += "不要な2階Ｙ方向筋交いを削除してください!";
-									MessageBox.Show(Str_1);
 									y2F_Br.coun=y2F_Br.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -1163,8 +1163,8 @@ namespace dranevel
 								{
 									Str_1  = "2階Ｘ方向土壁の入力制限100個を越えています。\n";
 									Str_1 += "不要な2階Ｘ方向土壁を削除してください！";
-									MessageBox.Show(Str_1);
 									x2F_Tsuchi.coun=x2F_Tsuchi.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else
@@ -1223,8 +1223,8 @@ namespace dranevel
 								{
 									Str_1  = "2階Ｙ方向土壁の入力制限100個を越えています。\n";
 									Str_1 += "不要な2階Ｙ方向土壁を削除してください!";
-									MessageBox.Show(Str_1);
 									y2F_Tsuchi.coun=y2F_Tsuchi.coun-1;
+									MessageBox.Show(Str_1);
 									p.num=0;
 								}
 								else

@@ -341,9 +341,9 @@ namespace dranevel
 								{
 									Str_1 = "1階Ｘ方向土台の入力制限50個を越えています。\n" ;
 									Str_1 = Str_1 + "不要な1階Ｘ方向土台を削除してください！" ;
+									x1F_YukaBeam.coun = x1F_YukaBeam.coun - 1 ;
 									MessageBox.Show(Str_1) ;
 								
-									x1F_YukaBeam.coun = x1F_YukaBeam.coun - 1 ;
 									p.num = 0;
 								}
 								else
@@ -428,9 +428,9 @@ namespace dranevel
 								{
 									Str_1 = "1階Ｙ方向土台の入力制限50個を越えています。\n" ;
 									Str_1 = Str_1 + "不要な1階Ｙ方向土台を削除してください!" ;
+									y1F_YukaBeam.coun = y1F_YukaBeam.coun - 1 ;
 									MessageBox.Show(Str_1) ;
 								
-									y1F_YukaBeam.coun = y1F_YukaBeam.coun - 1 ;
 									p.num = 0;
 								}
 								else
@@ -554,9 +554,9 @@ namespace dranevel
 								{
 									Str_1 = "Ｘ方向大引の入力制限50個を越えています。\n" ;
 									Str_1 = Str_1 + "不要なＸ方向大引を削除してください！" ;
+									x1F_OObiki.coun = x1F_OObiki.coun - 1 ;
 									MessageBox.Show(Str_1) ;
 								
-									x1F_OObiki.coun = x1F_OObiki.coun - 1 ;
 									p.num = 0;
 								}
 								else
@@ -633,9 +633,9 @@ namespace dranevel
 								{
 									Str_1 = "Ｙ方向大引の入力制限50個を越えています。\n" ;
 									Str_1 = Str_1 + "不要なＹ方向大引を削除してください!" ;
+									y1F_OObiki.coun = y1F_OObiki.coun - 1 ;
 									MessageBox.Show(Str_1) ;
 								
-									y1F_OObiki.coun = y1F_OObiki.coun - 1 ;
 									p.num = 0;
 								}
 								else
@@ -819,9 +819,9 @@ namespace dranevel
 								{
 									Str_1 = "Ｘ方向基礎立上りの入力制限100個を越えています。\n" ;
 									Str_1 = Str_1 + "不要なＸ方向基礎立上りを削除してください！" ;
+									xGL_YukaBeam.coun = xGL_YukaBeam.coun - 1 ;
 									MessageBox.Show(Str_1) ;
 								
-									xGL_YukaBeam.coun = xGL_YukaBeam.coun - 1 ;
 									p.num = 0;
 								}
 								else
@@ -985,9 +985,9 @@ namespace dranevel
 								{
 									Str_1 = "Ｙ方向基礎立上りの入力制限100個を越えています。\n" ;
 									Str_1 = Str_1 + "不要なＹ方向基礎立上りを削除してください!" ;
+									yGL_YukaBeam.coun = yGL_YukaBeam.coun - 1 ;
 									MessageBox.Show(Str_1) ;
 								
-									yGL_YukaBeam.coun = yGL_YukaBeam.coun - 1 ;
 									p.num = 0;
 								}
 								else
@@ -1178,9 +1178,9 @@ namespace dranevel
 						{
 							Str_1 = "束石・人通口等の入力制限100個を越えています。\n" ;
 							Str_1 = Str_1 + "不要な束石・人通口等を削除してください！" ;
+							GL_Tsukaishi.coun = GL_Tsukaishi.coun - 1 ;
 							MessageBox.Show(Str_1) ;
 								
-							GL_Tsukaishi.coun = GL_Tsukaishi.coun - 1 ;
 							p.num = 0;
 						}
 						else
@@ -1284,9 +1284,9 @@ namespace dranevel
 						{
 							Str_1 = "ABoltの入力制限100個を越えています。\n" ;
 							Str_1 = Str_1 + "不要なABoltを削除してください！" ;
+							GL_ABolt.coun = GL_ABolt.coun - 1 ;
 							MessageBox.Show(Str_1) ;
 								
-							GL_ABolt.coun = GL_ABolt.coun - 1 ;
 							p.num = 0;
 						}
 						else
@@ -1482,9 +1482,9 @@ namespace dranevel
 								{
 									gl = "Ｘ方向布基礎底盤の入力制限50個を越えています。\n" ;
 									gl = gl + "不要なＸ方向布基礎底盤を削除してください！" ;
+									xGL_Nuno.coun = xGL_Nuno.coun - 1 ;
 									MessageBox.Show(gl) ;
 								
-									xGL_Nuno.coun = xGL_Nuno.coun - 1 ;
 									p.num = 0;
 								}
 								else
@@ -1626,9 +1626,9 @@ namespace dranevel
 									gl = "Ｙ方向布基礎底盤の入力制限50個を越えています。\n" ;
 									gl = gl + "不要なＹ方向布基礎底盤を削除してください！" ;
 
+									yGL_Nuno.coun = yGL_Nuno.coun - 1 ;
 									MessageBox.Show(gl) ;
 								
-									yGL_Nuno.coun = yGL_Nuno.coun - 1 ;
 									p.num = 0;
 								}
 								else
@@ -1835,9 +1835,9 @@ namespace dranevel
 							{
 								ie = "ベタ底盤の入力制限20個を越えています。\n" ;
 								ie = ie + "不要なベタ底盤を削除してください！" ;
+								GL_Beta.coun = GL_Beta.coun - 1 ;
 								MessageBox.Show(ie) ;
 								
-								GL_Beta.coun = GL_Beta.coun - 1 ;
 								p.num = 0;
 							}
 							else

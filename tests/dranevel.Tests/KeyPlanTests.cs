@@ -222,6 +222,7 @@ namespace dranevel.Tests
                         Click(f2, box, 216, 936); Click(f2, box, 288, 936);   // inside the last one
                         Assert.Equal(100, box == 1 ? x1F_Kabe.coun : x2F_Kabe.coun);
                         Assert.Equal(new[] { 144, 936, 432, 936, 1 }, Row(w, 100, 5));
+                        Assert.False(f2.IsDisposed);                      // the sheet painted behind the message
                     }
             });
         }
@@ -242,6 +243,7 @@ namespace dranevel.Tests
                     Tool(f2, "radioButton1");
                     Click(f2, 1, 144, 936);
                     Assert.Equal(100, F1_Hashira.coun);
+                    Assert.False(f2.IsDisposed);
                     Assert.Contains("柱の入力制限100個を越えました。\n不要な柱を削除してください！", answers.Seen);
 
                     Tool(f2, "radioButton8", "listBox7", 3);          // 2F gable, cancelled
