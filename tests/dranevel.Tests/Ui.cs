@@ -20,18 +20,56 @@ namespace dranevel.Tests
         {
             lock (gate)
             {
-                Exception error = null;
-                var t = new Thread(() =>
+                var release = new ManualResetEvent(false);
+                HoldFinalizers(release);
+                try
                 {
-                    try { action(); }
-                    catch (Exception e) { error = e; }
-                    finally { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) { f.Dispose(); } }
-                });
-                t.SetApartmentState(ApartmentState.STA);
-                t.Start();
-                if (!t.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI thread hung");
-                if (error != null) throw new Exception(error.GetType().Name + ": " + error.Message, error);
+                    Exception error = null;
+                    var t = new Thread(() =>
+                    {
+                        try { action(); }
+                        catch (Exception e) { error = e; }
+                        finally { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) { f.Dispose(); } }
+                    });
+                    t.SetApartmentState(ApartmentState.STA);
+                    t.Start();
+                    if (!t.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI thread hung");
+                    if (error != null) throw new Exception(error.GetType().Name + ": " + error.Message, error);
+                }
+                finally
+                {
+                    release.Set();
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                }
             }
+        }
+
+        /// <summary>
+        /// The forms' paint code leaves its fonts to the finalizer, and libgdiplus deletes a font
+        /// there while the UI thread draws text with no lock between them (a double free in
+        /// fontconfig that aborts the run now and then). So the finalizer thread is kept waiting
+        /// in one finalizer while a test's UI thread runs; the rest are finalized after it.
+        /// </summary>
+        static void HoldFinalizers(ManualResetEvent release)
+        {
+            var held = new ManualResetEvent(false);
+            Hold(held, release);
+            for (int i = 0; i < 20 && !held.WaitOne(0); i++)
+            {
+                GC.Collect();
+                held.WaitOne(50);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static void Hold(ManualResetEvent held, ManualResetEvent release) { new FinalizerHold(held, release); }
+
+        sealed class FinalizerHold
+        {
+            readonly ManualResetEvent held, release;
+            public FinalizerHold(ManualResetEvent held, ManualResetEvent release) { this.held = held; this.release = release; }
+            ~FinalizerHold() { held.Set(); release.WaitOne(); }
         }
 
         /// <summary>Calls a private method (a handler) by name.</summary>
