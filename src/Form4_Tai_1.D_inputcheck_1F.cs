@@ -19,15 +19,14 @@ namespace dranevel
 
         public void Tai_Hozon()
         {
-            // Only values above zero replace the stored ones, so a box holding 0 or a negative
-            // number keeps the previous value. Text that is not a number makes double.Parse throw,
-            // and the boxes after the failing one are then not stored.
-            if (double.Parse(textBox1.Text) > 0) Flag.Menzai[1] = double.Parse(textBox1.Text);
-            if (double.Parse(textBox2.Text) > 0) Flag.Menzai[2] = double.Parse(textBox2.Text);
-            if (double.Parse(textBox3.Text) > 0) Flag.Menzai[3] = double.Parse(textBox3.Text);
-            if (double.Parse(textBox4.Text) > 0) Flag.Menzai[4] = double.Parse(textBox4.Text);
-            if (double.Parse(textBox5.Text) > 0) Flag.Menzai[5] = double.Parse(textBox5.Text);
-            if (double.Parse(textBox6.Text) > 0) Flag.Menzai[6] = double.Parse(textBox6.Text);
+            // Only values above zero replace the stored ones, so a box holding 0, a negative
+            // number or text that is not a number keeps the previous value.
+            if (Bairitsu(textBox1, 1) > 0) Flag.Menzai[1] = Bairitsu(textBox1, 1);
+            if (Bairitsu(textBox2, 2) > 0) Flag.Menzai[2] = Bairitsu(textBox2, 2);
+            if (Bairitsu(textBox3, 3) > 0) Flag.Menzai[3] = Bairitsu(textBox3, 3);
+            if (Bairitsu(textBox4, 4) > 0) Flag.Menzai[4] = Bairitsu(textBox4, 4);
+            if (Bairitsu(textBox5, 5) > 0) Flag.Menzai[5] = Bairitsu(textBox5, 5);
+            if (Bairitsu(textBox6, 6) > 0) Flag.Menzai[6] = Bairitsu(textBox6, 6);
 
 
             // Slots 125..130 hold Menzai[1]..[6], so slot = index + 124. Tai_Yomikomu reads
@@ -45,6 +44,13 @@ namespace dranevel
                 index++;
             }
         }
+        // The number in multiplier box t; text that is not a number gives the stored Menzai[k].
+        private double Bairitsu(TextBox t, int k)
+        {
+            double v;
+            if (double.TryParse(t.Text, out v)) return v;
+            return Flag.Menzai[k];
+        }
         public void Tai_Yomikomu()
         {
             int index = 1;
@@ -59,8 +65,8 @@ namespace dranevel
         }
         public void Text_ni_Henkan()
         {
-            // ToString here and double.Parse in Tai_Hozon both use the current culture, so the
-            // shown text can be parsed back there.
+            // ToString here and the parse in Bairitsu both use the current culture, so the shown
+            // text can be parsed back there.
             textBox1.Text = Flag.Menzai[1].ToString();
             textBox2.Text = Flag.Menzai[2].ToString();
             textBox3.Text = Flag.Menzai[3].ToString();

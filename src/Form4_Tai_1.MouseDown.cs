@@ -199,21 +199,21 @@ namespace dranevel
 									}
 									// Type numbers 1..6 follow radioButton5..10, and the matching
 									// text box value goes into Flag.Menzai under the same number.
-									// The text must parse as a number in the current culture, or
-									// double.Parse throws FormatException. If none of these
-									// buttons is checked, Shubetsu keeps its last value.
+									// Text that is not a number in the current culture keeps the
+									// stored value. If none of these buttons is checked, Shubetsu
+									// keeps its last value.
 									if (radioButton5.Checked)
-									{Shubetsu=1;Flag.Menzai[1]=double.Parse(textBox1.Text);}
+									{Shubetsu=1;Flag.Menzai[1]=Bairitsu(textBox1,1);}
 									if (radioButton6.Checked)
-									{Shubetsu=2;Flag.Menzai[2]=double.Parse(textBox2.Text);}
+									{Shubetsu=2;Flag.Menzai[2]=Bairitsu(textBox2,2);}
 									if (radioButton7.Checked)
-									{Shubetsu=3;Flag.Menzai[3]=double.Parse(textBox3.Text);}
+									{Shubetsu=3;Flag.Menzai[3]=Bairitsu(textBox3,3);}
 									if (radioButton8.Checked)
-									{Shubetsu=4;Flag.Menzai[4]=double.Parse(textBox4.Text);}
+									{Shubetsu=4;Flag.Menzai[4]=Bairitsu(textBox4,4);}
 									if (radioButton9.Checked)
-									{Shubetsu=5;Flag.Menzai[5]=double.Parse(textBox5.Text);}
+									{Shubetsu=5;Flag.Menzai[5]=Bairitsu(textBox5,5);}
 									if (radioButton10.Checked)
-									{Shubetsu=6;Flag.Menzai[6]=double.Parse(textBox6.Text);}	
+									{Shubetsu=6;Flag.Menzai[6]=Bairitsu(textBox6,6);}	
 									// Row layout: columns 1-2 hold the start point, 3-4 the end
 									// point, and 5 the type; column 0 is unused.
 									x1F_Wall.ichi[x1F_Wall.coun,1]=x01;
@@ -275,17 +275,17 @@ namespace dranevel
 										MessageBox.Show(Str_1);
 									}
 									if (radioButton5.Checked)
-									{Shubetsu=1;Flag.Menzai[1]=double.Parse(textBox1.Text);}
+									{Shubetsu=1;Flag.Menzai[1]=Bairitsu(textBox1,1);}
 									if (radioButton6.Checked)
-									{Shubetsu=2;Flag.Menzai[2]=double.Parse(textBox2.Text);}
+									{Shubetsu=2;Flag.Menzai[2]=Bairitsu(textBox2,2);}
 									if (radioButton7.Checked)
-									{Shubetsu=3;Flag.Menzai[3]=double.Parse(textBox3.Text);}
+									{Shubetsu=3;Flag.Menzai[3]=Bairitsu(textBox3,3);}
 									if (radioButton8.Checked)
-									{Shubetsu=4;Flag.Menzai[4]=double.Parse(textBox4.Text);}
+									{Shubetsu=4;Flag.Menzai[4]=Bairitsu(textBox4,4);}
 									if (radioButton9.Checked)
-									{Shubetsu=5;Flag.Menzai[5]=double.Parse(textBox5.Text);}
+									{Shubetsu=5;Flag.Menzai[5]=Bairitsu(textBox5,5);}
 									if (radioButton10.Checked)
-									{Shubetsu=6;Flag.Menzai[6]=double.Parse(textBox6.Text);}	
+									{Shubetsu=6;Flag.Menzai[6]=Bairitsu(textBox6,6);}	
 									y1F_Wall.ichi[y1F_Wall.coun,1]=x01;
 									y1F_Wall.ichi[y1F_Wall.coun,2]=y01;
 									y1F_Wall.ichi[y1F_Wall.coun,3]=x02;
@@ -792,17 +792,17 @@ namespace dranevel
 										MessageBox.Show(Str_1);
 									}
 									if (radioButton5.Checked)
-									{Shubetsu=1;Flag.Menzai[1]=double.Parse(textBox1.Text);}
+									{Shubetsu=1;Flag.Menzai[1]=Bairitsu(textBox1,1);}
 									if (radioButton6.Checked)
-									{Shubetsu=2;Flag.Menzai[2]=double.Parse(textBox2.Text);}
+									{Shubetsu=2;Flag.Menzai[2]=Bairitsu(textBox2,2);}
 									if (radioButton7.Checked)
-									{Shubetsu=3;Flag.Menzai[3]=double.Parse(textBox3.Text);}
+									{Shubetsu=3;Flag.Menzai[3]=Bairitsu(textBox3,3);}
 									if (radioButton8.Checked)
-									{Shubetsu=4;Flag.Menzai[4]=double.Parse(textBox4.Text);}
+									{Shubetsu=4;Flag.Menzai[4]=Bairitsu(textBox4,4);}
 									if (radioButton9.Checked)
-									{Shubetsu=5;Flag.Menzai[5]=double.Parse(textBox5.Text);}
+									{Shubetsu=5;Flag.Menzai[5]=Bairitsu(textBox5,5);}
 									if (radioButton10.Checked)
-									{Shubetsu=6;Flag.Menzai[6]=double.Parse(textBox6.Text);}	
+									{Shubetsu=6;Flag.Menzai[6]=Bairitsu(textBox6,6);}	
 									x2F_Wall.ichi[x2F_Wall.coun,1]=x01;
 									x2F_Wall.ichi[x2F_Wall.coun,2]=y01;
 									x2F_Wall.ichi[x2F_Wall.coun,3]=x02;
@@ -858,17 +858,17 @@ namespace dranevel
 										MessageBox.Show(Str_1);
 									}
 									if (radioButton5.Checked)
-									{Shubetsu=1;Flag.Menzai[1]=double.Parse(textBox1.Text);}
+									{Shubetsu=1;Flag.Menzai[1]=Bairitsu(textBox1,1);}
 									if (radioButton6.Checked)
-									{Shubetsu=2;Flag.Menzai[2]=double.Parse(textBox2.Text);}
+									{Shubetsu=2;Flag.Menzai[2]=Bairitsu(textBox2,2);}
 									if (radioButton7.Checked)
-									{Shubetsu=3;Flag.Menzai[3]=double.Parse(textBox3.Text);}
+									{Shubetsu=3;Flag.Menzai[3]=Bairitsu(textBox3,3);}
 									if (radioButton8.Checked)
-									{Shubetsu=4;Flag.Menzai[4]=double.Parse(textBox4.Text);}
+									{Shubetsu=4;Flag.Menzai[4]=Bairitsu(textBox4,4);}
 									if (radioButton9.Checked)
-									{Shubetsu=5;Flag.Menzai[5]=double.Parse(textBox5.Text);}
+									{Shubetsu=5;Flag.Menzai[5]=Bairitsu(textBox5,5);}
 									if (radioButton10.Checked)
-									{Shubetsu=6;Flag.Menzai[6]=double.Parse(textBox6.Text);}	
+									{Shubetsu=6;Flag.Menzai[6]=Bairitsu(textBox6,6);}	
 									y2F_Wall.ichi[y2F_Wall.coun,1]=x01;
 									y2F_Wall.ichi[y2F_Wall.coun,2]=y01;
 									y2F_Wall.ichi[y2F_Wall.coun,3]=x02;

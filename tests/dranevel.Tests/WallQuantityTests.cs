@@ -237,6 +237,18 @@ namespace dranevel.Tests
                     Assert.Equal(new[] { "面材は600mm以上必要です。" }, a.Seen);
                 }
                 Assert.Equal(1, x1F_Wall.coun);
+
+                // A right click between the corners drops the first one; an emptied multiplier
+                // box keeps the stored 2.5, when the pointer leaves it and when a wall is placed.
+                var t1 = Ui.Get<TextBox>(f4, "textBox1");
+                t1.Text = "";
+                Ui.Call(f4, "textBox1_MouseLeave", t1, EventArgs.Empty);
+                click(145, 649);
+                Ui.Call(f4, "pictureBox1_MouseDown_1", pb, new MouseEventArgs(MouseButtons.Right, 1, 300, 800, 0));
+                click(433, 649); click(575, 647);
+                Assert.Equal(2, x1F_Wall.coun);
+                Assert.Equal(new[] { 432, 648, 576, 648, 1 }, Enumerable.Range(1, 5).Select(c => x1F_Wall.ichi[2, c]));
+                Assert.Equal(2.5, Flag.Menzai[1]);
             });
         }
 
