@@ -337,81 +337,21 @@ namespace dranevel
 			}
 
 			double  NS_kei;
-			double  NS_down;
-			double  WE_kei;
-			double  WE_down;
-	
-		
-			// When a side has two rows (storey and lean-to), their amounts are added into the
-			// second row's total. For example, 8.70 + 1.10 = 9.80. Only a few fixed layouts of
-			// rows 1 to 5 are recognised; in any other layout some totals stay "".
-			if (Grid_Sokuhitsu.F1[0,1]=="北1/4" && Grid_Sokuhitsu.F1[0,2]=="北1/4")
-			{
-				NS_kei = double.Parse(Grid_Sokuhitsu.F1[4,1]);
-				NS_down = double.Parse(Grid_Sokuhitsu.F1[4,2]);
-				Grid_Sokuhitsu.F1[5,2] = (NS_kei +NS_down).ToString("0.00");
 
-				NS_down = double.Parse(Grid_Sokuhitsu.F1[4,3]);
-				Grid_Sokuhitsu.F1[5,3] = NS_down.ToString("0.00");
-
-				NS_down = double.Parse(Grid_Sokuhitsu.F1[4,4]);
-				Grid_Sokuhitsu.F1[5,4] = NS_down.ToString("0.00");
-
-				NS_down = double.Parse(Grid_Sokuhitsu.F1[4,5]);
-				Grid_Sokuhitsu.F1[5,5] = NS_down.ToString("0.00");
-			}
-			if (Grid_Sokuhitsu.F1[0,1]=="北1/4" && Grid_Sokuhitsu.F1[0,2]=="南1/4")
+			// Each side's total stands on its last row. Where a lean-to row follows the storey row
+			// of the same side, the storey row's total stays "" and the lean-to row gets the sum
+			// of both. For example, 8.70 + 1.10 = 9.80.
+			for(int sj8 = 1; sj8 <= 8; sj8++)
 			{
-				NS_kei = double.Parse(Grid_Sokuhitsu.F1[4,1]);
-				Grid_Sokuhitsu.F1[5,1] = NS_kei.ToString("0.00");
-			}
-
-			if (Grid_Sokuhitsu.F1[0,2]=="南1/4" && Grid_Sokuhitsu.F1[0,3]=="南1/4")
-			{
-				NS_kei = double.Parse(Grid_Sokuhitsu.F1[4,2]);
-				NS_down = double.Parse(Grid_Sokuhitsu.F1[4,3]);
-				Grid_Sokuhitsu.F1[5,3] = (NS_kei +NS_down).ToString("0.00");
-
-				NS_down = double.Parse(Grid_Sokuhitsu.F1[4,4]);
-				Grid_Sokuhitsu.F1[5,4] = NS_down.ToString("0.00");
-
-				NS_down = double.Parse(Grid_Sokuhitsu.F1[4,5]);
-				Grid_Sokuhitsu.F1[5,5] = NS_down.ToString("0.00");
-			}
-			if (Grid_Sokuhitsu.F1[0,2]=="南1/4" && Grid_Sokuhitsu.F1[0,3]=="西1/4")
-			{
-				NS_kei = double.Parse(Grid_Sokuhitsu.F1[4,2]);
-				Grid_Sokuhitsu.F1[5,2] = NS_kei.ToString("0.00");
-			}
-			//*********  Sokuhitsu_Yokosoku W/E*****
-	
-			if (Grid_Sokuhitsu.F1[0,3]=="西1/4" && Grid_Sokuhitsu.F1[0,4]=="西1/4")
-			{
-				WE_kei = double.Parse(Grid_Sokuhitsu.F1[4,3]);
-				WE_down = double.Parse(Grid_Sokuhitsu.F1[4,4]);
-				Grid_Sokuhitsu.F1[5,4] = (WE_kei +WE_down).ToString("0.00");
-
-				WE_down = double.Parse(Grid_Sokuhitsu.F1[4,5]);
-				Grid_Sokuhitsu.F1[5,5] = WE_down.ToString("0.00");
-			}
-			if (Grid_Sokuhitsu.F1[0,3]=="西1/4" && Grid_Sokuhitsu.F1[0,4]=="東1/4")
-			{
-				WE_kei = double.Parse(Grid_Sokuhitsu.F1[4,3]);
-				Grid_Sokuhitsu.F1[5,3] = WE_kei.ToString("0.00");
-			}
-	
-			if (Grid_Sokuhitsu.F1[0,4]=="東1/4" && Grid_Sokuhitsu.F1[0,5]=="東1/4")
-			{
-				WE_kei = double.Parse(Grid_Sokuhitsu.F1[4,4]);
-				WE_down = double.Parse(Grid_Sokuhitsu.F1[4,5]);
-				Grid_Sokuhitsu.F1[5,5] = (WE_kei +WE_down).ToString("0.00");
-			}
-			// When row 4 is a single east row with no east lean-to row after it, row 4's total
-			// is filled from its own amount.
-			if (Grid_Sokuhitsu.F1[0,3]=="西1/4" && Grid_Sokuhitsu.F1[0,4]=="東1/4" && Grid_Sokuhitsu.F1[0,5]!="東1/4")
-			{
-				WE_kei = double.Parse(Grid_Sokuhitsu.F1[4,4]);
-				Grid_Sokuhitsu.F1[5,4] = WE_kei.ToString("0.00");
+				if (Grid_Sokuhitsu.F1[4,sj8]!="" && Grid_Sokuhitsu.F1[0,sj8]!=Grid_Sokuhitsu.F1[0,sj8+1])
+				{
+					NS_kei = double.Parse(Grid_Sokuhitsu.F1[4,sj8]);
+					if (Grid_Sokuhitsu.F1[0,sj8-1]==Grid_Sokuhitsu.F1[0,sj8])
+					{
+						NS_kei = NS_kei + double.Parse(Grid_Sokuhitsu.F1[4,sj8-1]);
+					}
+					Grid_Sokuhitsu.F1[5,sj8] = NS_kei.ToString("0.00");
+				}
 			}
 
 			//******** Sokuhitsu_Kasoku *********
@@ -445,52 +385,22 @@ namespace dranevel
 			Grid_Kaberitsu.Hi[2,7] = "西1/4";
 			Grid_Kaberitsu.Hi[2,8] = "東1/4";
 			
-			sj = 0;
+			sj = 4;
 			for(int sj4=1;sj4<=4;sj4++)
 			{
 				Grid_Kaberitsu.Hi[3,sj4] = Grid_Sokuhitsu.F2[5,sj4];
-				sj = 4 + sj4;
-				// When the first four ground-floor totals are all present, they are copied across
-				// directly. In the other four cases exactly one of rows 1 to 4 is empty, so the
-				// total is skipped and row 5 is used instead, which keeps four values in N, S, W,
-				// E order.
-				if (Grid_Sokuhitsu.F1[5,1]!="" && Grid_Sokuhitsu.F1[5,2]!="" && Grid_Sokuhitsu.F1[5,3]!="" && Grid_Sokuhitsu.F1[5,4]!="")
+			}
+			// The ground-floor totals are taken in row order, one for each side in N, S, W, E
+			// order, whichever sides have a lean-to row.
+			for(int sj4=1;sj4<=8;sj4++)
+			{
+				if (Grid_Sokuhitsu.F1[5,sj4]!="")
 				{
+					sj = sj + 1;
 					Grid_Kaberitsu.Hi[3,sj] = Grid_Sokuhitsu.F1[5,sj4];
 				}
-
-				if (Grid_Sokuhitsu.F1[5,1]=="" && Grid_Sokuhitsu.F1[5,2]!="" && Grid_Sokuhitsu.F1[5,3]!="" && Grid_Sokuhitsu.F1[5,4]!="" && Grid_Sokuhitsu.F1[5,5]!="")
-				{
-					Grid_Kaberitsu.Hi[3,5] = Grid_Sokuhitsu.F1[5,2];
-					Grid_Kaberitsu.Hi[3,6] = Grid_Sokuhitsu.F1[5,3];
-					Grid_Kaberitsu.Hi[3,7] = Grid_Sokuhitsu.F1[5,4];
-					Grid_Kaberitsu.Hi[3,8] = Grid_Sokuhitsu.F1[5,5];
-				}
-
-				if (Grid_Sokuhitsu.F1[5,1]!="" && Grid_Sokuhitsu.F1[5,2]=="" && Grid_Sokuhitsu.F1[5,3]!="" && Grid_Sokuhitsu.F1[5,4]!="" && Grid_Sokuhitsu.F1[5,5]!="")
-				{
-					Grid_Kaberitsu.Hi[3,5] = Grid_Sokuhitsu.F1[5,1];
-					Grid_Kaberitsu.Hi[3,6] = Grid_Sokuhitsu.F1[5,3];
-					Grid_Kaberitsu.Hi[3,7] = Grid_Sokuhitsu.F1[5,4];
-					Grid_Kaberitsu.Hi[3,8] = Grid_Sokuhitsu.F1[5,5];
-				}
-
-				if (Grid_Sokuhitsu.F1[5,1]!="" && Grid_Sokuhitsu.F1[5,2]!="" && Grid_Sokuhitsu.F1[5,3]=="" && Grid_Sokuhitsu.F1[5,4]!="" && Grid_Sokuhitsu.F1[5,5]!="")
-				{
-					Grid_Kaberitsu.Hi[3,5] = Grid_Sokuhitsu.F1[5,1];
-					Grid_Kaberitsu.Hi[3,6] = Grid_Sokuhitsu.F1[5,2];
-					Grid_Kaberitsu.Hi[3,7] = Grid_Sokuhitsu.F1[5,4];
-					Grid_Kaberitsu.Hi[3,8] = Grid_Sokuhitsu.F1[5,5];
-				}
-
-				if (Grid_Sokuhitsu.F1[5,1]!="" && Grid_Sokuhitsu.F1[5,2]!="" && Grid_Sokuhitsu.F1[5,3]!="" && Grid_Sokuhitsu.F1[5,4]=="" && Grid_Sokuhitsu.F1[5,5]!="")
-				{
-					Grid_Kaberitsu.Hi[3,5] = Grid_Sokuhitsu.F1[5,1];
-					Grid_Kaberitsu.Hi[3,6] = Grid_Sokuhitsu.F1[5,2];
-					Grid_Kaberitsu.Hi[3,7] = Grid_Sokuhitsu.F1[5,3];
-					Grid_Kaberitsu.Hi[3,8] = Grid_Sokuhitsu.F1[5,5];
-				}
 			}
+
 
 			//Lx Ly 取得
 			Grid_Kaberitsu.Hi[4,1] = Lx_Goukei.N_2F[112,1].ToString("#0.00");
@@ -532,167 +442,31 @@ namespace dranevel
 				Grid_Kaberitsu.Hi[5,4] = giryoku_E_2F.ToString("#0.00");
 			}
 			 
-			// sj7 records which ground-floor total row is missing (0 means none), so the division
-			// below pairs each side with the right row. It must use the same cases as the copy
-			// step above.
-			int sj7 = 0;
-			//2Fと１Fが揃っていたら場合分けしない 不揃いの場合の抽出
-			if(Grid_Sokuhitsu.F1[5,1]!="" && Grid_Sokuhitsu.F1[5,2]!="" && Grid_Sokuhitsu.F1[5,3]!="" && Grid_Sokuhitsu.F1[5,4]!="")
-			{
-				sj7 = 0;
-			}
-
-			//1Fの下屋部がない場合の prase(); Grid_Sokuhitsu.F1[5,1]
-			if (Grid_Sokuhitsu.F1[5,1]==""&&Grid_Sokuhitsu.F1[5,2]!=""&&Grid_Sokuhitsu.F1[5,3]!=""&&Grid_Sokuhitsu.F1[5,4]!=""&&Grid_Sokuhitsu.F1[5,5]!="")
-			{
-				sj7 = 1;
-			}
-
-			//1Fの下屋部S がない場合の prase(); Grid_Sokuhitsu.F1[5,2]
-			if (Grid_Sokuhitsu.F1[5,1]!=""&&Grid_Sokuhitsu.F1[5,2]==""&&Grid_Sokuhitsu.F1[5,3]!=""&&Grid_Sokuhitsu.F1[5,4]!=""&&Grid_Sokuhitsu.F1[5,5]!="")
-			{
-				sj7 = 2;
-			}
-
-			//1Fの下屋部W がない場合の prase(); Grid_Sokuhitsu.F1[5,3]
-			if (Grid_Sokuhitsu.F1[5,1]!=""&&Grid_Sokuhitsu.F1[5,2]!=""&&Grid_Sokuhitsu.F1[5,3]==""&&Grid_Sokuhitsu.F1[5,4]!=""&&Grid_Sokuhitsu.F1[5,5]!="")
-			{
-				sj7 = 3;
-			}
-
-			//1Fの下屋部E がない場合の prase(); Grid_Sokuhitsu.F1[5,4]
-			if (Grid_Sokuhitsu.F1[5,1]!="" && Grid_Sokuhitsu.F1[5,2]!="" && Grid_Sokuhitsu.F1[5,3]!="" && Grid_Sokuhitsu.F1[5,4]=="" && Grid_Sokuhitsu.F1[5,5]!="")
-			{
-				sj7 = 4;
-			}
-
+			// Each ground-floor ratio divides by its side's total, copied into row 3 above.
 			double giryoku_N_1F = 0;
+			if (Grid_Kaberitsu.Hi[3,5]!="")
+			{
+				giryoku_N_1F = Lx_Goukei.N_1F[112,1] / double.Parse(Grid_Kaberitsu.Hi[3,5]);
+				Grid_Kaberitsu.Hi[5,5] = giryoku_N_1F.ToString("#0.00");
+			}
 			double giryoku_S_1F = 0;
+			if (Grid_Kaberitsu.Hi[3,6]!="")
+			{
+				giryoku_S_1F = Lx_Goukei.S_1F[112,1] / double.Parse(Grid_Kaberitsu.Hi[3,6]);
+				Grid_Kaberitsu.Hi[5,6] = giryoku_S_1F.ToString("#0.00");
+			}
 			double giryoku_W_1F = 0;
+			if (Grid_Kaberitsu.Hi[3,7]!="")
+			{
+				giryoku_W_1F = Ly_Goukei.W_1F[80,1] / double.Parse(Grid_Kaberitsu.Hi[3,7]);
+				Grid_Kaberitsu.Hi[5,7] = giryoku_W_1F.ToString("#0.00");
+			}
 			double giryoku_E_1F = 0;
-
-			if (sj7==0)
+			if (Grid_Kaberitsu.Hi[3,8]!="")
 			{
-				if (Grid_Sokuhitsu.F1[5,1]!="")
-				{
-					 giryoku_N_1F = Lx_Goukei.N_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,1]);
-					Grid_Kaberitsu.Hi[5,5] = giryoku_N_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,2]!="")
-				{
-					 giryoku_S_1F = Lx_Goukei.S_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,2]);
-					Grid_Kaberitsu.Hi[5,6] = giryoku_S_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,3]!="")
-				{
-					 giryoku_W_1F = Ly_Goukei.W_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,3]);
-					Grid_Kaberitsu.Hi[5,7] = giryoku_W_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,4]!="")
-				{
-					 giryoku_E_1F = Ly_Goukei.E_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,4]);
-					Grid_Kaberitsu.Hi[5,8] = giryoku_E_1F.ToString("#0.00");
-				}
+				giryoku_E_1F = Ly_Goukei.E_1F[80,1] / double.Parse(Grid_Kaberitsu.Hi[3,8]);
+				Grid_Kaberitsu.Hi[5,8] = giryoku_E_1F.ToString("#0.00");
 			}
-
-			if (sj7==1)
-			{
-				if (Grid_Sokuhitsu.F1[5,2]!="")
-				{
-					 giryoku_N_1F = Lx_Goukei.N_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,2]);
-					Grid_Kaberitsu.Hi[5,5] = giryoku_N_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,3]!="")
-				{
-					 giryoku_S_1F = Lx_Goukei.S_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,3]);
-					Grid_Kaberitsu.Hi[5,6] = giryoku_S_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,4]!="")
-				{
-					 giryoku_W_1F = Ly_Goukei.W_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,4]);
-					Grid_Kaberitsu.Hi[5,7] = giryoku_W_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,5]!="")
-				{
-					 giryoku_E_1F = Ly_Goukei.E_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,5]);
-					Grid_Kaberitsu.Hi[5,8] = giryoku_E_1F.ToString("#0.00");
-				}
-			}
-			
-			if (sj7==2)
-			{
-				if (Grid_Sokuhitsu.F1[5,1]!="")
-				{
-					 giryoku_N_1F = Lx_Goukei.N_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,1]);
-					Grid_Kaberitsu.Hi[5,5] = giryoku_N_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,3]!="")
-				{
-					 giryoku_S_1F = Lx_Goukei.S_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,3]);
-					Grid_Kaberitsu.Hi[5,6] = giryoku_S_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,4]!="")
-				{
-					 giryoku_W_1F = Ly_Goukei.W_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,4]);
-					Grid_Kaberitsu.Hi[5,7] = giryoku_W_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,5]!="")
-				{
-					 giryoku_E_1F = Ly_Goukei.E_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,5]);
-					Grid_Kaberitsu.Hi[5,8] = giryoku_E_1F.ToString("#0.00");
-				}
-			}
-			
-			if (sj7==3)
-			{
-				if (Grid_Sokuhitsu.F1[5,1]!="")
-				{
-					 giryoku_N_1F = Lx_Goukei.N_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,1]);
-					Grid_Kaberitsu.Hi[5,5] = giryoku_N_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,2]!="")
-				{
-					 giryoku_S_1F = Lx_Goukei.S_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,2]);
-					Grid_Kaberitsu.Hi[5,6] = giryoku_S_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,4]!="")
-				{
-					 giryoku_W_1F = Ly_Goukei.W_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,4]);
-					Grid_Kaberitsu.Hi[5,7] = giryoku_W_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,5]!="")
-				{
-					 giryoku_E_1F = Ly_Goukei.E_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,5]);
-					Grid_Kaberitsu.Hi[5,8] = giryoku_E_1F.ToString("#0.00");
-				}
-			}
-
-			if (sj7==4)
-			{
-				if (Grid_Sokuhitsu.F1[5,1]!="")
-				{
-					 giryoku_N_1F = Lx_Goukei.N_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,1]);
-					Grid_Kaberitsu.Hi[5,5] = giryoku_N_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,2]!="")
-				{
-					 giryoku_S_1F = Lx_Goukei.S_1F[112,1] / double.Parse(Grid_Sokuhitsu.F1[5,2]);
-					Grid_Kaberitsu.Hi[5,6] = giryoku_S_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,3]!="")
-				{
-					 giryoku_W_1F = Ly_Goukei.W_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,3]);
-					Grid_Kaberitsu.Hi[5,7] = giryoku_W_1F.ToString("#0.00");
-				}
-				if (Grid_Sokuhitsu.F1[5,5]!="")
-				{
-					 giryoku_E_1F = Ly_Goukei.E_1F[80,1] / double.Parse(Grid_Sokuhitsu.F1[5,5]);
-					Grid_Kaberitsu.Hi[5,8] = giryoku_E_1F.ToString("#0.00");
-				}
-			}
-			
-		
-
 			//*******  Sokuhitsu_Yokosoku 最後の 余力
 			double N_Yoryoku = 0;
 			double S_Yoryoku = 0;

@@ -121,6 +121,27 @@ namespace dranevel.Tests
         }
 
         [Fact]
+        public void LeanTosOnTwoSidesEachCountInTheirOwnBand()
+        {
+            Ui.Run(() =>
+            {
+                House();
+                Block(F1_Yane.ichi, 3, 576, 360, 648, 504, 1);
+                Block(F1_Yane.ichi, 4, 288, 144, 432, 216, 1);
+                F1_Yane.coun = 4;
+                Ui.Click(Open(), "button1_Click");
+
+                // N and E each have a storey row and a lean-to row. A lean-to north of A, x
+                // 288..432, y 144..216, moves the N quarter line to y 270 and the S one to y 522:
+                // N, A's strip 1.37 × 10.92 = 14.96 m² × 0.29 = 4.34 and the lean-to's 1.82 ×
+                // 3.64 = 6.62 m² × 0.11 = 0.73; S, B's strip 3.19 × 3.64 = 11.61 m² × 0.11; W (line
+                // x 270), A's strip 3.19 × 7.28 = 23.22 m² × 0.29; E as in the test above.
+                Assert.Equal(new[] { "5.07", "1.28", "6.73", "3.62" }, Row(3, 5));
+                Assert.Equal("2.51", Grid_Kaberitsu.Hi[5, 8]);
+            });
+        }
+
+        [Fact]
         public void RoofOfKindTwoAndOneCountsAsUpperFloor()
         {
             Ui.Run(() =>
